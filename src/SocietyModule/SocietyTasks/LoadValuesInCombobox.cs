@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SocietyModule.SocietyTasks
+{
+	internal class LoadValuesInCombobox
+	{
+	}
+}
