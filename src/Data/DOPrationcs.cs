@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
-using SOCIETY_KMS2526_PROC;
 
 namespace Data
 {

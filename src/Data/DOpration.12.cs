@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using DataAccess;
 using System.Windows.Forms;
-using SOCIETY_KMS2223_PROC;
 using SocietyModule;
 using System.Xml.Serialization;
 using System.Net.Sockets;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 // Adding Includes
 using System.Data;
 using System.Data.OleDb;
-using Mill_Infows; //dfp.mill
 using DataAccess;
 using System.Configuration;
 using SocietyModule;

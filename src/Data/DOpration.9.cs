@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using SocietyModule;
 using Briveza.Library;
-using Commands;
 using Microsoft.Win32;
 
 
