@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,6 +30,33 @@ namespace SocietyModule.Tests
         }
 
         public void Dispose() {}
+    }
+
+    // Message boxes are modal: this closes each one that opens on the calling thread and keeps its text.
+    public class MessageBoxes : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+
+        public MessageBoxes()
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.Close();
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
     }
 
     [CollectionDefinition("db")]
