@@ -92,10 +92,10 @@ namespace SocietyModule
         EditGunnyBagsIssue frmEditGunnyBagsIssue = null;
         frmReceviefromSKReturn skReturn = null;
         frmReceviefromSKDiff skDiff = null;
-        DOCancellationForm docanObj = null;
+        DOCancellationFormOld docanObj = null;
         TOCancellationForm tocanObj = null;
         NewIssueToMillerDynamicGatePass frmIssuedToMillerNew = null;
-        NewIssueToMillerDynamic frmIssuedToMillerNewPrev = null;
+        NewIssueToMillerDynamicSubVariety frmIssuedToMillerNewPrev = null;
         NewIssueToBuyer frmIssuedToBuyer = null;
         EditIssueToMiller frmEditIssueToMiller = null;
         EditIssueToBuyer frmEditIssueToBuyer = null;
@@ -366,7 +366,7 @@ namespace SocietyModule
             }
             else
             {
-                frmIssuedToMillerNewPrev = ShowOrActiveForm(frmIssuedToMillerNewPrev, typeof(NewIssueToMillerDynamic)) as NewIssueToMillerDynamic;
+                frmIssuedToMillerNewPrev = ShowOrActiveForm(frmIssuedToMillerNewPrev, typeof(NewIssueToMillerDynamicSubVariety)) as NewIssueToMillerDynamicSubVariety;
             }
 
         }

@@ -48,7 +48,7 @@ namespace SocietyModule
 		{
 			// The result of ShowOrActiveForm is cast with as. A form of another type leaves
 			// docanObj null instead of throwing.
-			docanObj = (ShowOrActiveForm(docanObj, typeof(DOCancellationForm)) as DOCancellationForm);
+			docanObj = (ShowOrActiveForm(docanObj, typeof(DOCancellationFormOld)) as DOCancellationFormOld);
 		}
 
 		private void पवतपरटकरToolStripMenuItem_Click(object sender, EventArgs e)
@@ -591,7 +591,7 @@ namespace SocietyModule
 
 		private void रपयपरतकवटलकदरसबनबनसचकपरटकरToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			BonusChequePrintForm10 bonusChequePrintForm = new BonusChequePrintForm10();
+			BonusChequePrintForm bonusChequePrintForm = new BonusChequePrintForm();
 			bonusChequePrintForm.MdiParent = this;
 			bonusChequePrintForm.Show();
 		}

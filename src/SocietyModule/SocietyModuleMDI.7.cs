@@ -393,7 +393,7 @@ namespace SocietyModule
        
         private void toolStripMenuItem14_Click(object sender, EventArgs e)
         {
-            ManualStockViewer frmManualEntryReport = new ManualStockViewer();
+            AmanakStockViewer frmManualEntryReport = new AmanakStockViewer();
             frmManualEntryReport.MdiParent = this;
             frmManualEntryReport.Show();
         }
@@ -470,7 +470,7 @@ namespace SocietyModule
 
         private void धनकभतकसकधकपरवषटकववरणToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ManualStockViewer frmManualEntryReport = new ManualStockViewer();
+            AmanakStockViewer frmManualEntryReport = new AmanakStockViewer();
             frmManualEntryReport.MdiParent = this;
             frmManualEntryReport.Show();
         }
@@ -794,7 +794,7 @@ namespace SocietyModule
 
         private void toolStripMenuItem20_Click(object sender, EventArgs e)
         {
-            ManualStockViewer frmManualEntryReport = new ManualStockViewer();
+            AmanakStockViewer frmManualEntryReport = new AmanakStockViewer();
             frmManualEntryReport.MdiParent = this;
             frmManualEntryReport.Show();
         }
