@@ -1,0 +1,9 @@
+using DataAccess;
+
+namespace Data
+{
+	public class MaizeToken : RowCopy
+	{
+		public MaizeToken(Common cCommon) : base(cCommon, "MaizeToken") {}
+	}
+}
