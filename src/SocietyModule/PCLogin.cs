@@ -26,7 +26,7 @@ namespace SocietyModule
             }
             DataTable dt = new SocietyWebReference.SocietyService().getPCLoginNew(txtPCID.Text.Trim(), txtPassword.Text, dop.GetMACAddress(), dop.GetLanIPAddress(Dns.GetHostName()), GlobalValue.getTokenKey);
             DataRow r = dt.Rows[0];
-            if (!r["STATUS"].ToString().Equals("SUCCESS"))
+            if (!r["FStatus"].ToString().Equals("SUCCESS"))
             {
                 MessageBox.Show(r["MSG"].ToString(), "सोसायटी सॉफ्टवेयर : " + CommonTasks.versionNo);
                 return;

@@ -5,10 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using SocietyModule.CrystalRPT;
-using SocietyModule.BusinessLogic;
-using SocietyModule.DataAccess.BL;
-using SocietyModule.Data;
 namespace SocietyModule
 {
 	public partial class SocietyModuleMDI : Form
@@ -248,7 +244,7 @@ namespace SocietyModule
 
 		private void इटरनटकToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SocietyModule.Data.DOpration dOpration = new SocietyModule.Data.DOpration();
+			Data.DOpration dOpration = new Data.DOpration();
 			// The version number is set on DOpration before dbImport is called.
 			dOpration.VersionNo = CommonTasks.versionNo;
 			dOpration.dbImport();
@@ -598,7 +594,7 @@ namespace SocietyModule
 
 		private void toResetFinalization()
 		{
-			SocietyModule.Data.IniDistSociety iniDistSociety = new SocietyModule.Data.IniDistSociety();
+			Data.IniDistSociety iniDistSociety = new Data.IniDistSociety();
 			// The reset runs only on or before BeejNigamEndDate. Later, the method does nothing.
 			if (DateTime.Today <= CommonTasks.BeejNigamEndDate)
 			{
@@ -649,7 +645,7 @@ namespace SocietyModule
 		/// </summary>
 		private void toDisableAfterFinalization()
 		{
-			SocietyModule.Data.IniDistSociety iniDistSociety = new SocietyModule.Data.IniDistSociety();
+			Data.IniDistSociety iniDistSociety = new Data.IniDistSociety();
 			टरसपरटरटबलToolStripMenuItem.Enabled = false;
 			optionToolStripMenuItem.Enabled = false;
 			ChequeRollEntryMenuItem.Enabled = false;
@@ -806,7 +802,7 @@ namespace SocietyModule
 
 		private void डटबसरसटरकरToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SocietyModule.Data.DOpration dOpration = new SocietyModule.Data.DOpration();
+			Data.DOpration dOpration = new Data.DOpration();
 			// The message and exit follow only a true result from restore. On false the window
 			// stays open with no message.
 			if (dOpration.restore())

@@ -7,7 +7,6 @@ using System.Management;
 using System.Data.OleDb;
 using System.Xml.Schema;
 using Data;
-using Crpts;
 using SocietyModule;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

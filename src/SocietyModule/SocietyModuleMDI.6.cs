@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using System.Globalization;
 using DataAccess;
 using Data;
-using Log;
 using System.Web;
 using System.Data;
 using System.Data.OleDb;
-using DTOForEasyUse;
 
 using CrystalDecisions.CrystalReports.Engine;
 
