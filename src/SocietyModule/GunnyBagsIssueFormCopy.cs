@@ -28,7 +28,7 @@ namespace SocietyModule
             InitializeComponent();
             for (int i = 0; i < places.GetLength(0); i++)
                 cmbToWhereType.Items.Add(places[i, 1]);
-            cmbToWhereType.SelectedIndex = 0;
+            cmbToWhereType.SelectedIndex = cmbBagsType.SelectedIndex = 0;
             if (millerTitle != null)
             {
                 Text = millerTitle;
