@@ -1,0 +1,23 @@
+using System;
+using System.Data;
+using DataAccess;
+
+namespace Data
+{
+	public class Panchayats
+	{
+		private DbClass db;
+
+		public Panchayats(Common cCommon)
+		{
+			db = new DbClass(cCommon);
+		}
+
+		public DataSet selectAny(string selectstatement)
+		{
+			db.DbParameters.Clear();
+			db.Query = selectstatement;
+			return db.SelectinDataSet();
+		}
+	}
+}
