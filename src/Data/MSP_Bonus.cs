@@ -74,6 +74,24 @@ namespace Data
 
 
 
+        public void select()
+        {
+            db.Parameters.Clear();
+            db.AddParameter("@SNO", this.SNO);
+            db.StrSql = "select * from MSP_Bonus where SNO=@SNO";
+            DataSet ds = db.Records();
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                DataRow r = ds.Tables[0].Rows[0];
+                M_S_P = r["M_S_P"].ToString();
+                Bonus = r["Bonus"].ToString();
+                PaddyType = r["PaddyType"].ToString();
+                userid = r["userid"].ToString();
+                datetimestamp = r["datetimestamp"].ToString();
+                opration = r["opration"].ToString();
+            }
+        }
+
         public DataSet selectAll()
         {
 

@@ -21,7 +21,7 @@ namespace SocietyModule
 
         private DateTime lastDate(string column)
         {
-            DbClass db = new DbClass(new Common(DbType.Oledb));
+            DbClass db = new DbClass(new Common(DataAccess.DbType.Oledb));
             db.Query = "Select " + column + " from DateControl";
             DataSet ds = db.SelectinDataSet();
             DateTime date;
