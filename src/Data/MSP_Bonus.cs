@@ -21,6 +21,7 @@ namespace Data
         public string datetimestamp = "";
         public string opration = "";
         public string PaddyType = "";
+        public bool found;
 
         public MSP_Bonus(DataAccess.Common cmm)
         {
@@ -80,7 +81,8 @@ namespace Data
             db.AddParameter("@SNO", this.SNO);
             db.StrSql = "select * from MSP_Bonus where SNO=@SNO";
             DataSet ds = db.Records();
-            if (ds.Tables[0].Rows.Count > 0)
+            found = ds.Tables[0].Rows.Count > 0;
+            if (found)
             {
                 DataRow r = ds.Tables[0].Rows[0];
                 M_S_P = r["M_S_P"].ToString();
