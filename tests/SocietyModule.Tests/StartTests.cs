@@ -104,16 +104,20 @@ namespace SocietyModule.Tests
             using (MessageBoxes boxes = new MessageBoxes())
                 foreach (ToolStripMenuItem top in ((MenuStrip)Field(mdi, "menuStrip")).Items)
                     if (top.Available && top.Name != "बदकरToolStripMenuItem")
-                        Click(top);
+                        Click(top, mdi, boxes);
             mdi.Dispose();
         }
 
-        static void Click(ToolStripMenuItem item)
+        // A leaf item opens a window in the main window or tells why not.
+        static void Click(ToolStripMenuItem item, SocietyModuleMDI mdi, MessageBoxes boxes)
         {
+            int shown = mdi.MdiChildren.Length + boxes.Texts.Count;
             item.PerformClick();
+            if (item.DropDownItems.Count == 0)
+                Assert.True(mdi.MdiChildren.Length + boxes.Texts.Count > shown, item.Text);
             foreach (ToolStripItem child in item.DropDownItems)
                 if (child is ToolStripMenuItem && child.Available)
-                    Click((ToolStripMenuItem)child);
+                    Click((ToolStripMenuItem)child, mdi, boxes);
         }
 
         [Fact]
