@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace SocietyModule
 {
-    // Handlers that the designer wires and no other piece holds. An empty body is a menu item hidden at
-    // start whose screen this version does not hold.
+    // Handlers that the designer wires and no other piece holds. An empty body belongs to a submenu's parent
+    // or to an item hidden at start whose screen this version does not hold.
     public partial class SocietyModuleMDI : Form
     {
         private void openReport(string key)
