@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
 using System.Globalization;
-using System.Reflection;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DataAccess;
@@ -11,32 +13,66 @@ using Xunit;
 namespace SocietyModule.Tests
 {
     // The program keeps its database beside the running exe (Application.ExecutablePath); under the test host
-    // that is the host's folder. Each test class starts from a database made anew from the schema.
+    // that is the host's folder, shared by every test run on the machine, so a run holds a lock file meanwhile.
+    // The run starts from a database made anew from the schema and from a fresh service stand-in.
     public class TestDatabase : IDisposable
     {
         public static readonly string Folder = Path.GetDirectoryName(Application.ExecutablePath) + Path.DirectorySeparatorChar;
+        public static readonly string Service = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SocietyService/"));
+        private readonly FileStream runLock;
 
         public TestDatabase()
         {
+            while (runLock == null)
+                try { runLock = new FileStream(Path.Combine(Path.GetTempPath(), "SocietyModule.tests.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None); }
+                catch (IOException) { Thread.Sleep(1000); }
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-            File.Copy(AppDomain.CurrentDomain.BaseDirectory + "Schema.sql", Folder + "Schema.sql", true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"), Folder + "Schema.sql", true);
             File.Delete(Folder + CommonTasks.databaseName);
             File.Delete(Folder + CommonTasks.expdatabase);
+            StopService();
+            File.Delete(Service + "App_Data/store.db");
+            Process.Start("sh", Service + "start.sh").WaitForExit();
+            // Under the test host the web client puts System.Web's configuration in place of the program's: put it back.
+            FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object config = system.GetValue(null);
+            new SocietyWebReference.SocietyService();
+            system.SetValue(null, config);
+        }
+
+        public static void StopService()
+        {
+            Process.Start("sh", Service + "start.sh stop").WaitForExit();
         }
 
         public Common Open()
         {
-            return new Common(DbType.Oledb);
+            return new Common(DataAccess.DbType.Oledb);
         }
 
-        public void Dispose() {}
+        public void Dispose()
+        {
+            StopService();
+            runLock.Dispose();
+        }
+
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static object Call(object form, string handler)
+        {
+            return form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
     }
 
-    // Message boxes are modal: this closes each one that opens on the calling thread and keeps its text.
+    // Message boxes are modal: each one that opens on the calling thread is answered as a user would (yes, but
+    // no to printing) and its text kept.
     public class MessageBoxes : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
-        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
         public MessageBoxes()
         {
@@ -45,8 +81,9 @@ namespace SocietyModule.Tests
                 foreach (Form f in Application.OpenForms)
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.Close();
+                        string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        Texts.Add(text);
+                        f.DialogResult = text.Contains("प्रिंट") ? DialogResult.No : DialogResult.Yes;
                         return;
                     }
             };
