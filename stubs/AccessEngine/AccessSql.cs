@@ -34,7 +34,9 @@ namespace System.Data.OleDb
             t = token.Matches(access).Cast<Match>().Select(m => m.Value).ToList();
             up = t.Select(s => s.ToUpperInvariant()).ToArray();
             Translate();
-            Sql = string.Concat(t);
+            Sql = Regex.Replace(string.Concat(t), @"^\s*UPDATE\s+(\S+(?:\s+AS\s+\w+)?)\s+INNER\s+JOIN\s+(\S+)\s+ON\s+(.*?)\s+SET\s+(.*?)(?:\s+WHERE\s+(.*))?$",
+                m => "UPDATE " + m.Groups[1] + " SET " + Regex.Replace(m.Groups[4].Value, @"(^|,)\s*[\w\[\]]+\.", "$1") + " FROM " + m.Groups[2] + " WHERE " + m.Groups[3]
+                    + (m.Groups[5].Success ? " AND (" + m.Groups[5] + ")" : ""), RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
         int Next(int i) { do i++; while (i < t.Count && t[i].Trim() == ""); return i; }
