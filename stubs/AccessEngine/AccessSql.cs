@@ -35,7 +35,7 @@ namespace System.Data.OleDb
             up = t.Select(s => s.ToUpperInvariant()).ToArray();
             Translate();
             Sql = Regex.Replace(string.Concat(t), @"^\s*UPDATE\s+(\S+(?:\s+AS\s+\w+)?)\s+INNER\s+JOIN\s+(\S+)\s+ON\s+(.*?)\s+SET\s+(.*?)(?:\s+WHERE\s+(.*))?$",
-                m => "UPDATE " + m.Groups[1] + " SET " + Regex.Replace(m.Groups[4].Value, @"(^|,)\s*[\w\[\]]+\.", "$1") + " FROM " + m.Groups[2] + " WHERE " + m.Groups[3]
+                m => "UPDATE " + m.Groups[1] + " SET " + m.Groups[4] + " FROM " + m.Groups[2] + " WHERE " + m.Groups[3]
                     + (m.Groups[5].Success ? " AND (" + m.Groups[5] + ")" : ""), RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
@@ -74,6 +74,8 @@ namespace System.Data.OleDb
             if ((verb == "INSERT" || verb == "UPDATE") && ti < t.Count) table = Name(t[ti]);
             var valueColumn = InsertColumns(first);
             var limits = new Dictionary<int, string>();
+            var orderAt = new Dictionary<int, int>();
+            bool set = false;
             var depthOpen = new Stack<int>();
             depthOpen.Push(-1);
             int depth = 0;
@@ -81,7 +83,7 @@ namespace System.Data.OleDb
             {
                 string s = t[i], u = up[i];
                 if (s == "") continue;
-                if (s == "(") { depthOpen.Push(i); depth++; }
+                if (s == "(") { depthOpen.Push(i); depth++; orderAt.Remove(depth); }
                 else if (s == ")")
                 {
                     string lim;
@@ -90,6 +92,10 @@ namespace System.Data.OleDb
                     depth--;
                 }
                 else if (u == "DISTINCTROW") t[i] = "";
+                else if (u == "ORDER") orderAt[depth] = i;
+                else if (u == "UNION" && orderAt.ContainsKey(depth)) { for (int k = orderAt[depth]; k < i; k++) t[k] = ""; orderAt.Remove(depth); }
+                else if (depth == 0 && (u == "SET" || u == "WHERE")) set = u == "SET";
+                else if (set && s == "." && (t[Prev(Prev(i))] == "," || up[Prev(Prev(i))] == "SET")) t[i] = t[Prev(i)] = "";
                 else if (u == "TOP" && Regex.IsMatch(Up(Next(i)), @"^\d+$")) { limits[depth] = " LIMIT " + t[Next(i)]; t[Next(i)] = ""; t[i] = ""; }
                 else if (u == "MOD") t[i] = "%";
                 else if (u == "TRUE") t[i] = "-1";
@@ -98,7 +104,7 @@ namespace System.Data.OleDb
                 else if (u == "*" && Up(Prev(i)) == "DELETE") t[i] = "";
                 else if (s[0] == '#' && s.Length > 2) t[i] = "'" + AccessFunction.Iso(JetDate(s.Substring(1, s.Length - 2))) + "'";
                 else if (s == "?" || s[0] == '@') { t[i] = "?"; MarkerTypes.Add(ContextType(i, valueColumn)); }
-                else if (s[0] == '\'')
+                else if (s[0] == '\'' && s.Length > 1)
                 {
                     if (Up(Prev(i)) == "LIKE") t[i] = s.Replace('*', '%');
                     else if (ContextType(i, valueColumn) == 'D') t[i] = Literal(s);
