@@ -76,6 +76,8 @@ namespace System.Data.OleDb
             var limits = new Dictionary<int, string>();
             var orderAt = new Dictionary<int, int>();
             bool set = false;
+            var item = new Dictionary<int, int>();
+            var compared = new HashSet<int>();
             var depthOpen = new Stack<int>();
             depthOpen.Push(-1);
             int depth = 0;
@@ -83,6 +85,13 @@ namespace System.Data.OleDb
             {
                 string s = t[i], u = up[i];
                 if (s == "") continue;
+                if (item.ContainsKey(depth) && (s == "," || s == ")" || u == "FROM" || u == "AS"))
+                {
+                    if (item[depth] >= 0) Boolean(item[depth], i, compared.Remove(depth));
+                    if (s == ",") item[depth] = Next(i); else if (u == "AS") item[depth] = -1; else item.Remove(depth);
+                }
+                if (u == "SELECT") item[depth] = Next(i);
+                if (comparisons.Contains(s) && item.ContainsKey(depth)) compared.Add(depth);
                 if (s == "(") { depthOpen.Push(i); depth++; orderAt.Remove(depth); }
                 else if (s == ")")
                 {
@@ -120,6 +129,15 @@ namespace System.Data.OleDb
             string end;
             if (limits.TryGetValue(0, out end)) t.Add(end);
             Concatenation();
+        }
+
+        // A comparison that is a column of a SELECT gives True as -1, as in Access.
+        void Boolean(int start, int end, bool compared)
+        {
+            while (up[start] == "DISTINCT" || up[start] == "DISTINCTROW" || up[start] == "TOP") start = Next(up[start] == "TOP" ? Next(start) : start);
+            if (!compared) return;
+            t[start] = "-(" + t[start];
+            t[Prev(end)] += ")";
         }
 
         static DateTime JetDate(string s)
