@@ -27,6 +27,8 @@ namespace System.Data.OleDb
         string table;
         public readonly List<char> MarkerTypes = new List<char>();
         public string Sql;
+        // The database file of FROM t IN 'file', attached to the connection.
+        public string External;
 
         public AccessSql(string access, Func<string, string, char> columnType)
         {
@@ -106,6 +108,12 @@ namespace System.Data.OleDb
                 else if (depth == 0 && (u == "SET" || u == "WHERE")) set = u == "SET";
                 else if (set && s == "." && (t[Prev(Prev(i))] == "," || up[Prev(Prev(i))] == "SET")) t[i] = t[Prev(i)] = "";
                 else if (u == "TOP" && Regex.IsMatch(Up(Next(i)), @"^\d+$")) { limits[depth] = " LIMIT " + t[Next(i)]; t[Next(i)] = ""; t[i] = ""; }
+                else if (u == "IN" && Up(Prev(Prev(i))) == "FROM" && t[Next(i)][0] == '\'')
+                {
+                    External = t[Next(i)].Substring(1, t[Next(i)].Length - 2);
+                    t[Prev(i)] = "ext." + t[Prev(i)];
+                    t[i] = t[Next(i)] = "";
+                }
                 else if (u == "MOD") t[i] = "%";
                 else if (u == "TRUE") t[i] = "-1";
                 else if (u == "FALSE") t[i] = "0";

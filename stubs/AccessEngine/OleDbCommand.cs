@@ -71,6 +71,7 @@ namespace System.Data.OleDb
             if (Connection == null || Connection.State != ConnectionState.Open) throw new InvalidOperationException("ExecuteNonQuery requires an open and available Connection.");
             var sql = new AccessSql(CommandText, Connection.ColumnType);
             if (Regex.IsMatch(CommandText, @"^\s*(CREATE|ALTER|DROP|SELECT\s[^;]*\sINTO\s)", RegexOptions.IgnoreCase)) Connection.SchemaChanged();
+            if (sql.External != null) Connection.Attach(sql.External);
             if (Parameters.Count < sql.MarkerTypes.Count) throw new OleDbException("No value given for one or more required parameters.", null);
             var c = new SqliteCommand(sql.Sql, Connection.Sqlite);
             for (int i = 0; i < sql.MarkerTypes.Count; i++)

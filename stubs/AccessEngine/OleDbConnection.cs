@@ -22,14 +22,32 @@ namespace System.Data.OleDb
 
         public void Open()
         {
-            string file = ConnectionString.Split(';').Select(p => p.Split(new[] { '=' }, 2))
-                .Last(p => p[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))[1].Trim().Replace('\\', '/');
+            AccessFunction.Register();
+            Sqlite = new SqliteConnection("Data Source=" + LocalFile(ConnectionString.Split(';').Select(p => p.Split(new[] { '=' }, 2))
+                .Last(p => p[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))[1].Trim()));
+            OleDbCommand.Run(() => { Sqlite.Open(); return 0; });
+        }
+
+        // The file that a Windows path names, found whatever the case of its name.
+        internal static string LocalFile(string file)
+        {
+            file = file.Replace('\\', '/');
             string dir = Path.GetDirectoryName(Path.GetFullPath(file));
             if (!File.Exists(file) && Directory.Exists(dir))
                 file = Directory.GetFiles(dir).FirstOrDefault(f => string.Equals(Path.GetFileName(f), Path.GetFileName(file), StringComparison.OrdinalIgnoreCase)) ?? file;
-            AccessFunction.Register();
-            Sqlite = new SqliteConnection("Data Source=" + file);
-            OleDbCommand.Run(() => { Sqlite.Open(); return 0; });
+            return file;
+        }
+
+        internal void Attach(string file)
+        {
+            if (!File.Exists(LocalFile(file))) throw new OleDbException("Could not find file '" + file + "'.", null);
+            using (var cmd = new SqliteCommand("DETACH DATABASE ext", Sqlite))
+                try { cmd.ExecuteNonQuery(); } catch (SqliteException) { }
+            using (var cmd = new SqliteCommand("ATTACH DATABASE @f AS ext", Sqlite))
+            {
+                cmd.Parameters.Add(new SqliteParameter("@f", LocalFile(file)));
+                OleDbCommand.Run(() => cmd.ExecuteNonQuery());
+            }
         }
 
         public void Close()
