@@ -75,13 +75,12 @@ namespace System.Data.OleDb
             if (verb == "INSERT") ti = Next(ti);
             if ((verb == "INSERT" || verb == "UPDATE") && ti < t.Count) table = Name(t[ti]);
             var valueColumn = InsertColumns(first);
+            Concatenation();
             var limits = new Dictionary<int, string>();
             var orderAt = new Dictionary<int, int>();
             bool set = false;
             var item = new Dictionary<int, int>();
             var compared = new HashSet<int>();
-            var depthOpen = new Stack<int>();
-            depthOpen.Push(-1);
             int depth = 0;
             for (int i = 0; i < t.Count; i++)
             {
@@ -94,12 +93,11 @@ namespace System.Data.OleDb
                 }
                 if (u == "SELECT") item[depth] = Next(i);
                 if (comparisons.Contains(s) && item.ContainsKey(depth)) compared.Add(depth);
-                if (s == "(") { depthOpen.Push(i); depth++; orderAt.Remove(depth); }
+                if (s == "(") { depth++; orderAt.Remove(depth); }
                 else if (s == ")")
                 {
                     string lim;
                     if (limits.TryGetValue(depth, out lim)) { t[i] = lim + ")"; limits.Remove(depth); }
-                    depthOpen.Pop();
                     depth--;
                 }
                 else if (u == "DISTINCTROW") t[i] = "";
@@ -108,7 +106,7 @@ namespace System.Data.OleDb
                 else if (depth == 0 && (u == "SET" || u == "WHERE")) set = u == "SET";
                 else if (set && s == "." && (t[Prev(Prev(i))] == "," || up[Prev(Prev(i))] == "SET")) t[i] = t[Prev(i)] = "";
                 else if (u == "TOP" && Regex.IsMatch(Up(Next(i)), @"^\d+$")) { limits[depth] = " LIMIT " + t[Next(i)]; t[Next(i)] = ""; t[i] = ""; }
-                else if (u == "IN" && Up(Prev(Prev(i))) == "FROM" && t[Next(i)][0] == '\'')
+                else if (u == "IN" && Up(Prev(Prev(i))) == "FROM" && t[Next(i)].Length > 1 && t[Next(i)][0] == '\'')
                 {
                     External = t[Next(i)].Substring(1, t[Next(i)].Length - 2);
                     t[Prev(i)] = "ext." + t[Prev(i)];
@@ -136,7 +134,6 @@ namespace System.Data.OleDb
             }
             string end;
             if (limits.TryGetValue(0, out end)) t.Add(end);
-            Concatenation();
         }
 
         // A comparison that is a column of a SELECT gives True as -1, as in Access.
@@ -206,7 +203,7 @@ namespace System.Data.OleDb
                 }
                 if (s == "+") { plus.Peek().Add(i); continue; }
                 char k = s[0] == '\'' ? 'T' : char.IsDigit(s[0]) ? 'N'
-                    : IsName(i) && Next(i) < t.Count && t[Next(i)] == "(" ? (textFunctions.Contains(s) || s.StartsWith("Acc") && s != "AccIsNull" ? 'T' : ' ')
+                    : IsName(i) && Next(i) < t.Count && t[Next(i)] == "(" ? (textFunctions.Contains(s) ? 'T' : ' ')
                     : TypeOf(i) == 'T' ? 'T' : TypeOf(i) == '\0' ? ' ' : 'N';
                 char was = kind.Pop();
                 kind.Push(was == 'N' || k == 'N' ? 'N' : k == 'T' ? 'T' : was);
