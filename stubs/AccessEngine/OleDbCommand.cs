@@ -1,6 +1,5 @@
 // Stand-in for the MS Access (Jet) OLE DB provider over SQLite: commands, parameters, readers and adapters.
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -14,9 +13,8 @@ namespace System.Data.OleDb
         public OleDbParameter() { }
 
         public OleDbParameter(string name, OleDbType dbType, int size, ParameterDirection direction, bool isNullable, byte precision, byte scale,
-            string srcColumn, DataRowVersion srcVersion, object value) { ParameterName = name; Value = value; }
+            string srcColumn, DataRowVersion srcVersion, object value) { Value = value; }
 
-        public string ParameterName { get; set; }
         public object Value { get; set; }
     }
 
@@ -28,7 +26,7 @@ namespace System.Data.OleDb
 
         public OleDbParameter AddWithValue(string name, object value)
         {
-            var p = new OleDbParameter { ParameterName = name, Value = value };
+            var p = new OleDbParameter { Value = value };
             Add(p);
             return p;
         }
@@ -37,8 +35,6 @@ namespace System.Data.OleDb
     public class OleDbCommand : IDisposable
     {
         public OleDbCommand() { }
-
-        public OleDbCommand(string cmdText) { CommandText = cmdText; }
 
         public OleDbCommand(string cmdText, OleDbConnection connection) { CommandText = cmdText; Connection = connection; }
 
@@ -101,8 +97,6 @@ namespace System.Data.OleDb
         internal OleDbDataReader(SqliteDataReader reader) { this.reader = reader; }
 
         public bool Read() { return reader.Read(); }
-
-        public object this[int i] { get { return Value(i); } }
 
         public object this[string name] { get { return Value(reader.GetOrdinal(name)); } }
 
