@@ -39,6 +39,7 @@ namespace System.Data.OleDb
             Sql = Regex.Replace(string.Concat(t), @"^\s*UPDATE\s+(\S+(?:\s+AS\s+\w+)?)\s+INNER\s+JOIN\s+(\S+)\s+ON\s+(.*?)\s+SET\s+(.*?)(?:\s+WHERE\s+(.*))?$",
                 m => "UPDATE " + m.Groups[1] + " SET " + m.Groups[4] + " FROM " + m.Groups[2] + " WHERE " + m.Groups[3]
                     + (m.Groups[5].Success ? " AND (" + m.Groups[5] + ")" : ""), RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Sql = Regex.Replace(Sql, @"^\s*DELETE\s+(\w+)\.\*\s+FROM\s+(.*)$", "DELETE FROM $1 WHERE rowid IN (SELECT $1.rowid FROM $2)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
         int Next(int i) { do i++; while (i < t.Count && t[i].Trim() == ""); return i; }
@@ -69,6 +70,8 @@ namespace System.Data.OleDb
             if (verb == "CREATE" || verb == "ALTER")
             {
                 for (int i = 0; i < t.Count; i++) { string s; if (ddlTypes.TryGetValue(t[i], out s)) t[i] = s; }
+                Match add = Regex.Match(string.Concat(t), @"^\s*ALTER\s+TABLE\s+(\S+)\s+ADD\s+COLUMN\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                if (add.Success) { t.Clear(); t.AddRange(add.Groups[2].Value.Split(',').Select(c => "ALTER TABLE " + add.Groups[1] + " ADD COLUMN " + c + ";")); }
                 return;
             }
             int ti = Next(first);
