@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 using System.Runtime.Serialization;
+using System.Threading;
 using Xunit;
 
 namespace SocietyModule.Tests
@@ -14,6 +16,7 @@ namespace SocietyModule.Tests
 
         public AccessEngineTests(TestDatabase db)
         {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             common = db.Open();
         }
 
