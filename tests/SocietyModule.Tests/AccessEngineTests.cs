@@ -93,7 +93,10 @@ namespace SocietyModule.Tests
         [Fact]
         public void SelectIntoAndUpdateJoin()
         {
-            ((DeleteRecOfPaddyRecords)FormatterServices.GetUninitializedObject(typeof(DeleteRecOfPaddyRecords))).createDummyTableRecptOfPaddy();
+            // The form's own method, on a form that is not built (it uses no field).
+            DeleteRecOfPaddyRecords form = (DeleteRecOfPaddyRecords)FormatterServices.GetUninitializedObject(typeof(DeleteRecOfPaddyRecords));
+            GC.SuppressFinalize(form);
+            form.createDummyTableRecptOfPaddy();
             Assert.Contains(common.Connection.GetSchema("tables").Select(), r => r["TABLE_NAME"].ToString() == "ReceiptOfPaddy_Dummy");
             Run("insert into FarmerReg (FarmerCode, BankName, BranchName, Society) values ('U1', 'CG RAJYA SEH BANK MARYADIT', 'NO', 'U9')");
             Run("insert into Society (Society_Id, BranchName) values ('U9', 'Raipur')");
