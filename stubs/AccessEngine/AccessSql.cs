@@ -13,7 +13,7 @@ namespace System.Data.OleDb
         { { "IsNull", "AccIsNull" }, { "Left", "AccLeft" }, { "Right", "AccRight" }, { "Format", "AccFormat" }, { "Date", "AccDate" }, { "Now", "AccNow" } };
         static readonly Dictionary<string, string> ddlTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         { { "COUNTER", "INTEGER PRIMARY KEY AUTOINCREMENT" }, { "DATETIME", "DATETEXT" }, { "DATE", "DATETEXT" }, { "NUMBER", "DOUBLE" }, { "CURRENCY", "DOUBLE" },
-          { "LONG", "INTEGER" }, { "YESNO", "INTEGER" }, { "BIT", "INTEGER" }, { "MEMO", "TEXT" }, { "LONGBINARY", "BLOB" }, { "OLEOBJECT", "BLOB" } };
+          { "LONG", "INTEGER" }, { "YESNO", "INTEGER" }, { "BIT", "INTEGER" }, { "MEMO", "TEXT" }, { "CHAR", "TEXT" }, { "VARCHAR", "TEXT" }, { "LONGBINARY", "BLOB" }, { "OLEOBJECT", "BLOB" } };
         static readonly HashSet<string> textFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "Trim", "LTrim", "RTrim", "Mid", "Left", "Right", "Format", "UCase", "LCase" };
         static readonly HashSet<string> chainBreaks = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { ",", ";", "=", "<", ">", "<>", "<=", ">=", "-", "*", "/", "\\", "&", "AND", "OR", "NOT", "SELECT", "FROM", "WHERE", "AS", "ON", "SET", "VALUES", "BY", "HAVING",
@@ -69,7 +69,13 @@ namespace System.Data.OleDb
             string verb = Up(first);
             if (verb == "CREATE" || verb == "ALTER")
             {
-                for (int i = 0; i < t.Count; i++) { string s; if (ddlTypes.TryGetValue(t[i], out s)) t[i] = s; }
+                for (int i = 0; i < t.Count; i++)
+                {
+                    string s;
+                    if (ddlTypes.TryGetValue(t[i], out s)) t[i] = s;
+                    // Access compares text without regard to case.
+                    if (t[i].ToUpperInvariant() == "TEXT") t[Next(i) < t.Count && t[Next(i)] == "(" ? t.IndexOf(")", i) : i] += " COLLATE NOCASE";
+                }
                 Match add = Regex.Match(string.Concat(t), @"^\s*ALTER\s+TABLE\s+(\S+)\s+ADD\s+COLUMN\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
                 if (add.Success) { t.Clear(); t.AddRange(add.Groups[2].Value.Split(',').Select(c => "ALTER TABLE " + add.Groups[1] + " ADD COLUMN " + c + ";")); }
                 return;
