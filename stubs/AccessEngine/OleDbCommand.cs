@@ -113,11 +113,12 @@ namespace System.Data.OleDb
         // The type of a column of a table, or null for a computed one.
         internal Type DeclaredType(int i) { return IsDate(i) ? typeof(DateTime) : reader.GetDataTypeName(i) == "" ? null : reader.GetFieldType(i); }
 
-        // Dates are kept as text and come back as DateTime; a date column's other text comes back as null.
+        // Dates are kept as text and come back as DateTime, also when computed (Max, Date()); a date
+        // column's other text comes back as null.
         internal object Value(int i)
         {
             object v = reader.GetValue(i);
-            if (!IsDate(i) || v is DBNull) return v;
+            if (v is DBNull || !IsDate(i) && !(reader.GetDataTypeName(i) == "" && v is string && Regex.IsMatch((string)v, @"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$"))) return v;
             DateTime? d = AccessFunction.ToDate(v);
             return d == null ? DBNull.Value : (object)d.Value;
         }
