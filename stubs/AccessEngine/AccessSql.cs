@@ -90,6 +90,7 @@ namespace System.Data.OleDb
             bool set = false;
             var item = new Dictionary<int, int>();
             var compared = new HashSet<int>();
+            var named = new Dictionary<string, int>();
             int depth = 0;
             for (int i = 0; i < t.Count; i++)
             {
@@ -121,13 +122,25 @@ namespace System.Data.OleDb
                     t[Prev(i)] = "ext." + t[Prev(i)];
                     t[i] = t[Next(i)] = "";
                 }
+                else if (u == "DELETE" && i != first) t[i] = "[" + s + "]";
                 else if (u == "MOD") t[i] = "%";
                 else if (u == "TRUE") t[i] = "-1";
                 else if (u == "FALSE") t[i] = "0";
                 else if (s == "&") t[i] = "||";
                 else if (u == "*" && Up(Prev(i)) == "DELETE") t[i] = "";
                 else if (s[0] == '#' && s.Length > 2) t[i] = "'" + AccessFunction.Iso(JetDate(s.Substring(1, s.Length - 2))) + "'";
-                else if (s == "?" || s[0] == '@') { t[i] = "?"; MarkerTypes.Add(ContextType(i, valueColumn)); }
+                else if (s == "?" || s[0] == '@')
+                {
+                    // Jet binds the values by position to its parameters; a name used twice is one parameter.
+                    int k;
+                    if (s == "?" || !named.TryGetValue(u, out k))
+                    {
+                        k = MarkerTypes.Count;
+                        MarkerTypes.Add(ContextType(i, valueColumn));
+                        if (s != "?") named[u] = k;
+                    }
+                    t[i] = "@p" + k;
+                }
                 else if (s[0] == '\'' && s.Length > 1)
                 {
                     if (Up(Prev(i)) == "LIKE") t[i] = s.Replace('*', '%');

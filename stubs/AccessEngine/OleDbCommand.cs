@@ -71,7 +71,7 @@ namespace System.Data.OleDb
             if (Parameters.Count < sql.MarkerTypes.Count) throw new OleDbException("No value given for one or more required parameters.", null);
             var c = new SqliteCommand(sql.Sql, Connection.Sqlite);
             for (int i = 0; i < sql.MarkerTypes.Count; i++)
-                c.Parameters.Add(new SqliteParameter { Value = Stored(Parameters[i].Value, sql.MarkerTypes[i]) });
+                c.Parameters.Add(new SqliteParameter("@p" + i, Stored(Parameters[i].Value, sql.MarkerTypes[i])));
             return c;
         }
 

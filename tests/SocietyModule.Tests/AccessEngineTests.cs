@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Globalization;
 using System.Runtime.Serialization;
 using System.Threading;
@@ -20,12 +19,13 @@ namespace SocietyModule.Tests
             common = db.Open();
         }
 
-        private void Run(string sql, params object[] values)
+        private void Run(string sql, params string[] values)
         {
-            OleDbCommand cmd = new OleDbCommand(sql, common.Connection);
-            foreach (object v in values)
-                cmd.Parameters.AddWithValue("?", v);
-            cmd.ExecuteNonQuery();
+            DataAccess.DbClass db = new DataAccess.DbClass(common);
+            foreach (string v in values)
+                db.DbParameters.Add("?", v);
+            db.Query = sql;
+            Assert.NotEqual(-1, db.ExecuteNonQuery());
         }
 
         private DataTable Select(string sql)
@@ -36,7 +36,7 @@ namespace SocietyModule.Tests
         private void Receipt(string farmer, DateTime date, string type, string mota)
         {
             Run("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyType, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, opration) values (?, ?, ?, ?, ?, '0', '0', '3', 'Insert')",
-                farmer + type, farmer, date, type, mota);
+                farmer + type, farmer, date.ToString(), type, mota);
         }
 
         [Fact]
@@ -44,6 +44,22 @@ namespace SocietyModule.Tests
         {
             Run("update DateControl set StartDate = ?", "01/11/2025");
             Assert.Equal(new DateTime(2025, 11, 1), new CommonTasks().getStartDate());
+            Assert.Equal(new DateTime(2025, 11, 1), Select("Select StartDate from DateControl ").Rows[0][0]);
+        }
+
+        [Fact]
+        public void NamedParametersBindByPosition()
+        {
+            Data.Initial ini = new Data.Initial(common);
+            ini.PC_Id = "P7";
+            ini.SocietyName = "Old";
+            Assert.Equal(1, ini.insert());
+            ini.SocietyName = "New";
+            Assert.Equal(1, ini.update());
+            ini.SocietyName = null;
+            ini.select();
+            Assert.Equal("New", ini.SocietyName);
+            Assert.Equal(1, ini.delete());
         }
 
         [Fact]
@@ -64,7 +80,7 @@ namespace SocietyModule.Tests
             Run("delete from ReceiptOfPaddy");
             Receipt("T2", lastWeek, "1", "5");
             Assert.False(new CommonTasks().checkIfPaddyVoucherConfirmedofLastSaturday());
-            Run("insert into PaddyVoucherEntry (ReceiptNo, VoucherDate) values (?, ?)", "T21", lastWeek);
+            Run("insert into PaddyVoucherEntry (ReceiptNo, VoucherDate) values (?, ?)", "T21", lastWeek.ToString());
             Assert.True(new CommonTasks().checkIfPaddyVoucherConfirmedofLastSaturday());
         }
 
@@ -115,13 +131,15 @@ namespace SocietyModule.Tests
         [InlineData("SELECT DISTINCTROW Sum(Val([GunnyBagsReceipt].[Locked])) AS [Sum Of NoOfBags] FROM GunnyBagsReceipt  where opration <> 'Deleted' and Locked<>''", 1, "12")]
         // EditIssueToMiller.2.cs: TOP, Mid
         [InlineData("SELECT top 1 IssueToMiller.IssueNo,mid(IssueToMiller.IssueNo,15,5) as ValID FROM IssueToMiller where donumber='D1' and opration<>'3' order by IssueNo desc", 1, "00012")]
+        // BonusCertIssue.cs (with BonusPayment.selectAll): Format(x,'dd/MM/yyyy') compared with text
+        [InlineData("SELECT * FROM BonusPayment where format(dateOfPurchase,'dd/MM/yyyy')= '25/11/2025' and BonusCertificateIssued <> 'Y' ", 1, null)]
         // DOpration.7.cs: LIKE with *
         [InlineData("select * from ReceivedBySKReturn where ReceiveNo not like 'RS*'", 1, null)]
         // EditOfReceiptOfPaddy.2.cs: Mod and = True (True is -1, so no row matches, as in Access)
         [InlineData("Select * from(SELECT TOP 1 iif(ReceiptOfPaddy.JuteBags > (ReceiptOfPaddy.JuteBagsOld+ ReceiptOfPaddy.PDSBags+ ReceiptOfPaddy.MillerOnceUsed+ReceiptOfPaddy.HDPEBags),'1','0') as nbags FROM ReceiptOfPaddy WHERE (((ReceiptOfPaddy.[opration])<>'Deleted') AND (([ReceiptOfPaddy].[NewBags] Mod 2)=True)) ORDER BY ReceiptOfPaddy.receiveno DESC)", 0, null)]
         public void FormQueries(string sql, int rows, string last)
         {
-            foreach (string table in new[] { "ReceiptOfPaddy", "FarmerReg", "ReceivedAmt", "GunnyBagsReceipt", "IssueToMiller", "ReceivedBySKReturn" })
+            foreach (string table in new[] { "ReceiptOfPaddy", "FarmerReg", "ReceivedAmt", "GunnyBagsReceipt", "IssueToMiller", "ReceivedBySKReturn", "BonusPayment" })
                 Run("delete from " + table);
             Receipt("F1", new DateTime(2025, 11, 25), "1", "10");
             Run("insert into FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode) values ('F1', 'Ram ', 'Shyam', 'V1')");
@@ -129,6 +147,7 @@ namespace SocietyModule.Tests
             Run("insert into GunnyBagsReceipt (Locked, opration) values ('5', 'Insert'), ('7', 'Insert'), ('9', 'Deleted')");
             Run("insert into IssueToMiller (IssueNo, DONumber, opration) values ('ISS-2025-11-D100012', 'D1', 'Insert'), ('ISS-2025-11-D000011', 'D1', 'Insert')");
             Run("insert into ReceivedBySKReturn (ReceiveNo) values ('RS1'), ('RX1')");
+            Run("insert into BonusPayment (ReceiptNo, DateOfPurchase, BonusCertificateIssued) values ('B1', ?, 'N'), ('B2', ?, 'N')", "25/11/2025", "26/11/2025");
             DataTable result = Select(sql);
             Assert.Equal(rows, result.Rows.Count);
             if (last != null)
