@@ -6,43 +6,8 @@ namespace SocietyModule.SocietyWebReference {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="SocietyServiceSoap", Namespace="https://paddyprocurement.example/societyws2526")]
     public partial class SocietyService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback setFarmerTokenVillageWiseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getTokenDetailsDateWiseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSelectedGatePassForMillerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSelectedGatePassForSKOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSelectedTokenForEditOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setFarmerTokenUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStatusofPrevROPPustiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSelectedFarmerTokenWiseInsertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getPaddySubMasterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setReceiptofPaddy_gridOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setReceiptofPaddy_grid_VillageWiseOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSelectedFarmerReceiptForUpdationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSocietyBagsType_ROPOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getSelectedFarmerTokenWiseUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setReceiptofPaddyUpdate22_GridOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setReceiptofPaddyUpdate22_Grid_VillageOperationCompleted;
 
         public void setFarmerTokenVillageWiseAsync(System.Data.DataTable dt, string PC_ID, System.Data.DataTable dtVillage, object userState) {
             if ((this.setFarmerTokenVillageWiseOperationCompleted == null)) {
