@@ -6,7 +6,6 @@ namespace SocietyModule.SocietyWebReference {
     using System.ComponentModel;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="SocietyServiceSoap", Namespace="https://paddyprocurement.example/societyws2526")]
     public partial class SocietyService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void setFarmerTokenVillageWiseAsync(System.Data.DataTable dt, string PC_ID, System.Data.DataTable dtVillage, object userState) {
