@@ -1,0 +1,127 @@
+// Stand-in for the state procurement web service: its store. One SQLite file (App_Data/store.db), made from seed.sql
+// (the masters the state owns) on first use; set* calls add the rows they are sent (a table per kind, columns added as
+// they arrive, every value kept as text), get* calls and the report page read it back.
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Web;
+using Mono.Data.Sqlite;
+
+public static class Store
+{
+    static readonly object gate = new object();
+    static readonly string dir = HttpRuntime.AppDomainAppPath;
+
+    static SqliteConnection Open()
+    {
+        string db = Path.Combine(dir, "App_Data", "store.db");
+        bool fresh = !File.Exists(db);
+        Directory.CreateDirectory(Path.GetDirectoryName(db));
+        var c = new SqliteConnection("Data Source=" + db);
+        c.Open();
+        if (fresh) Run(c, File.ReadAllText(Path.Combine(dir, "seed.sql")));
+        return c;
+    }
+
+    static int Run(SqliteConnection c, string sql, params object[] a)
+    {
+        using (var cmd = Command(c, sql, a)) return cmd.ExecuteNonQuery();
+    }
+
+    static SqliteCommand Command(SqliteConnection c, string sql, object[] a)
+    {
+        var cmd = c.CreateCommand();
+        cmd.CommandText = sql;
+        for (int i = 0; i < a.Length; i++) cmd.Parameters.AddWithValue("@" + i, a[i] ?? DBNull.Value);
+        return cmd;
+    }
+
+    public static string Text(object v)
+    {
+        if (v == null || v is DBNull) return null;
+        if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss");
+        return Convert.ToString(v, CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>Rows of a query as a table of text columns; a table or column not stored yet reads as no rows.</summary>
+    public static DataTable Query(string sql, params object[] a)
+    {
+        var t = new DataTable("Table");
+        lock (gate)
+            using (var c = Open())
+            using (var cmd = Command(c, sql, a))
+            {
+                try
+                {
+                    using (var r = cmd.ExecuteReader())
+                    {
+                        for (int i = 0; i < r.FieldCount; i++) t.Columns.Add(r.GetName(i));
+                        while (r.Read())
+                        {
+                            var row = t.NewRow();
+                            for (int i = 0; i < r.FieldCount; i++) row[i] = (object)Text(r.GetValue(i)) ?? DBNull.Value;
+                            t.Rows.Add(row);
+                        }
+                    }
+                }
+                catch (SqliteException e)
+                {
+                    if (!e.Message.Contains("no such")) throw;
+                }
+            }
+        return t;
+    }
+
+    public static int Exec(string sql, params object[] a)
+    {
+        lock (gate)
+            using (var c = Open())
+            {
+                try { return Run(c, sql, a); }
+                catch (SqliteException e) { if (e.Message.Contains("no such")) return 0; throw; }
+            }
+    }
+
+    /// <summary>The next number of a series: PC id, a letter and six digits.</summary>
+    public static string Next(string series, string pcId)
+    {
+        lock (gate)
+            using (var c = Open())
+            {
+                Run(c, "INSERT OR IGNORE INTO Counter VALUES (@0, 0); UPDATE Counter SET N = N + 1 WHERE Name = @0", series + pcId);
+                using (var cmd = Command(c, "SELECT N FROM Counter WHERE Name = @0", new object[] { series + pcId }))
+                    return pcId + series + Convert.ToInt64(cmd.ExecuteScalar()).ToString("D6");
+            }
+    }
+
+    /// <summary>Adds the rows of dt to table, each with PC_ID = pcId and keyColumn = key (when key is given).</summary>
+    public static int Save(string table, DataTable dt, string pcId, string keyColumn, string key)
+    {
+        if (dt == null) return 0;
+        var cols = dt.Columns.Cast<DataColumn>().Where(col => col.DataType != typeof(DataTable)).Select(col => col.ColumnName)
+            .Where(n => n != "PC_ID" && n != "SavedAt").Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+        if (!cols.Contains(keyColumn, StringComparer.OrdinalIgnoreCase)) cols.Add(keyColumn);
+        lock (gate)
+            using (var c = Open())
+            using (var tx = c.BeginTransaction())
+            {
+                Run(c, "CREATE TABLE IF NOT EXISTS [" + table + "] (PC_ID TEXT, SavedAt TEXT)");
+                var have = new DataTable();
+                using (var cmd = Command(c, "PRAGMA table_info([" + table + "])", new object[0])) have.Load(cmd.ExecuteReader());
+                foreach (var n in cols.Where(n => !have.Rows.Cast<DataRow>().Any(r => n.Equals((string)r["name"], StringComparison.OrdinalIgnoreCase))))
+                    Run(c, "ALTER TABLE [" + table + "] ADD COLUMN [" + n + "] TEXT");
+                string sql = "INSERT INTO [" + table + "] (PC_ID, SavedAt, " + string.Join(", ", cols.Select(n => "[" + n + "]")) + ") VALUES (@0, @1, "
+                    + string.Join(", ", cols.Select((n, i) => "@" + (i + 2))) + ")";
+                foreach (DataRow r in dt.Rows)
+                {
+                    var a = new object[] { pcId, Text(DateTime.Now) }.Concat(cols.Select(n =>
+                        n.Equals(keyColumn, StringComparison.OrdinalIgnoreCase) && key != null ? key : dt.Columns.Contains(n) ? Text(r[n]) : null)).ToArray();
+                    Run(c, sql, a);
+                }
+                tx.Commit();
+                return dt.Rows.Count;
+            }
+    }
+}
