@@ -106,4 +106,8 @@ CREATE TABLE IssueToMiller (PC_ID TEXT, SavedAt TEXT, IssueNo TEXT, DONumber TEX
 CREATE TABLE IssueToSK AS SELECT * FROM IssueToMiller;
 CREATE TABLE IssueToBuyer AS SELECT * FROM IssueToMiller;
 CREATE TABLE GunnyBagsReceipt (PC_ID TEXT, SavedAt TEXT, GReceiptNo TEXT, DMNumber TEXT);
+CREATE TABLE ReceiptOfMaize AS SELECT * FROM ReceiptOfPaddy;
+CREATE TABLE ReceiptPayment (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT);
+CREATE TABLE IssueToSWC AS SELECT * FROM IssueToMiller;
+CREATE TABLE ReturnFromSWC (PC_ID TEXT, SavedAt TEXT, IssueNo TEXT);
 CREATE TABLE Counter (Name TEXT PRIMARY KEY, N INTEGER);

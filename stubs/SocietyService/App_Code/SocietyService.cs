@@ -164,7 +164,7 @@ public class SocietyService : WebService
             given += "IFNULL(SUM(CAST(i.P_" + v + "Bags AS REAL)), 0) AS HasGvnPady" + v + "B, IFNULL(SUM(CAST(i.P_" + v + "Weight AS REAL)), 0) AS HasGvnPady" + v + "W, ";
         return "(SELECT o.*, CASE WHEN o.DOStatus = 'CANCEL' THEN 'DOCANCEL' WHEN o.HasGvnPadyMotaW + o.HasGvnPadyPatlaW + o.HasGvnPadySarnaW >= " +
             "CAST(o.QuantityMota AS REAL) + CAST(o.QuantityPatla AS REAL) + CAST(o.QuantitySarna AS REAL) THEN 'DOCOMPLETE' ELSE 'SUCCESS' END AS FStatus FROM (SELECT d.*, " +
-            given.TrimEnd(' ', ',') + " FROM " + table + " d LEFT JOIN " + issued + " i ON i.DONumber = d." + id + " AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @1 GROUP BY d." + id + ") o)";
+            given.TrimEnd(' ', ',') + " FROM " + table + " d LEFT JOIN " + issued + " i ON i.DONumber = d." + id + " AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @1 GROUP BY d." + id + ") o) x";
     }
 
     /// <summary>An earlier order of the centre that is still open and not fully given blocks a new one.</summary>
