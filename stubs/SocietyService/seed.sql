@@ -99,7 +99,9 @@ INSERT INTO GunnyBagsRecv VALUES ('GB0101001', 'GB0101001', 'DM0101001', '500', 
 
 -- What the program sends lands in tables named by kind (ReceiptOfPaddy, IssueToMiller ..., each with ...Bags and ...Village
 -- tables); those the queries join are made here with the columns they read, the rest as they arrive.
-CREATE TABLE ReceiptOfPaddy (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT, FarmerCode TEXT, TokenNo TEXT, TaulPatrakNo TEXT);
+CREATE TABLE ReceiptOfPaddy (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT, FarmerCode TEXT, TokenNo TEXT, TaulPatrakNo TEXT, DateOfReceipt TEXT,
+  PaddyType TEXT, SubPaddyType TEXT, PaddyMotaW TEXT, PaddyPatlaW TEXT, PaddySarnaW TEXT, NewBags TEXT, OldBags TEXT);
+CREATE TABLE ReceiptOfPaddyBeej AS SELECT * FROM ReceiptOfPaddy;
 CREATE TABLE ReceiptOfPaddyVillage (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT, TokenNo TEXT, VillageID TEXT, EnterQty TEXT);
 CREATE TABLE IssueToMiller (PC_ID TEXT, SavedAt TEXT, IssueNo TEXT, DONumber TEXT, TempGatePassID TEXT, P_MotaBags TEXT, P_MotaWeight TEXT,
   P_PatlaBags TEXT, P_PatlaWeight TEXT, P_SarnaBags TEXT, P_SarnaWeight TEXT);

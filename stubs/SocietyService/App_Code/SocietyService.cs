@@ -175,7 +175,7 @@ public class SocietyService : WebService
     }
 
     /// <summary>The centre's bag kinds with received, filled (UsedBags) and empty bags; column 7 is the count the MDI lists.</summary>
-    static DataTable Bags(string pc, bool used, string maize)
+    public static DataTable Bags(string pc, bool used, string maize)
     {
         var t = Store.Query("SELECT BagID, BagNameHindi, BagType, stkcolumnName, Maize, OpeningBags FROM BagType WHERE PC_ID = @0 AND Maize LIKE @1 ORDER BY BagType, BagID", pc, maize);
         t.Columns.Add("ReceivedBags");

@@ -45,6 +45,15 @@ public static class Store
         return Convert.ToString(v, CultureInfo.InvariantCulture);
     }
 
+    /// <summary>Dates the program sends as day-first text are kept as yyyy-MM-dd so that queries can compare them.</summary>
+    static string Value(string column, object v)
+    {
+        DateTime d;
+        if (v is string && column.IndexOf("Date", StringComparison.OrdinalIgnoreCase) >= 0 &&
+            DateTime.TryParse((string)v, CultureInfo.GetCultureInfo("en-GB"), DateTimeStyles.None, out d)) return Text(d);
+        return Text(v);
+    }
+
     /// <summary>Rows of a query as a table of text columns; a table or column not stored yet reads as no rows.</summary>
     public static DataTable Query(string sql, params object[] a)
     {
@@ -117,7 +126,7 @@ public static class Store
                 foreach (DataRow r in dt.Rows)
                 {
                     var a = new object[] { pcId, Text(DateTime.Now) }.Concat(cols.Select(n =>
-                        n.Equals(keyColumn, StringComparison.OrdinalIgnoreCase) && key != null ? key : dt.Columns.Contains(n) ? Text(r[n]) : null)).ToArray();
+                        n.Equals(keyColumn, StringComparison.OrdinalIgnoreCase) && key != null ? key : dt.Columns.Contains(n) ? Value(n, r[n]) : null)).ToArray();
                     Run(c, sql, a);
                 }
                 tx.Commit();

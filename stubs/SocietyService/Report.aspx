@@ -1,0 +1,73 @@
+<%@ Page Language="C#" %>
+<%@ Import Namespace="System.Data" %>
+<%@ Import Namespace="System.Collections.Generic" %>
+<%@ Import Namespace="System.Linq" %>
+<script runat="server">
+// Stand-in for the state web service's report pages: Report.aspx?key=KEY&pcid=PCID[&no=NUMBER] answers an HTML title and
+// one plain table of the stored rows the key names (@0 the PC id, @1 today as yyyy-MM-dd). With no=, only the rows of
+// that document (its receipt, issue, gunny receipt, DO or token number) are shown.
+const string receipts = "SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 ORDER BY ReceiveNo",
+    purchase = "SELECT {0} COUNT(*) AS Receipts, SUM(CAST(PaddyMotaW AS REAL)) AS Mota, SUM(CAST(PaddyPatlaW AS REAL)) AS Patla, " +
+        "SUM(CAST(PaddySarnaW AS REAL)) AS Sarna, SUM(CAST(NewBags AS INTEGER)) AS NewBags, SUM(CAST(OldBags AS INTEGER)) AS OldBags FROM {1} WHERE PC_ID = @0 {2}",
+    farmers = "SELECT * FROM Farmer WHERE PC_ID = @0 ORDER BY FarmerCode",
+    miller = "SELECT * FROM IssueToMiller WHERE PC_ID = @0 ORDER BY IssueNo",
+    sk = "SELECT * FROM IssueToSK WHERE PC_ID = @0 ORDER BY IssueNo",
+    bagsIn = "SELECT * FROM GunnyBagsReceipt WHERE PC_ID = @0 ORDER BY GReceiptNo",
+    bagsOut = "SELECT * FROM GunnyBagsIssue WHERE PC_ID = @0 ORDER BY IssueNo",
+    paid = "SELECT * FROM ReceiptPayment WHERE PC_ID = @0";
+
+static readonly Dictionary<string, string> reports = new Dictionary<string, string> {
+    { "ROP_PAWATI", receipts }, { "ROPCurrent", receipts }, { "FARMER_PAWATI", receipts },
+    { "AAJTAKDHANKHARIDIREPORT", string.Format(purchase, "", "ReceiptOfPaddy", "") },
+    { "PURCHASING_REPORT", string.Format(purchase, "date(DateOfReceipt) AS DateOfReceipt,", "ReceiptOfPaddy", "GROUP BY date(DateOfReceipt)") },
+    { "TODAYPURCHASINGSUMMARY", string.Format(purchase, "", "ReceiptOfPaddy", "AND date(DateOfReceipt) = @1") },
+    { "ROP_PAWATI_BEEJ", "SELECT * FROM ReceiptOfPaddyBeej WHERE PC_ID = @0 ORDER BY ReceiveNo" },
+    { "PURCHASING_REPORT_BEEJ", string.Format(purchase, "date(DateOfReceipt) AS DateOfReceipt,", "ReceiptOfPaddyBeej", "GROUP BY date(DateOfReceipt)") },
+    { "BEEJNIGAMFARMER", "SELECT * FROM Farmer WHERE PC_ID = @0 AND BeejNigam = '1'" },
+    { "TODAYTOKENLIST", "SELECT * FROM FarmerToken WHERE PC_ID = @0 AND date(TokenDate) = @1 ORDER BY TokenNo" },
+    { "FarmerReport", farmers }, { "FarmerLoanForm", farmers },
+    { "FARMERVILLAGERPT", "SELECT VLocationCode, vlocationname, COUNT(*) AS Farmers, SUM(CAST(RakbaOfPaddy AS REAL)) AS RakbaOfPaddy FROM Farmer WHERE PC_ID = @0 GROUP BY VLocationCode" },
+    { "BRANCHWISEFARMERREPORT", "SELECT BankName, IFSCCode, COUNT(*) AS Farmers FROM Farmer WHERE PC_ID = @0 GROUP BY BankName, IFSCCode" },
+    { "LoanDetails", "SELECT FarmerCode, FarmerName, LoanSociety, LoanJilaSahakariBank, DMR_LOAN_AccountNo FROM Farmer WHERE PC_ID = @0" },
+    { "DOREPORT", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 ORDER BY DODate" },
+    { "DOREPORT_BUYER", "SELECT * FROM BuyerDO WHERE PC_ID = @0 ORDER BY DODate" },
+    { "DOCANCELRPT", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
+    { "DOCANCEL_PAWATI", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
+    { "TOREPORTDETAILS", "SELECT * FROM TransportOrder WHERE PC_ID = @0 ORDER BY TODate" },
+    { "IM_REPORT", miller }, { "IM_BEFOREWTPAWATI", miller }, { "IM_AFTERWTPAWATI", miller },
+    { "SK_PAWATI", sk }, { "SKMILANREPORT", sk }, { "SKMILANBAGSREPORT", sk }, { "SKMILANANTARYUKTREPORT", sk }, { "SKNOTRECEIVED", sk }, { "SKFULLRETURN", sk },
+    { "BARDANARECVRPT", bagsIn }, { "GB_RECVPAWATI", bagsIn },
+    { "AMANAK_PAWATI", "SELECT * FROM GunnyBagsRecv WHERE PurchaseCenter = @0 ORDER BY IssueNo" },
+    { "BARDANAISSRPT", bagsOut }, { "GB_ISSUEPAWATI", bagsOut }, { "BARDANAISSUEDMO", bagsOut },
+    { "FARMERPAYMENTISSUED", paid }, { "BANKMILANREPORT", paid },
+    { "FARMERPAYMENTNOTISSUED", "SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 AND ReceiveNo NOT IN (SELECT ReceiveNo FROM ReceiptPayment WHERE PC_ID = @0)" },
+};
+
+void Page_Load(object sender, EventArgs e)
+{
+    string key = Request["key"] ?? "", pc = Request["pcid"] ?? "", no = Request["no"];
+    DataTable t;
+    string sql;
+    if (key == "BARDANASUMMARY") t = SocietyService.Bags(pc, false, "%");
+    else if (reports.TryGetValue(key, out sql)) t = Store.Query(sql, pc, DateTime.Today.ToString("yyyy-MM-dd"));
+    else t = new DataTable();
+    if (!string.IsNullOrEmpty(no))
+        foreach (var c in new[] { "ReceiveNo", "IssueNo", "GReceiptNo", "DO_ID", "TokenNo" })
+            if (t.Columns.Contains(c))
+            {
+                t = t.Select(c + " = '" + no.Replace("'", "''") + "'").Aggregate(t.Clone(), (r, row) => { r.ImportRow(row); return r; });
+                break;
+            }
+    Response.ContentType = "text/html";
+    Response.Write("<html><body><h3>" + Server.HtmlEncode((reports.ContainsKey(key) || key == "BARDANASUMMARY" ? key : "Unknown report " + key) + " - " + pc) + "</h3>\n<table border=\"1\">\n<tr>");
+    foreach (DataColumn c in t.Columns) Response.Write("<th>" + Server.HtmlEncode(c.ColumnName) + "</th>");
+    Response.Write("</tr>\n");
+    foreach (DataRow r in t.Rows)
+    {
+        Response.Write("<tr>");
+        foreach (DataColumn c in t.Columns) Response.Write("<td>" + Server.HtmlEncode(Convert.ToString(r[c])) + "</td>");
+        Response.Write("</tr>\n");
+    }
+    Response.Write("</table></body></html>");
+}
+</script>
