@@ -23,7 +23,7 @@ public class SocietyService : WebService
     {
         if (t.Rows.Count == 0)
         {
-            t = new DataTable("Table");
+            t = new DataTable(t.TableName == "" ? "Table" : t.TableName);
             t.Columns.Add("FStatus");
             t.Columns.Add("MSG");
             t.Rows.Add(none, msg);
@@ -123,13 +123,14 @@ public class SocietyService : WebService
     static int Delete(string table, string key, string pc, DataTable dt)
     {
         int n = 0;
-        foreach (DataRow r in dt.Rows)
-        {
-            string no = Store.Text(r[key]);
-            n += Drop(table, key, no, pc);
-            Drop(table + "Bags", key, no, pc);
-            Drop(table + "Village", key, no, pc);
-        }
+        if (dt.Columns.Contains(key))
+            foreach (DataRow r in dt.Rows)
+            {
+                string no = Store.Text(r[key]);
+                n += Drop(table, key, no, pc);
+                Drop(table + "Bags", key, no, pc);
+                Drop(table + "Village", key, no, pc);
+            }
         return n;
     }
 
@@ -216,7 +217,7 @@ public class SocietyService : WebService
 
     static DataTable Stock(string pc)
     {
-        var t = new DataTable("Table");
+        var t = new DataTable("Stock");
         var row = new Dictionary<string, object> { { "FStatus", "SUCCESS" }, { "MSG", "" } };
         foreach (var c in ("GunnyBagsNew GunnyBagsJute GunnyBagsJuteOLD GunnyBagsHDPE GunnyBagsPDS HDPECurrentNew HDPECurrentOLD HDPELAST2YR " +
             "HDPEUSEDLAST2YR JUTELAST2YR JUTELAST3YR MillerOnceUsed Year_1213 Year_1314 Year_1415 Year_1516 Year_1617 MaizeBagsHDPE MaizeBagsPDS").Split(' '))
@@ -338,7 +339,7 @@ public class SocietyService : WebService
         t.Columns.Add("AvailableStock", typeof(double));
         foreach (DataRow r in t.Rows) r["AvailableStock"] = stock[(string)r["SubPaddyType"]];
         t.DefaultView.Sort = "AvailableStock DESC";
-        return t.DefaultView.ToTable("Table");
+        return t.DefaultView.ToTable("PaddySubMaster");
     }
 
     [WebMethod, SoapDocumentMethod(P + "/getChkSubvarietystockEntry", RequestNamespace = P, ResponseNamespace = P)]

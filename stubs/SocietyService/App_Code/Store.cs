@@ -6,6 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Web;
 using Mono.Data.Sqlite;
 
@@ -54,10 +55,11 @@ public static class Store
         return Text(v);
     }
 
-    /// <summary>Rows of a query as a table of text columns; a table or column not stored yet reads as no rows.</summary>
+    /// <summary>Rows of a query as a table of text columns, named after the first table it reads; a table or column not
+    /// stored yet reads as no rows.</summary>
     public static DataTable Query(string sql, params object[] a)
     {
-        var t = new DataTable("Table");
+        var t = new DataTable(Regex.Match(sql + " FROM Table", @"FROM \[?(\w+)").Groups[1].Value);
         lock (gate)
             using (var c = Open())
             using (var cmd = Command(c, sql, a))
@@ -119,7 +121,7 @@ public static class Store
                 Run(c, "CREATE TABLE IF NOT EXISTS [" + table + "] (PC_ID TEXT, SavedAt TEXT)");
                 var have = new DataTable();
                 using (var cmd = Command(c, "PRAGMA table_info([" + table + "])", new object[0])) have.Load(cmd.ExecuteReader());
-                foreach (var n in cols.Where(n => !have.Rows.Cast<DataRow>().Any(r => n.Equals((string)r["name"], StringComparison.OrdinalIgnoreCase))))
+                foreach (var n in cols.Concat(new[] { "PC_ID", "SavedAt" }).Where(n => !have.Rows.Cast<DataRow>().Any(r => n.Equals((string)r["name"], StringComparison.OrdinalIgnoreCase))))
                     Run(c, "ALTER TABLE [" + table + "] ADD COLUMN [" + n + "] TEXT");
                 string sql = "INSERT INTO [" + table + "] (PC_ID, SavedAt, " + string.Join(", ", cols.Select(n => "[" + n + "]")) + ") VALUES (@0, @1, "
                     + string.Join(", ", cols.Select((n, i) => "@" + (i + 2))) + ")";
