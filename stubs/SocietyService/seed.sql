@@ -7,15 +7,15 @@ CREATE TABLE PCLogin (PC_ID TEXT PRIMARY KEY, Password TEXT, PC_NAME TEXT, Socie
   MSPMAIZE TEXT, PaddyLock TEXT, TokenPage TEXT, GatepassPage TEXT, PaddyStartTime TEXT, PaddyEntryEndTime TEXT);
 INSERT INTO PCLogin VALUES ('0101', 'demo@123', 'Demo Upaarjan Kendra', '0101', 'Demo Sewa Sahakari Samiti', 'Demo Sewa Sahakari Samiti Maryadit',
   '01', 'Demo District', '2526.1', '5000', '21', '0', 'NO', 'Demo Supervisor', '9000000001', 'Demo Manager',
-  date('now','-30 days'), date('now','+60 days'), date('now','-30 days'), date('now','+60 days'), date('now','+90 days'),
-  date('now','-30 days'), date('now','+60 days'), '2369', '2389', '2389', '2225', '0', 'YES', 'YES', '00:00', '23:59');
+  date('now','localtime','-30 days'), date('now','localtime','+60 days'), date('now','localtime','-30 days'), date('now','localtime','+60 days'), date('now','localtime','+90 days'),
+  date('now','localtime','-30 days'), date('now','localtime','+60 days'), '2369', '2389', '2389', '2225', '0', 'YES', 'YES', '00:00', '23:59');
 
 CREATE TABLE DateControl (PC_ID TEXT, StartDate TEXT, EndDate TEXT, ParcheeDate TEXT, ParcheeValidDate TEXT, LinkingEndDate TEXT,
   FarmerPanjiyanValidDate TEXT, FarmerPanjiyanStartDate TEXT, PatwariStartDate TEXT, PatwariEndDate TEXT, NewPanjiyanValidDate TEXT,
   BeejNigamStartDate TEXT, BeejNigamEndDate TEXT, MaizeStartDate TEXT, MaizeEndDate TEXT);
-INSERT INTO DateControl VALUES ('0101', date('now','-30 days'), date('now','+60 days'), date('now','-30 days'), date('now','+60 days'),
-  date('now','+90 days'), date('now','+60 days'), date('now','-120 days'), date('now','-120 days'), date('now','-40 days'),
-  date('now','+60 days'), date('now','-30 days'), date('now','+60 days'), date('now','-30 days'), date('now','+60 days'));
+INSERT INTO DateControl VALUES ('0101', date('now','localtime','-30 days'), date('now','localtime','+60 days'), date('now','localtime','-30 days'), date('now','localtime','+60 days'),
+  date('now','localtime','+90 days'), date('now','localtime','+60 days'), date('now','localtime','-120 days'), date('now','localtime','-120 days'), date('now','localtime','-40 days'),
+  date('now','localtime','+60 days'), date('now','localtime','-30 days'), date('now','localtime','+60 days'), date('now','localtime','-30 days'), date('now','localtime','+60 days'));
 
 CREATE TABLE SocietyDetails (Society_Id TEXT, District_Id TEXT, Block_Id TEXT, Panchayat_Id TEXT, vlocation TEXT, GraminShari TEXT,
   NNN_Id TEXT, Ward_Id TEXT, ID TEXT, vlocationname TEXT, vulocation TEXT, TotalRakba TEXT, RakbaofPaddy TEXT, PC_ID TEXT);
@@ -60,8 +60,8 @@ INSERT INTO Farmer VALUES ('010100001', '0101', 'Ramesh Kumar', 'Shyam Lal', '10
   '1000200030003', '1000200030004', 'Demo Bank', 'DEMO0000001', '9000000012', '1');
 
 CREATE TABLE FarmerToken (TokenNo TEXT, PC_ID TEXT, FarmerCode TEXT, TokenDate TEXT, PaddyType TEXT, PaddyMW TEXT, PaddyPW TEXT, PaddySW TEXT);
-INSERT INTO FarmerToken VALUES ('T0101000001', '0101', '010100001', date('now'), '1', '52.50', '0', '0'),
-  ('T0101000002', '0101', '010100002', date('now'), '3', '0', '25.20', '0');
+INSERT INTO FarmerToken VALUES ('T0101000001', '0101', '010100001', date('now','localtime'), '1', '52.50', '0', '0'),
+  ('T0101000002', '0101', '010100002', date('now','localtime'), '3', '0', '25.20', '0');
 CREATE TABLE FarmerTokenVillage (TokenNo TEXT, PC_ID TEXT, VillageID TEXT, VillageName TEXT, PaddyType TEXT, TokenQty TEXT);
 INSERT INTO FarmerTokenVillage VALUES ('T0101000001', '0101', '1001', 'Demo Gram', '1', '52.50'),
   ('T0101000002', '0101', '1002', 'Doosra Gram', '3', '25.20');
@@ -72,20 +72,20 @@ CREATE TABLE MillerRepresentative (Mill_ID TEXT, MillerRepresentative_Id TEXT, R
 INSERT INTO MillerRepresentative VALUES ('M0001', 'R0001', 'Demo Representative', '9000000021');
 CREATE TABLE DeliveryOrder (DO_ID TEXT, PC_ID TEXT, Mill_ID TEXT, DODate TEXT, ToDate TEXT, PaddyType TEXT, PaddyVarietyName TEXT, SpecialDO TEXT,
   QuantityMota TEXT, QuantityPatla TEXT, QuantitySarna TEXT, Mota TEXT, Patla TEXT, Sarna TEXT, DOStatus TEXT);
-INSERT INTO DeliveryOrder VALUES ('DO0101001', '0101', 'M0001', date('now','-2 days'), date('now','+15 days'), '1', 'Mota', '0',
+INSERT INTO DeliveryOrder VALUES ('DO0101001', '0101', 'M0001', date('now','localtime','-2 days'), date('now','localtime','+15 days'), '1', 'Mota', '0',
   '500', '0', '0', '500', '0', '0', 'OPEN');
 CREATE TABLE BuyerDO (DO_ID TEXT, PC_ID TEXT, BuyerName TEXT, DODate TEXT, ToDate TEXT, PaddyType TEXT, PaddyVarietyName TEXT,
   QuantityMota TEXT, QuantityPatla TEXT, QuantitySarna TEXT, DOStatus TEXT);
-INSERT INTO BuyerDO VALUES ('BDO0101001', '0101', 'Demo Buyer', date('now','-1 days'), date('now','+15 days'), '3', 'Patla', '0', '200', '0', 'OPEN');
+INSERT INTO BuyerDO VALUES ('BDO0101001', '0101', 'Demo Buyer', date('now','localtime','-1 days'), date('now','localtime','+15 days'), '3', 'Patla', '0', '200', '0', 'OPEN');
 CREATE TABLE SangrahanKendra (SangrahanCode TEXT, SangraKndrName TEXT, District_ID TEXT);
 INSERT INTO SangrahanKendra VALUES ('SK0101', 'Demo Sangrahan Kendra', '01');
 CREATE TABLE TransportOrder (TO_ID TEXT, PC_ID TEXT, PurchaseCenter_ID TEXT, User_ID TEXT, TODate TEXT, TOValidityDate TEXT, SangrahanCode TEXT,
   Transporter_ID TEXT, Trans_Agency_Name TEXT, PaddyType TEXT, PaddyVarietyName TEXT, QuantityMota TEXT, QuantityPatla TEXT, QuantitySarna TEXT,
   DOStatus TEXT);
-INSERT INTO TransportOrder VALUES ('TO0101001', '0101', '0101', '0101', date('now','-1 days'), date('now','+10 days'), 'SK0101', 'TR001',
+INSERT INTO TransportOrder VALUES ('TO0101001', '0101', '0101', '0101', date('now','localtime','-1 days'), date('now','localtime','+10 days'), 'SK0101', 'TR001',
   'Demo Transport Co', '1', 'Mota', '300', '0', '0', 'OPEN');
 CREATE TABLE GatePass (TempGatePassID TEXT, PC_ID TEXT, Kind TEXT, TruckNumber TEXT, GatePassDate TEXT);
-INSERT INTO GatePass VALUES ('GP0101001', '0101', 'MILL', 'CG01AB1234', date('now')), ('GP0101002', '0101', 'SK', 'CG01AB5678', date('now'));
+INSERT INTO GatePass VALUES ('GP0101001', '0101', 'MILL', 'CG01AB1234', date('now','localtime')), ('GP0101002', '0101', 'SK', 'CG01AB5678', date('now','localtime'));
 CREATE TABLE SWCGodown (Godown_ID TEXT, GodownName TEXT, District_ID TEXT);
 INSERT INTO SWCGodown VALUES ('G0001', 'Demo SWC Godown', '01');
 CREATE TABLE PDSShop (Shop_ID TEXT, ShopName TEXT, PC_ID TEXT);

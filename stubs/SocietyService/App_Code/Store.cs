@@ -55,11 +55,19 @@ public static class Store
         return Text(v);
     }
 
+    /// <summary>The table a query reads at its outer level, else the first it reads.</summary>
+    static string NameOf(string sql)
+    {
+        var from = Regex.Matches(sql, @"FROM \[?(\w+)").Cast<Match>();
+        var name = from.FirstOrDefault(m => sql.Take(m.Index).Count(ch => ch == '(') == sql.Take(m.Index).Count(ch => ch == ')')) ?? from.FirstOrDefault();
+        return name == null ? "Table" : name.Groups[1].Value;
+    }
+
     /// <summary>Rows of a query as a table of text columns, named after the first table it reads; a table or column not
     /// stored yet reads as no rows.</summary>
     public static DataTable Query(string sql, params object[] a)
     {
-        var t = new DataTable(Regex.Match(sql + " FROM Table", @"FROM \[?(\w+)").Groups[1].Value);
+        var t = new DataTable(NameOf(sql));
         lock (gate)
             using (var c = Open())
             using (var cmd = Command(c, sql, a))
