@@ -4,8 +4,6 @@ using System.Windows.Forms;
 // and whose code the first commit does not hold: the smallest declarations that let their callers compile.
 namespace SocietyModule
 {
-    public class webExportdata : Form {}
-    public class webImportdata : Form {}
     public class FormProgressBar : Form {}
     public class Milan : Form {}
 }
