@@ -2181,5 +2181,13 @@ namespace SocietyModule
             }
             return retVal;
         }
+
+        /// <summary>
+        /// Column names of the token tables.
+        /// </summary>
+        public enum Fields
+        {
+            TokenNo
+        }
     }
 }

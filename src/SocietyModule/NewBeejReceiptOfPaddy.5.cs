@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SocietyModule.SocietyWebReference;
-using SocietyModule.Data;
+using Data;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace SocietyModule

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Crystal_Report;
 using Data;
 using System.Management;
 

@@ -3,20 +3,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using WelrozaConnect;
-using SocietyModule.Reports;
-using iAuthenticate;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
 using Data;
-using UTILITY_MODULE.Notification;
-using UTILITY_MODULE;
 using CrystalDecisions.Windows.Forms;
 
 using System.Net.NetworkInformation;
 using System.Management;
-using CCA.Util;
 namespace SocietyModule
 {
     public partial class NewReceiptOfPaddyDynamicBags : Form

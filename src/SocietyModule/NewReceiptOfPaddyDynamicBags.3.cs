@@ -8,63 +8,6 @@ namespace SocietyModule
 {
     public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
     {
-        #region " Class ,Form , Variables Declarations "
-        public DataAccess.Common cCommon;
-        public Data.Farmer_MoNo fmObj;
-
-        public bool mesgOfFarmerDetailsDisplayed;
-        private bool bagsMesgDisplayed;
-        private double paddyQty;
-        private double totAmt;
-        private CommonTasks.PaddyType paddyPatla;
-        private CommonTasks.PaddyType paddySarna;
-        private DataTable dtFarmer;
-        private DataTable dtReceiptofpaddy;
-        private DataTable dtPCStatus;
-
-        private System.Windows.Forms.TextBox txtPaddySarna;
-        private System.Windows.Forms.TextBox txtPaddyPatla;
-        private System.Windows.Forms.TextBox txtPaddyMota;
-        private System.Windows.Forms.TextBox txtTotalAmount;
-        private System.Windows.Forms.TextBox txtAmountAgainstCredit;
-        private System.Windows.Forms.TextBox txtNetPayment;
-        private System.Windows.Forms.TextBox txtNewBags;
-        private System.Windows.Forms.TextBox txtAmountSarna;
-        private System.Windows.Forms.TextBox txtAmountPatla;
-        private System.Windows.Forms.TextBox txtAmountMota;
-        private System.Windows.Forms.TextBox txtOldBags;
-        private System.Windows.Forms.ComboBox cmbFarmerCode;
-        private System.Windows.Forms.TextBox txtFatherHusbandName;
-        private System.Windows.Forms.TextBox txtFarmerCode;
-        private System.Windows.Forms.TextBox txtOutstandingLoan;
-        private System.Windows.Forms.ComboBox cmbVillage;
-        private System.Windows.Forms.TextBox txtBagsSarna;
-        private System.Windows.Forms.TextBox txtBagsPatla;
-        private System.Windows.Forms.TextBox txtBagsMota;
-        private System.Windows.Forms.TextBox txtFarmerCodeDigit;
-        private System.Windows.Forms.TextBox txtTotalRakba;
-        private System.Windows.Forms.TextBox txtRakbaOfPaddy;
-        private System.Windows.Forms.TextBox txtFarmerMobNo;
-        private System.Windows.Forms.TextBox txtAdhiyaRakba;
-        private System.Windows.Forms.Label lblAdhiyaRakba;
-        private System.Windows.Forms.TextBox txtTaulPatrakNo;
-        private System.Windows.Forms.Label lblSoldPaddy;
-        private System.Windows.Forms.TextBox txtTotalPaddySold;
-        private System.Windows.Forms.TextBox txtJilaSahakariBankLoan;
-        private System.Windows.Forms.TextBox txtAmountAgainstJilaSahakariBankCredit;
-        private System.Windows.Forms.TextBox txtTotalRakbaofPaddy;
-        private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.Label lblAadharNo;
-        private System.Windows.Forms.GroupBox groupBox6;
-        private System.Windows.Forms.TextBox txtnbags;
-        private System.Windows.Forms.TextBox txtOBags;
-        private System.Windows.Forms.TextBox txtTotalTokenShesh;
-        private System.Windows.Forms.TextBox txt_DMRKIND_PAID;
-        private System.Windows.Forms.TextBox txt_DMRCASH_PAID;
-        private System.Windows.Forms.DataGridView dataGridViewNewBags;
-        private System.Windows.Forms.DataGridView dataGridViewoldBags;
-        #endregion
-
         #region " Events "
         private void txtPaddyPatla_Leave(object sender, EventArgs e)
         {

@@ -4,7 +4,6 @@ using System.Management;
 using System.Web;
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
-using SocietyRice;
 
 namespace SocietyModule
 {

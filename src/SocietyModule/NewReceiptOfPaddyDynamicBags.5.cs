@@ -3,10 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Management;
 using System.Net.NetworkInformation;
-using SoftWareProtectNameSpace;
-using PCOperations;
-using SOCMAST_CODE;
-using KMS2526_PROC_PreName;
 
 namespace SocietyModule
 {

@@ -7,7 +7,7 @@ using System.Resources;
 
 using DataAccess;
 using Data;
-using CommonTasks;
+using static SocietyModule.CommonTasks;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule
@@ -274,7 +274,7 @@ namespace SocietyModule
         public NewReceiptOfPaddyDynamicBags()
         {
             InitializeComponent();
-            cCommon = new Common(DbType.Oledb);
+            cCommon = new Common(DataAccess.DbType.Oledb);
             farmerObj = new FarmerReg(cCommon);
             mspBonusObj = new MSP_Bonus(cCommon);
             recptObj = new ReceiptOfPaddy(cCommon);

@@ -5,8 +5,6 @@ using System.Drawing.Imaging;
 using System.Data;
 using System.Data.OleDb;
 
-using SocietyModule.Reports;
-using SocietyModule.SwitchingModule;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace SocietyModule

@@ -2,8 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using SocietyModule.Data;
-using DataSetUKHAND;
+using Data;
 using System.Management;
 using SocietyModule.SocietyWebReference;
 

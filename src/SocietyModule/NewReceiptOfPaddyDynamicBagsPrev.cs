@@ -8,7 +8,7 @@ using DataAccess;
 using System.Drawing.Printing;
 using SocietyModule.SocietyWebReference;
 using Microsoft.Win32;
-using CommonTasks;
+using static SocietyModule.CommonTasks;
 using CrystalDecisions.CrystalReports.Engine;
 namespace SocietyModule
 {

@@ -2,7 +2,7 @@
 using System;
 using System.Windows.Forms;
 using Data;
-using CommonTasks;
+using static SocietyModule.CommonTasks;
 using System.Data;
 using System.Management;
 using System.Data.OleDb;
@@ -231,9 +231,9 @@ namespace SocietyModule
             bonusCheqObj = new Data.BonusCheques(cCommon);
               // Bag-year captions come from shared settings so the column headings follow the
               // configured season.
-              label13.Text = CommonTasks.CommonTasks.PPPYearBags;
-            label15.Text = CommonTasks.CommonTasks.PrevYearBags;
-            label16.Text = CommonTasks.CommonTasks.CurrentYearBags;
+              label13.Text = CommonTasks.PPPYearBags;
+            label15.Text = CommonTasks.PrevYearBags;
+            label16.Text = CommonTasks.CurrentYearBags;
             label25.Text = "मिलर एक भर्ती जूट 2122";
         }
         public DataAccess.Common cCommon = null;
@@ -340,9 +340,9 @@ namespace SocietyModule
             recptObj.datetimestamp = DateTime.Now.ToString();
             // The society ID is padded to six digits, e.g. 1234 becomes "001234". It must parse as
             // an integer.
-            recptObj.SocietyCode = Convert.ToInt32(Data.GlobalValue.getSocietyID).ToString("000000");
+            recptObj.SocietyCode = Convert.ToInt32(GlobalValue.getSocietyID).ToString("000000");
             recptObj.Locked = "";
-            recptObj.District_ID = Data.GlobalValue.getDISTID;
+            recptObj.District_ID = GlobalValue.getDISTID;
             recptObj.Transferred = "";
             recptObj.DateOfReceipt = DateTime.Today.ToString();
             recptObj.ParcheeStatus = "";
@@ -503,9 +503,9 @@ namespace SocietyModule
             // culture, so the local date format must be readable back.
             dr["datetimestamp"] = DateTime.Now.ToString();
 
-            dr["SocietyCode"] = Convert.ToInt32(Data.GlobalValue.getSocietyID).ToString("000000");
+            dr["SocietyCode"] = Convert.ToInt32(GlobalValue.getSocietyID).ToString("000000");
             dr["Locked"] = "";
-            dr["District_ID"] = Data.GlobalValue.getDISTID;
+            dr["District_ID"] = GlobalValue.getDISTID;
             dr["Transferred"] = "";
             // The online row takes its receipt date from the first row of the farmer token table,
             // while the local record uses today's date. That token table must already hold at
@@ -600,9 +600,9 @@ namespace SocietyModule
             srcFarmerLoanObj.User_ID = "RECEIPTFORM";
             srcFarmerLoanObj.DateTimeStamp = DateTime.Now.ToString();
             srcFarmerLoanObj.Operation = "Save"; 
-            srcFarmerLoanObj.SocietyCode = Convert.ToInt32(Data.GlobalValue.getSocietyID).ToString("000000");
+            srcFarmerLoanObj.SocietyCode = Convert.ToInt32(GlobalValue.getSocietyID).ToString("000000");
             srcFarmerLoanObj.Locked = "";
-            srcFarmerLoanObj.District_ID = Data.GlobalValue.getDISTID;
+            srcFarmerLoanObj.District_ID = GlobalValue.getDISTID;
             srcFarmerLoanObj.Transferred = "";
             srcFarmerLoanObj.InternetUpload = "2";
         }
@@ -708,7 +708,7 @@ namespace SocietyModule
         public string generateNewReceiptNo()
         {
             string newReceiptNo = "";
-            newReceiptNo = "RP" + Data.GlobalValue.getPCID + Data.CommonTasks.CommonTasks.kmsInitial + "00001";
+            newReceiptNo = "RP" + GlobalValue.getPCID + CommonTasks.kmsInitial + "00001";
             return newReceiptNo;
         }
         #endregion GENERATING FINISHED
