@@ -168,7 +168,7 @@ namespace SocietyModule
             lblHeading.AutoSize = true;
             lblHeading.Location = new Point(465, 8);
             lblHeading.Size = new Size(259, 24);
-            lblHeading.Text = "किसान से धान की प्राप्ति टोकन अनुसार";
+            lblHeading.Text = "बीज निगम के किसान से धान की प्राप्ति";
             lblHeading.TabIndex = 0;
             lblHeading.Name = "lblHeading";
             lblPaddyMota.AutoSize = true;
@@ -378,6 +378,8 @@ namespace SocietyModule
             groupBoxFarmerDetails.Controls.Add(label11);
             groupBoxFarmerDetails.Controls.Add(label24);
             groupBoxFarmerDetails.Controls.Add(lblAadharNo);
+            groupBoxFarmerDetails.Controls.Add(txtCertificateNo);
+            groupBoxFarmerDetails.Controls.Add(label26);
             groupBoxFarmerDetails.Controls.Add(btnTokenSearch);
             groupBoxFarmerDetails.Controls.Add(linkRpt);
             groupBoxFarmerDetails.Location = new Point(78, 55);
@@ -484,19 +486,16 @@ namespace SocietyModule
             lblRateSarna.AutoSize = true;
             lblRateSarna.Location = new Point(722, 106);
             lblRateSarna.Size = new Size(88, 17);
-            lblRateSarna.Text = "lblRateSarna";
             lblRateSarna.TabIndex = 25;
             lblRateSarna.Name = "lblRateSarna";
             lblRatePatla.AutoSize = true;
             lblRatePatla.Location = new Point(722, 77);
             lblRatePatla.Size = new Size(85, 17);
-            lblRatePatla.Text = "lblRatePatla";
             lblRatePatla.TabIndex = 24;
             lblRatePatla.Name = "lblRatePatla";
             lblRateMota.AutoSize = true;
             lblRateMota.Location = new Point(722, 48);
             lblRateMota.Size = new Size(82, 17);
-            lblRateMota.Text = "lblRateMota";
             lblRateMota.TabIndex = 23;
             lblRateMota.Name = "lblRateMota";
             btnNew.Location = new Point(72, 16);
@@ -820,7 +819,6 @@ namespace SocietyModule
             lblSocietyName.AutoSize = true;
             lblSocietyName.Location = new Point(446, 34);
             lblSocietyName.Size = new Size(46, 17);
-            lblSocietyName.Text = "label5";
             lblSocietyName.TabIndex = 28;
             lblSocietyName.Name = "lblSocietyName";
             label12.AutoSize = true;
@@ -1095,11 +1093,11 @@ namespace SocietyModule
             label25.Visible = false;
             label25.TabIndex = 23;
             label25.Name = "label25";
-            txtCertificateNo.Location = new Point(160, 637);
+            txtCertificateNo.Location = new Point(786, 150);
             txtCertificateNo.Size = new Size(150, 23);
             txtCertificateNo.Name = "txtCertificateNo";
             label26.AutoSize = true;
-            label26.Location = new Point(20, 640);
+            label26.Location = new Point(651, 153);
             label26.Size = new Size(115, 17);
             label26.Text = "सर्टिफिकेट क्रमांक :";
             label26.TabIndex = 97;
@@ -1243,8 +1241,6 @@ namespace SocietyModule
             Controls.Add(txtJute1213);
             Controls.Add(txtJuteMillBags);
             Controls.Add(label25);
-            Controls.Add(txtCertificateNo);
-            Controls.Add(label26);
             Controls.Add(txtHDPENew);
             Controls.Add(label34);
             Name = "NewBeejReceiptOfPaddy";

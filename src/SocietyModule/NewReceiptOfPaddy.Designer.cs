@@ -154,7 +154,7 @@ namespace SocietyModule
             lblHeading.AutoSize = true;
             lblHeading.Location = new Point(465, 8);
             lblHeading.Size = new Size(259, 24);
-            lblHeading.Text = "किसान से धान की प्राप्ति टोकन अनुसार";
+            lblHeading.Text = "किसान से धान की प्राप्ति";
             lblHeading.TabIndex = 0;
             lblHeading.Name = "lblHeading";
             lblPaddyMota.AutoSize = true;
@@ -476,19 +476,16 @@ namespace SocietyModule
             lblRateSarna.AutoSize = true;
             lblRateSarna.Location = new Point(722, 106);
             lblRateSarna.Size = new Size(88, 17);
-            lblRateSarna.Text = "lblRateSarna";
             lblRateSarna.TabIndex = 25;
             lblRateSarna.Name = "lblRateSarna";
             lblRatePatla.AutoSize = true;
             lblRatePatla.Location = new Point(722, 77);
             lblRatePatla.Size = new Size(85, 17);
-            lblRatePatla.Text = "lblRatePatla";
             lblRatePatla.TabIndex = 24;
             lblRatePatla.Name = "lblRatePatla";
             lblRateMota.AutoSize = true;
             lblRateMota.Location = new Point(722, 48);
             lblRateMota.Size = new Size(82, 17);
-            lblRateMota.Text = "lblRateMota";
             lblRateMota.TabIndex = 23;
             lblRateMota.Name = "lblRateMota";
             lblSocietyNameTitle.AutoSize = true;
@@ -793,7 +790,6 @@ namespace SocietyModule
             lblSocietyName.AutoSize = true;
             lblSocietyName.Location = new Point(446, 34);
             lblSocietyName.Size = new Size(46, 17);
-            lblSocietyName.Text = "label5";
             lblSocietyName.TabIndex = 28;
             lblSocietyName.Name = "lblSocietyName";
             label12.AutoSize = true;
