@@ -107,5 +107,6 @@ namespace Data
         }
 
 
+        public bool found = false;
     }
 }
