@@ -21,7 +21,6 @@ namespace Data
         public string datetimestamp = "";
         public string opration = "";
         public string PaddyType = "";
-        public bool found;
 
         public MSP_Bonus(DataAccess.Common cmm)
         {
