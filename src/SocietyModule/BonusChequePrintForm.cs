@@ -43,7 +43,7 @@ namespace SocietyModule
         public BonusChequePrintForm()
         {
             InitializeComponent();
-            cCommon       = new Common(DbType.Oledb);
+            cCommon       = new Common(DataAccess.DbType.Oledb);
             bonusObj      = new BonusPayment(cCommon);
             socDetObj     = new Society_Details(cCommon);
             bonusCheqObj  = new BonusCheques(cCommon);

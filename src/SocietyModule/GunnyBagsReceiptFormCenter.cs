@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using SocietyModule.SocietyWebReference;
-using SocietyModule.DataAccess;
-using SocietyModule.Data;
+using DataAccess;
+using Data;
 
 namespace SocietyModule
 {

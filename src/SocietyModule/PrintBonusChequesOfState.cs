@@ -58,7 +58,7 @@ namespace SocietyModule
 		private System.Windows.Forms.Label lblNote;
 		
 		// Common Class object 
-		Common comnObj = new Common(DbType.Oledb);
+		Common comnObj = new Common(DataAccess.DbType.Oledb);
 		
 		//Creating Table Class object
 		BonusCheques bonusChequeObj =null;
