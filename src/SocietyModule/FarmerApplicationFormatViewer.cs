@@ -5,8 +5,6 @@ namespace SocietyModule
     using System;
     using System.Windows.Forms;
     using System.IO;
-    using Management;
-    using Renaissance.WindowsForms;
 
     public partial class FarmerApplicationFormatViewer : Form
     { 

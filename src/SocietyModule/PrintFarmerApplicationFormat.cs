@@ -2,10 +2,7 @@ namespace SocietyModule
 {
     using System;
     using System.Windows.Forms;
-    using BasicDataSetTableAdapters;
     using DataAccess; 
-    using Renaissance.WindowsForms;
-    using Management;
     using System.Data.OleDb;
     using System.Data;
 

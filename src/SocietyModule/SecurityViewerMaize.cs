@@ -31,7 +31,7 @@ namespace SocietyModule
         public SecurityViewerMaize()
         {
             InitializeComponent();
-            cCommon = new Common(DbType.Oledb);
+            cCommon = new Common(DataAccess.DbType.Oledb);
             recvAmtObj = new Data.ReceivedAmt(cCommon);
         }
 

@@ -1,4 +1,4 @@
-namespace SocietyModule
+namespace SocietyModule.Reports
 {
     using CrystalDecisions.CrystalReports.Engine;
 
@@ -11,7 +11,7 @@ namespace SocietyModule
         {
             get
             {
-                return "SocietyModule.BillForGunnyBags.rpt";
+                return "SocietyModule.Reports.BillForGunnyBags.rpt";
             }
             set
             {
