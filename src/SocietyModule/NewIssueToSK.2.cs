@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Management;
-using SocietyModule.View;
 using System.Windows.Forms;
-using SocietyModule.Model;
-using SocietyModule.DataEntry;
-using SocietyModule.Operations;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 
