@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Ixvarel_INVENTORY;
-using SmartERP_EVDEVAN.SmartERP_DAL;//-----------For DB Connector
 
 namespace SocietyModule
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using Data.TableDictionary;
 using System.Data.SqlClient;
 using Data;
 using Microsoft.Win32.SafeHandles;
