@@ -96,12 +96,16 @@ namespace SocietyModule
             this.dataGridViewNewBags = new System.Windows.Forms.DataGridView();
             this.BagType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.QtyBags = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BagID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.stknew = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stkcolumnName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.dataGridViewoldBags = new System.Windows.Forms.DataGridView();
             this.BagType1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.QtyBag1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bag_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.stkold = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stkcolumnName1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.txtOldBags = new System.Windows.Forms.TextBox();
             this.txtNewBags = new System.Windows.Forms.TextBox();
             this.txtjutePrev3 = new System.Windows.Forms.TextBox();
@@ -855,7 +859,9 @@ namespace SocietyModule
             this.dataGridViewNewBags.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.BagType,
             this.QtyBags,
-            this.stknew});
+            this.BagID,
+            this.stknew,
+            this.stkcolumnName});
             this.dataGridViewNewBags.Location = new System.Drawing.Point(6, 17);
             this.dataGridViewNewBags.Size = new System.Drawing.Size(402, 127);
             this.dataGridViewNewBags.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewNewBags_CellValueChanged);
@@ -875,11 +881,25 @@ namespace SocietyModule
             this.QtyBags.HeaderText = "संख्या";
             this.QtyBags.Name = "QtyBags";
             // 
+            // BagID
+            // 
+            this.BagID.HeaderText = "BagID";
+            this.BagID.Name = "BagID";
+            this.BagID.ReadOnly = true;
+            this.BagID.Visible = false;
+            // 
             // stknew
             // 
             this.stknew.HeaderText = "स्कंध उपलब्ध";
             this.stknew.Name = "stknew";
             this.stknew.ReadOnly = true;
+            // 
+            // stkcolumnName
+            // 
+            this.stkcolumnName.HeaderText = "stkcolumnName";
+            this.stkcolumnName.Name = "stkcolumnName";
+            this.stkcolumnName.ReadOnly = true;
+            this.stkcolumnName.Visible = false;
             // 
             // groupBox1
             // 
@@ -895,7 +915,9 @@ namespace SocietyModule
             this.dataGridViewoldBags.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.BagType1,
             this.QtyBag1,
-            this.stkold});
+            this.Bag_ID,
+            this.stkold,
+            this.stkcolumnName1});
             this.dataGridViewoldBags.Location = new System.Drawing.Point(6, 22);
             this.dataGridViewoldBags.Size = new System.Drawing.Size(403, 122);
             this.dataGridViewoldBags.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewoldBags_CellValueChanged);
@@ -915,11 +937,25 @@ namespace SocietyModule
             this.QtyBag1.HeaderText = "संख्या";
             this.QtyBag1.Name = "QtyBag1";
             // 
+            // Bag_ID
+            // 
+            this.Bag_ID.HeaderText = "Bag_ID";
+            this.Bag_ID.Name = "Bag_ID";
+            this.Bag_ID.ReadOnly = true;
+            this.Bag_ID.Visible = false;
+            // 
             // stkold
             // 
             this.stkold.HeaderText = "स्कंध उपलब्ध";
             this.stkold.Name = "stkold";
             this.stkold.ReadOnly = true;
+            // 
+            // stkcolumnName1
+            // 
+            this.stkcolumnName1.HeaderText = "stkcolumnName";
+            this.stkcolumnName1.Name = "stkcolumnName1";
+            this.stkcolumnName1.ReadOnly = true;
+            this.stkcolumnName1.Visible = false;
             // 
             // txtOldBags
             // 
