@@ -54,10 +54,8 @@ namespace SocietyModule
             this.lblPaddySarna = new System.Windows.Forms.Label();
             this.txtSarnaBags = new System.Windows.Forms.TextBox();
             this.groupBoxDOMillDetails = new System.Windows.Forms.GroupBox();
-            this.btnDOSearch = new System.Windows.Forms.Button();
             this.cmbHamali = new System.Windows.Forms.ComboBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtDOSearch = new System.Windows.Forms.TextBox();
             this.lblpaddytype = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.txtTransporterID = new System.Windows.Forms.TextBox();
@@ -80,6 +78,8 @@ namespace SocietyModule
             this.lblMillNameTitle = new System.Windows.Forms.Label();
             this.lblDONumber = new System.Windows.Forms.Label();
             this.groupBoxIssueNo = new System.Windows.Forms.GroupBox();
+            this.btnDOSearch = new System.Windows.Forms.Button();
+            this.txtDOSearch = new System.Windows.Forms.TextBox();
             this.txtIssueNo = new System.Windows.Forms.TextBox();
             this.lblHeading = new System.Windows.Forms.Label();
             this.groupBoxIssuedPaddyDetails = new System.Windows.Forms.GroupBox();
@@ -174,7 +174,7 @@ namespace SocietyModule
             // 
             this.DateOfIssue.CustomFormat = "dd/MM/yyyy";
             this.DateOfIssue.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.DateOfIssue.Location = new System.Drawing.Point(741, 16);
+            this.DateOfIssue.Location = new System.Drawing.Point(688, 16);
             this.DateOfIssue.Size = new System.Drawing.Size(105, 23);
             this.DateOfIssue.CloseUp += new System.EventHandler(this.DateOfIssue_CloseUp);
             // 
@@ -202,7 +202,7 @@ namespace SocietyModule
             // lblDateOfIssue
             // 
             this.lblDateOfIssue.AutoSize = true;
-            this.lblDateOfIssue.Location = new System.Drawing.Point(623, 21);
+            this.lblDateOfIssue.Location = new System.Drawing.Point(570, 21);
             this.lblDateOfIssue.Size = new System.Drawing.Size(103, 13);
             this.lblDateOfIssue.Text = "धान प्रदाय का दिनांक:";
             // 
@@ -246,6 +246,7 @@ namespace SocietyModule
             this.groupBoxButtons.Controls.Add(this.btnNew);
             this.groupBoxButtons.Controls.Add(this.btnClose);
             this.groupBoxButtons.Controls.Add(this.btnSave);
+            this.groupBoxButtons.Controls.Add(this.txtTruckNo);
             this.groupBoxButtons.Location = new System.Drawing.Point(51, 748);
             this.groupBoxButtons.Size = new System.Drawing.Size(781, 58);
             // 
@@ -258,10 +259,10 @@ namespace SocietyModule
             // 
             // txtTruckNo
             // 
-            this.txtTruckNo.Location = new System.Drawing.Point(578, 12);
+            this.txtTruckNo.Location = new System.Drawing.Point(457, 25);
             this.txtTruckNo.MaxLength = 50;
-            this.txtTruckNo.ReadOnly = true;
             this.txtTruckNo.Size = new System.Drawing.Size(188, 23);
+            this.txtTruckNo.Visible = false;
             this.txtTruckNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTruckNo_KeyPress);
             // 
             // txtJuteMillBags
@@ -279,7 +280,6 @@ namespace SocietyModule
             this.groupBoxTransportDetails.Controls.Add(this.txtTruck4);
             this.groupBoxTransportDetails.Controls.Add(this.txtTruck3);
             this.groupBoxTransportDetails.Controls.Add(this.txtTruck2);
-            this.groupBoxTransportDetails.Controls.Add(this.txtTruckNo);
             this.groupBoxTransportDetails.Controls.Add(this.txtTruck1);
             this.groupBoxTransportDetails.Controls.Add(this.lblTruckNo);
             this.groupBoxTransportDetails.Controls.Add(this.lblTransporterName);
@@ -296,7 +296,6 @@ namespace SocietyModule
             this.txtTruck4.Location = new System.Drawing.Point(715, 11);
             this.txtTruck4.MaxLength = 4;
             this.txtTruck4.Size = new System.Drawing.Size(51, 23);
-            this.txtTruck4.Visible = false;
             this.txtTruck4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTruck4_KeyPress);
             this.txtTruck4.Leave += new System.EventHandler(this.txtTruck4_Leave);
             // 
@@ -305,7 +304,6 @@ namespace SocietyModule
             this.txtTruck3.Location = new System.Drawing.Point(671, 12);
             this.txtTruck3.MaxLength = 2;
             this.txtTruck3.Size = new System.Drawing.Size(38, 23);
-            this.txtTruck3.Visible = false;
             this.txtTruck3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTruck3_KeyPress);
             this.txtTruck3.Leave += new System.EventHandler(this.txtTruck3_Leave);
             // 
@@ -314,7 +312,6 @@ namespace SocietyModule
             this.txtTruck2.Location = new System.Drawing.Point(625, 12);
             this.txtTruck2.MaxLength = 2;
             this.txtTruck2.Size = new System.Drawing.Size(38, 23);
-            this.txtTruck2.Visible = false;
             this.txtTruck2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTruck2_KeyPress);
             this.txtTruck2.Leave += new System.EventHandler(this.txtTruck2_Leave);
             // 
@@ -323,7 +320,6 @@ namespace SocietyModule
             this.txtTruck1.Location = new System.Drawing.Point(578, 13);
             this.txtTruck1.MaxLength = 2;
             this.txtTruck1.Size = new System.Drawing.Size(38, 23);
-            this.txtTruck1.Visible = false;
             this.txtTruck1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTruck1_KeyPress);
             this.txtTruck1.Leave += new System.EventHandler(this.txtTruck1_Leave);
             // 
@@ -360,14 +356,13 @@ namespace SocietyModule
             this.txtTransporterName.Location = new System.Drawing.Point(136, 11);
             this.txtTransporterName.MaxLength = 100;
             this.txtTransporterName.ReadOnly = true;
-            this.txtTransporterName.Size = new System.Drawing.Size(268, 23);
+            this.txtTransporterName.Size = new System.Drawing.Size(188, 23);
             this.txtTransporterName.Enter += new System.EventHandler(this.txtTransporterName_Enter);
             // 
             // txtDriverName
             // 
             this.txtDriverName.Location = new System.Drawing.Point(135, 39);
             this.txtDriverName.MaxLength = 100;
-            this.txtDriverName.ReadOnly = true;
             this.txtDriverName.Size = new System.Drawing.Size(188, 23);
             this.txtDriverName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDriverName_KeyPress);
             // 
@@ -467,10 +462,8 @@ namespace SocietyModule
             // 
             // groupBoxDOMillDetails
             // 
-            this.groupBoxDOMillDetails.Controls.Add(this.btnDOSearch);
             this.groupBoxDOMillDetails.Controls.Add(this.cmbHamali);
             this.groupBoxDOMillDetails.Controls.Add(this.label7);
-            this.groupBoxDOMillDetails.Controls.Add(this.txtDOSearch);
             this.groupBoxDOMillDetails.Controls.Add(this.lblpaddytype);
             this.groupBoxDOMillDetails.Controls.Add(this.label5);
             this.groupBoxDOMillDetails.Controls.Add(this.txtTransporterID);
@@ -493,50 +486,34 @@ namespace SocietyModule
             this.groupBoxDOMillDetails.Controls.Add(this.lblMillNameTitle);
             this.groupBoxDOMillDetails.Controls.Add(this.lblDONumber);
             this.groupBoxDOMillDetails.Location = new System.Drawing.Point(14, 90);
-            this.groupBoxDOMillDetails.Size = new System.Drawing.Size(906, 186);
-            // 
-            // btnDOSearch
-            // 
-            this.btnDOSearch.Enabled = false;
-            this.btnDOSearch.Location = new System.Drawing.Point(688, 8);
-            this.btnDOSearch.Size = new System.Drawing.Size(127, 32);
-            this.btnDOSearch.Text = "जानकारी प्राप्त करें";
-            this.btnDOSearch.Visible = false;
-            this.btnDOSearch.Click += new System.EventHandler(this.btnDOSearch_Click);
+            this.groupBoxDOMillDetails.Size = new System.Drawing.Size(927, 186);
             // 
             // cmbHamali
             // 
             this.cmbHamali.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbHamali.Items.AddRange(new object[] { "--चुनिये--", "ट्रांसपोर्टर द्वारा", "सोसाइटी द्वारा"});
-            this.cmbHamali.Location = new System.Drawing.Point(556, 137);
+            this.cmbHamali.Location = new System.Drawing.Point(568, 137);
             this.cmbHamali.Size = new System.Drawing.Size(119, 24);
             // 
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(569, 118);
+            this.label7.Location = new System.Drawing.Point(597, 109);
             this.label7.Size = new System.Drawing.Size(64, 16);
             this.label7.Text = "हमाली व्यवस्था  : ";
-            // 
-            // txtDOSearch
-            // 
-            this.txtDOSearch.Location = new System.Drawing.Point(199, 13);
-            this.txtDOSearch.MaxLength = 15;
-            this.txtDOSearch.ReadOnly = true;
-            this.txtDOSearch.Size = new System.Drawing.Size(184, 26);
             // 
             // lblpaddytype
             // 
             this.lblpaddytype.AutoSize = true;
-            this.lblpaddytype.Location = new System.Drawing.Point(716, 72);
+            this.lblpaddytype.Location = new System.Drawing.Point(728, 43);
             this.lblpaddytype.Size = new System.Drawing.Size(0, 17);
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(730, 48);
-            this.label5.Size = new System.Drawing.Size(71, 16);
-            this.label5.Text = "किस्म का प्रकार :";
+            this.label5.Location = new System.Drawing.Point(728, 21);
+            this.label5.Size = new System.Drawing.Size(85, 16);
+            this.label5.Text = "उप किस्म का प्रकार :";
             // 
             // txtTransporterID
             // 
@@ -594,13 +571,13 @@ namespace SocietyModule
             // lblDOPaddySarna
             // 
             this.lblDOPaddySarna.AutoSize = true;
-            this.lblDOPaddySarna.Location = new System.Drawing.Point(388, 139);
+            this.lblDOPaddySarna.Location = new System.Drawing.Point(400, 139);
             this.lblDOPaddySarna.Size = new System.Drawing.Size(44, 16);
             this.lblDOPaddySarna.Text = "धान सरना :";
             // 
             // txtAcceptedPaddySarna
             // 
-            this.txtAcceptedPaddySarna.Location = new System.Drawing.Point(460, 136);
+            this.txtAcceptedPaddySarna.Location = new System.Drawing.Point(472, 136);
             this.txtAcceptedPaddySarna.ReadOnly = true;
             this.txtAcceptedPaddySarna.Size = new System.Drawing.Size(77, 26);
             this.txtAcceptedPaddySarna.Text = "0.00";
@@ -608,27 +585,27 @@ namespace SocietyModule
             // lblDOPaddyPatla
             // 
             this.lblDOPaddyPatla.AutoSize = true;
-            this.lblDOPaddyPatla.Location = new System.Drawing.Point(216, 140);
+            this.lblDOPaddyPatla.Location = new System.Drawing.Point(228, 140);
             this.lblDOPaddyPatla.Size = new System.Drawing.Size(46, 16);
             this.lblDOPaddyPatla.Text = "धान पतला :";
             // 
             // lblDOPaddyMota
             // 
             this.lblDOPaddyMota.AutoSize = true;
-            this.lblDOPaddyMota.Location = new System.Drawing.Point(17, 140);
+            this.lblDOPaddyMota.Location = new System.Drawing.Point(29, 140);
             this.lblDOPaddyMota.Size = new System.Drawing.Size(46, 16);
             this.lblDOPaddyMota.Text = "धान मोटा :  ";
             // 
             // txtAcceptedPaddyPatla
             // 
-            this.txtAcceptedPaddyPatla.Location = new System.Drawing.Point(288, 136);
+            this.txtAcceptedPaddyPatla.Location = new System.Drawing.Point(300, 136);
             this.txtAcceptedPaddyPatla.ReadOnly = true;
             this.txtAcceptedPaddyPatla.Size = new System.Drawing.Size(77, 26);
             this.txtAcceptedPaddyPatla.Text = "0.00";
             // 
             // txtAcceptedPaddyMota
             // 
-            this.txtAcceptedPaddyMota.Location = new System.Drawing.Point(93, 136);
+            this.txtAcceptedPaddyMota.Location = new System.Drawing.Point(105, 136);
             this.txtAcceptedPaddyMota.ReadOnly = true;
             this.txtAcceptedPaddyMota.Size = new System.Drawing.Size(77, 26);
             this.txtAcceptedPaddyMota.Text = "0.00";
@@ -669,10 +646,27 @@ namespace SocietyModule
             // 
             // groupBoxIssueNo
             // 
+            this.groupBoxIssueNo.Controls.Add(this.btnDOSearch);
             this.groupBoxIssueNo.Controls.Add(this.DateOfIssue);
+            this.groupBoxIssueNo.Controls.Add(this.txtDOSearch);
             this.groupBoxIssueNo.Controls.Add(this.lblDateOfIssue);
             this.groupBoxIssueNo.Location = new System.Drawing.Point(34, 40);
-            this.groupBoxIssueNo.Size = new System.Drawing.Size(862, 51);
+            this.groupBoxIssueNo.Size = new System.Drawing.Size(814, 51);
+            // 
+            // btnDOSearch
+            // 
+            this.btnDOSearch.Enabled = false;
+            this.btnDOSearch.Location = new System.Drawing.Point(403, 12);
+            this.btnDOSearch.Size = new System.Drawing.Size(127, 32);
+            this.btnDOSearch.Text = "जानकारी प्राप्त करें";
+            this.btnDOSearch.Click += new System.EventHandler(this.btnDOSearch_Click);
+            // 
+            // txtDOSearch
+            // 
+            this.txtDOSearch.Location = new System.Drawing.Point(205, 14);
+            this.txtDOSearch.MaxLength = 15;
+            this.txtDOSearch.ReadOnly = true;
+            this.txtDOSearch.Size = new System.Drawing.Size(184, 26);
             // 
             // txtIssueNo
             // 
@@ -707,7 +701,7 @@ namespace SocietyModule
             this.groupBoxIssuedPaddyDetails.Controls.Add(this.txtHasGivenSarnaBags);
             this.groupBoxIssuedPaddyDetails.Location = new System.Drawing.Point(51, 277);
             this.groupBoxIssuedPaddyDetails.Size = new System.Drawing.Size(781, 79);
-            this.groupBoxIssuedPaddyDetails.Text = "ट्रांसपोर्टर डिलीवरी आर्डर के विरूद्ध दिया जा चुका धान का विवरण  ( वजन क्विंटल म" + "ें  )";
+            this.groupBoxIssuedPaddyDetails.Text = "ट्रांसपोर्टर डिलीवरी आर्डर के विरूद्ध दिया जा चुका धान का विवरण  ( वजन क्विंटल " + "में  )";
             // 
             // lblSarnaWtIssued
             // 
@@ -1197,7 +1191,7 @@ namespace SocietyModule
             this.lblNote.AutoSize = true;
             this.lblNote.Location = new System.Drawing.Point(81, 809);
             this.lblNote.Size = new System.Drawing.Size(456, 13);
-            this.lblNote.Text = "नोट : जारी सुरक्षित करने के पश्चात उसमे किसी भी प्रकार का संशोधन/निरस्त नहीं क" + "िया जा सकता । ";
+            this.lblNote.Text = "नोट : जारी सुरक्षित करने के पश्चात उसमे किसी भी प्रकार का संशोधन/निरस्त नहीं किया" + " जा सकता । ";
             // 
             // linkRpt
             // 
@@ -1207,7 +1201,7 @@ namespace SocietyModule
             this.linkRpt.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkRpt_LinkClicked);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(932, 845);
+            this.ClientSize = new System.Drawing.Size(953, 849);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.txtHDPENew);
             this.Controls.Add(this.txtJute1314);
@@ -1313,10 +1307,8 @@ namespace SocietyModule
         private System.Windows.Forms.Label lblPaddySarna;
         private System.Windows.Forms.TextBox txtSarnaBags;
         private System.Windows.Forms.GroupBox groupBoxDOMillDetails;
-        private System.Windows.Forms.Button btnDOSearch;
         private System.Windows.Forms.ComboBox cmbHamali;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.TextBox txtDOSearch;
         private System.Windows.Forms.Label lblpaddytype;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox txtTransporterID;
@@ -1339,6 +1331,8 @@ namespace SocietyModule
         private System.Windows.Forms.Label lblMillNameTitle;
         private System.Windows.Forms.Label lblDONumber;
         private System.Windows.Forms.GroupBox groupBoxIssueNo;
+        private System.Windows.Forms.Button btnDOSearch;
+        private System.Windows.Forms.TextBox txtDOSearch;
         private System.Windows.Forms.TextBox txtIssueNo;
         private System.Windows.Forms.Label lblHeading;
         private System.Windows.Forms.GroupBox groupBoxIssuedPaddyDetails;

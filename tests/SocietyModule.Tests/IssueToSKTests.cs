@@ -72,7 +72,7 @@ namespace SocietyModule.Tests
         }
 
         // Fills the screen as a user does: New, the transport order searched, 20 quintals of mota in 50 new jute bags.
-        NewIssueToSKPrev Fill(string truck)
+        NewIssueToSKPrev Fill(params string[] truck)
         {
             NewIssueToSKPrev form = new NewIssueToSKPrev();
             form.Show();
@@ -83,8 +83,8 @@ namespace SocietyModule.Tests
             Call(form, "txtMotaWt_Leave");
             Get<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "50";
             Get<ComboBox>(form, "cmbHamali").SelectedItem = "ट्रांसपोर्टर द्वारा";
-            Get<RadioButton>(form, "rdFourTyreTruck").Checked = true;
-            Get<TextBox>(form, "txtTruck1").Text = truck;
+            Get<RadioButton>(form, "rdSixTyreTruck").Checked = true;
+            for (int i = 0; i < truck.Length; i++) Get<TextBox>(form, "txtTruck" + (i + 1)).Text = truck[i];
             Get<TextBox>(form, "txtTruckOwnerName").Text = "Owner";
             Get<TextBox>(form, "txtDriverName").Text = "Driver";
             return form;
@@ -94,7 +94,7 @@ namespace SocietyModule.Tests
         public void IssueAgainstTransportOrderIsSaved()
         {
             double stock = Stock(), given = Given();
-            NewIssueToSKPrev form = Fill("CG01AB5678");
+            NewIssueToSKPrev form = Fill("CG", "01", "AB", "5678");
             Assert.Equal("50", Get<TextBox>(form, "txtNewBags").Text);
             Call(form, "btnSave_Click");
             form.Close();
@@ -107,7 +107,7 @@ namespace SocietyModule.Tests
         public void IssueWithoutTruckNumberIsRefused()
         {
             double stock = Stock();
-            NewIssueToSKPrev form = Fill("");
+            NewIssueToSKPrev form = Fill();
             Call(form, "btnSave_Click");
             form.Close();
             Assert.Contains("ट्रक नम्बर टाईप करें |", shown);
