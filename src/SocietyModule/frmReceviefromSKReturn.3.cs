@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using DataAccess;
-using SocietyModule.Data;
+using Data;
 using System.Management;
 #endregion
 
