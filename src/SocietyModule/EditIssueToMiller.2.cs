@@ -6,7 +6,6 @@ using System.Management;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
-using SocietyModule.Data;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule

@@ -3,11 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Data;
-using Utility;
-using Log;
-using SocietyModule.SocietyService;
 
-using SocietyModule.Report_Modules.Lab_Reports;
 
 namespace SocietyModule
 {

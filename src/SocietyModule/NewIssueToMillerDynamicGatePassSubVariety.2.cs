@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SocietyModule;
-using SOCIETY_KMS2526_PROC;
 using System.Resources;
-using KMS_Form_Management;
 using System.Drawing.Drawing2D;
 
 namespace SocietyModule

@@ -8,7 +8,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Windows.Forms;
 using System.IO.Ports;
-using Ini;
 using System.Management;
 using Data;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Management;
 using Data;
-using GlobalLibrary;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule
