@@ -498,6 +498,32 @@ namespace Data
                     {
                     }
                 }
+                else if (tablename.Equals("IM_NEW_SubVariety"))
+                {
+                    try
+                    {
+                        if (d != null && d.Rows.Count > 0)
+                        {
+                            result = objService.setIssuetoMiller_Soc_new_Grid_GatePass(d, GlobalValue.getPCID, (DataTable)dtExportBags.Rows[0][0]);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                    }
+                }
+                else if (tablename.Equals("IM_SubVariety"))
+                {
+                    try
+                    {
+                        if (d != null && d.Rows.Count > 0)
+                        {
+                            result = objService.setIssuetoMiller_Soc_new_Grid(d, GlobalValue.getPCID, (DataTable)dtExportBags.Rows[0][0]);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                    }
+                }
                 else if (tablename.Equals("IB"))
                 {
                     try

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Data;
 
 namespace SocietyModule
 {
@@ -343,7 +344,7 @@ namespace SocietyModule
 
         private void txtBagOld_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void NewIssueToMiller_FormClosing(object sender, FormClosingEventArgs e)
@@ -415,7 +416,7 @@ namespace SocietyModule
 
         private void txtMotaBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtTransporterName_Enter(object sender, EventArgs e)
@@ -532,7 +533,7 @@ namespace SocietyModule
 
         private void txtMotaWt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtPatlaBags_Leave(object sender, EventArgs e)
@@ -545,7 +546,7 @@ namespace SocietyModule
 
         private void txtPatlaBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
 
@@ -635,7 +636,7 @@ namespace SocietyModule
 
         private void txtPatlaWt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtSarnaBags_Leave(object sender, EventArgs e)
@@ -648,7 +649,7 @@ namespace SocietyModule
 
         private void txtSarnaBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtSarnaWt_Leave(object sender, EventArgs e)
@@ -714,7 +715,7 @@ namespace SocietyModule
 
         private void txtSarnaWt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void DateOfIssue_CloseUp(object sender, EventArgs e)
@@ -728,7 +729,7 @@ namespace SocietyModule
 
         private void txtHDPEBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtJUTEBags_KeyPress(object sender, KeyPressEventArgs e)
@@ -738,12 +739,12 @@ namespace SocietyModule
 
         private void txtJUTEOLDBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtPDSBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtHDPEBags_Leave(object sender, EventArgs e)
