@@ -82,6 +82,12 @@ namespace SocietyModule
             P_Patla_HMT = 33,
             P_Patla_IR36 = 34,
             S_Sarna = 35,
+            paddyMota_M = M_Mota,
+            paddyMota_M_MahaMaya = M_Mota_Mahamaya,
+            paddyPatla_P = P_Patla,
+            paddyPatla_P_HMT = P_Patla_HMT,
+            paddyPatla_P_IR36 = P_Patla_IR36,
+            paddySarna_S = S_Sarna,
         }
 
         Common comnObj = new Common(DataAccess.DbType.Oledb);

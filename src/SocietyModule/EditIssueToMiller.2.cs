@@ -6,6 +6,7 @@ using System.Management;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
+using Data;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule
