@@ -308,6 +308,7 @@ namespace SocietyModule
                                             getBagsHeader();
                                             fillDataOfDOnMiller();
                                             fillSocietyBags();
+                                            FillPaddyDropdown(dtSubVariety);
 
                                             txtTruckNo.Text = dr[0]["TruckNo"].ToString();
                                             txtDriverName.Text = dr[0]["DriverName"].ToString();

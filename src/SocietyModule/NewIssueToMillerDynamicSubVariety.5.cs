@@ -787,6 +787,7 @@ namespace SocietyModule
                                                     getBagsHeader();
                                                     fillDataOfDOnMiller();
                                                     fillSocietyBags();
+                                                    FillPaddyDropdown(dtSubVariety);
 
                                                 }
                                             }
