@@ -2187,5 +2187,13 @@ namespace SocietyModule
             }
             return retVal;
         }
+
+        /// <summary>
+        /// Column names of the token tables.
+        /// </summary>
+        public enum Fields
+        {
+            TokenNo
+        }
     }
 }
