@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
@@ -12,52 +10,24 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class IssueToMillerTests : IDisposable
     {
-        private readonly List<string> texts = new List<string>();
-        private readonly Timer answer = new Timer { Interval = 50 };
-        private readonly SocietyWebReference.SocietyService service;
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
 
-        public IssueToMillerTests(TestDatabase db)
+        public IssueToMillerTests()
         {
-            Process.Start("sh", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SocietyService/start.sh")).WaitForExit();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            // Under the test host the web client puts System.Web's configuration in place of the program's: put it back.
-            FieldInfo system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            object config = system.GetValue(null);
-            service = new SocietyWebReference.SocietyService();
-            system.SetValue(null, config);
             GlobalValue._PC_Id = GlobalValue._SocietyCode = "0101";
             GlobalValue._District_ID = "01";
-            answer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.DialogResult = DialogResult.Yes;
-                        return;
-                    }
-            };
-            answer.Start();
         }
 
         public void Dispose()
         {
-            answer.Dispose();
-        }
-
-        private static T Get<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
-        private static void Call(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            boxes.Dispose();
         }
 
         private static void Type(Form f, string box, string text)
         {
-            Get<TextBox>(f, box).Text = text;
+            Field<TextBox>(f, box).Text = text;
             Call(f, box + "_Leave");
         }
 
@@ -78,26 +48,26 @@ namespace SocietyModule.Tests
         {
             f.Show();
             Call(f, "btnNew_Click");
-            Get<TextBox>(f, "txtDOSearch").Text = doNumber;
+            Field<TextBox>(f, "txtDOSearch").Text = doNumber;
             Call(f, "btnDOSearch_Click");
             if (f is NewIssueToMillerDynamicSubVariety)
-                Get<ComboBox>(f, "ddlPaddy").SelectedIndex = Get<ComboBox>(f, "cmbMillerRepName").SelectedIndex = 1;
-            Get<ComboBox>(f, "cmbHamali").SelectedIndex = 2;
+                Field<ComboBox>(f, "ddlPaddy").SelectedIndex = Field<ComboBox>(f, "cmbMillerRepName").SelectedIndex = 1;
+            Field<ComboBox>(f, "cmbHamali").SelectedIndex = 2;
             Type(f, weightBox, weight);
-            Get<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = Get<TextBox>(f, "txtNewBags").Text;
+            Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = Field<TextBox>(f, "txtNewBags").Text;
             string[] truck = { "CG", "01", "AB", "1234" };
-            for (int i = 0; i < 4; i++) Get<TextBox>(f, "txtTruck" + (i + 1)).Text = truck[i];
-            Get<TextBox>(f, "txtTransporterName").Text = "Demo Transport";
-            Get<TextBox>(f, "txtTruckOwnerName").Text = "Demo Owner";
-            Get<TextBox>(f, "txtDriverName").Text = "Demo Driver";
+            for (int i = 0; i < 4; i++) Field<TextBox>(f, "txtTruck" + (i + 1)).Text = truck[i];
+            Field<TextBox>(f, "txtTransporterName").Text = "Demo Transport";
+            Field<TextBox>(f, "txtTruckOwnerName").Text = "Demo Owner";
+            Field<TextBox>(f, "txtDriverName").Text = "Demo Driver";
             Call(f, "btnSave_Click");
             f.Close();
         }
 
         private string Saved()
         {
-            string t = texts.Find(m => m.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
-            Assert.True(t != null, string.Join(" | ", texts));
+            string t = boxes.Texts.Find(m => m.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
+            Assert.True(t != null, string.Join(" | ", boxes.Texts));
             return t.Split(':')[1].Trim().Split(' ')[0];
         }
 
@@ -107,14 +77,14 @@ namespace SocietyModule.Tests
             string weight = StockAfterReceipt("Paddy_Mota_Mota", "PaddyMotaW", "1", "11");
             Dispatch(new NewIssueToMillerDynamicSubVariety(), "DO0101001", "txtMotaWt", weight);
             string issueNo = Saved();
-            texts.Clear();
+            boxes.Texts.Clear();
 
             EditIssueToMiller edit = new EditIssueToMiller();
             edit.Show();
-            Get<TextBox>(edit, "txtDOSearch").Text = issueNo.Substring(issueNo.Length - 5);
+            Field<TextBox>(edit, "txtDOSearch").Text = issueNo.Substring(issueNo.Length - 5);
             Call(edit, "btnTokenSearch_Click");
-            Assert.Equal(weight, Get<TextBox>(edit, "txtIssuedPaddyMota").Text);
-            Get<TextBox>(edit, "txtIssuedPaddyMota").Text = "9.50";
+            Assert.Equal(weight, Field<TextBox>(edit, "txtIssuedPaddyMota").Text);
+            Field<TextBox>(edit, "txtIssuedPaddyMota").Text = "9.50";
             Call(edit, "btnSave_Click");
             edit.Close();
             Assert.Equal(issueNo, Saved());
