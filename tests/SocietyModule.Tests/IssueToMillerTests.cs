@@ -31,20 +31,20 @@ namespace SocietyModule.Tests
             Call(f, box + "_Leave");
         }
 
-        // The whole stock of a kind is issued (the code's bag-ratio checks give way then); a receipt first makes sure there is some.
-        private string StockAfterReceipt(string column, string weightColumn, string paddyType, string subType)
+        // A receipt first, so that the centre has paddy and filled old bags to issue.
+        private void Receipt(string weightColumn, string paddyType, string subType)
         {
             DataTable r = new DataTable("Society");
             foreach (string c in new[] { "FarmerCode", "PaddyType", "SubPaddyType", weightColumn, "opration" }) r.Columns.Add(c);
-            r.Rows.Add("010100001", paddyType, subType, "10", "1");
+            r.Rows.Add("010199999", paddyType, subType, "10", "1");
             DataTable bags = new DataTable("dtBags");
             foreach (string c in new[] { "BagType", "Bags", "BagID" }) bags.Columns.Add(c);
-            bags.Rows.Add("New Jute", "1000", "1");
+            bags.Rows.Add("Old Jute", "25", "3");
             service.setReceiptofPaddy_grid(r, "0101", bags);
-            return Convert.ToDouble(service.getStockPCWsie("0101").Rows[0][column]).ToString("0.00");
         }
 
-        private void Dispatch(Form f, string doNumber, string weightBox, string weight)
+        // 0.40 quintal fills one 40 kg bag: an old one.
+        private void Dispatch(Form f, string doNumber, string weightBox)
         {
             f.Show();
             Call(f, "btnNew_Click");
@@ -53,8 +53,8 @@ namespace SocietyModule.Tests
             if (f is NewIssueToMillerDynamicSubVariety)
                 Field<ComboBox>(f, "ddlPaddy").SelectedIndex = Field<ComboBox>(f, "cmbMillerRepName").SelectedIndex = 1;
             Field<ComboBox>(f, "cmbHamali").SelectedIndex = 2;
-            Type(f, weightBox, weight);
-            Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = Field<TextBox>(f, "txtNewBags").Text;
+            Type(f, weightBox, "0.40");
+            Field<DataGridView>(f, "dataGridViewoldBags").Rows[0].Cells[1].Value = "1";
             string[] truck = { "CG", "01", "AB", "1234" };
             for (int i = 0; i < 4; i++) Field<TextBox>(f, "txtTruck" + (i + 1)).Text = truck[i];
             Field<TextBox>(f, "txtTransporterName").Text = "Demo Transport";
@@ -74,8 +74,8 @@ namespace SocietyModule.Tests
         [Fact]
         public void IssueToMillerIsSavedAndItsWeightAfterWeighingEntered()
         {
-            string weight = StockAfterReceipt("Paddy_Mota_Mota", "PaddyMotaW", "1", "11");
-            Dispatch(new NewIssueToMillerDynamicSubVariety(), "DO0101001", "txtMotaWt", weight);
+            Receipt("PaddyMotaW", "1", "11");
+            Dispatch(new NewIssueToMillerDynamicSubVariety(), "DO0101001", "txtMotaWt");
             string issueNo = Saved();
             boxes.Texts.Clear();
 
@@ -83,23 +83,23 @@ namespace SocietyModule.Tests
             edit.Show();
             Field<TextBox>(edit, "txtDOSearch").Text = issueNo.Substring(issueNo.Length - 5);
             Call(edit, "btnTokenSearch_Click");
-            Assert.Equal(weight, Field<TextBox>(edit, "txtIssuedPaddyMota").Text);
-            Field<TextBox>(edit, "txtIssuedPaddyMota").Text = "9.50";
+            Assert.Equal("0.40", Field<TextBox>(edit, "txtIssuedPaddyMota").Text);
+            Field<TextBox>(edit, "txtIssuedPaddyMota").Text = "0.38";
             Call(edit, "btnSave_Click");
             edit.Close();
             Assert.Equal(issueNo, Saved());
-            Assert.Equal(9.5, Convert.ToDouble(service.getSelectedMillerIssueNo("0101", issueNo).Rows[0]["U_MotaWeight"]));
+            Assert.Equal(0.38, Convert.ToDouble(service.getSelectedMillerIssueNo("0101", issueNo).Rows[0]["U_MotaWeight"]));
         }
 
         [Fact]
         public void IssueToBuyerIsSaved()
         {
-            string weight = StockAfterReceipt("Paddy_Patla_Patla", "PaddyPatlaW", "3", "31");
+            Receipt("PaddyPatlaW", "3", "31");
             Func<double> given = () => Convert.ToDouble(service.getSelecteBuyerdDeliveryOrderInsert("BDO0101001", "0101").Rows[0]["HasGvnPadyPatlaW"]);
             double before = given();
-            Dispatch(new NewIssueToBuyer(), "BDO0101001", "txtPatlaWt", weight);
+            Dispatch(new NewIssueToBuyer(), "BDO0101001", "txtPatlaWt");
             Saved();
-            Assert.Equal(before + Convert.ToDouble(weight), given(), 2);
+            Assert.Equal(before + 0.4, given(), 2);
         }
     }
 }
