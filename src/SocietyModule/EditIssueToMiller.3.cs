@@ -63,7 +63,7 @@ namespace SocietyModule
             clearText();
             // The selected value must have at least 19 characters, with digits at positions 14 to
             // 18, or this throws before the details load.
-            int issueNo = Convert.ToInt32(cmbIssueNo.SelectedValue.ToString().Substring(cmbIssueNo.SelectedValue.ToString().Length - 5));
+            int issueNo = Convert.ToInt32(cmbIssueNo.SelectedValue.ToString().Substring(14, 5));
             getIssueToMillerDetails(cmbIssueNo.SelectedValue.ToString());
             btnSave.Enabled = true;
             btnDelete.Enabled = true;
