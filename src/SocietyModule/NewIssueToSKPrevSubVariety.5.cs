@@ -76,7 +76,6 @@ namespace SocietyModule
         }
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Disposing the form closes it without any check for unsaved entries.
             this.Dispose();
         }
         private bool calculatedoddevenbagsNew()
@@ -89,17 +88,12 @@ namespace SocietyModule
 
             totevencalc = 0;
             totoddcalc = 0;
-            // The rate "0.100" and "OPEN" both mean the whole bag count goes to that side, with no
-            // rounding.
             if (evenperform.Equals("0.100") || evenperform.Equals("OPEN"))
             {
                 totevencalc = totbags;
             }
             else
             {
-                // Example: 123 bags at a rate of 0.60 gives Math.Round(73.8) = 74. Convert.ToInt16
-                // throws an OverflowException if the product exceeds 32767, and a non-numeric rate
-                // string throws a FormatException.
                 totevencalc = Convert.ToInt16(Math.Round((Convert.ToDouble(txtNewBags.Text) * Convert.ToDouble(evenperform))));
             }
             if (oddperform.Equals("0.100") || oddperform.Equals("OPEN"))
@@ -114,23 +108,15 @@ namespace SocietyModule
 
 
 
-            // Rounding both shares can leave them one short of the total or one over it. Example:
-            // 5 bags at 0.50 each gives Round(2.5) = 2 twice, because Math.Round rounds halves to
-            // even, so the difference is 1.
             int diffintotcalcres = totbags - (totevencalc + totoddcalc);
             int diffevennodd = totevencalc - totoddcalc;
 
-            // A shortfall of exactly 1 goes to the old-bag share. A larger shortfall is left as it
-            // is.
             if (diffintotcalcres == 1)
             {
                 totoddcalc = totoddcalc + 1;
             }
             else if (diffevennodd == 0)
             {
-                // This branch runs only when the two shares are equal yet do not add up to the
-                // total. It takes one from the new-bag share, so an equal overshoot of one bag is
-                // corrected on the new side.
                 if ((totevencalc + totoddcalc) != totbags)
                 {
                     totevencalc = totevencalc - 1;
@@ -149,8 +135,6 @@ namespace SocietyModule
             {
                 totaloddnum = totaloddnum + Convert.ToInt32(dataGridViewoldBags.Rows[j].Cells[3].Value);
             }
-            // The new-bag requirement is tested only after the old-bag requirement is met. If the
-            // old-bag grid falls short, the result stays false whatever the new-bag grid holds.
             if (Convert.ToDecimal(totaloddnum) >= (Convert.ToDecimal(oddstr)))
             {
                 evenperc = true;
@@ -163,7 +147,6 @@ namespace SocietyModule
                     evenperc = false;
                 }
             }
-            // OPEN is tested last so that it overrides both grid comparisons.
             if (evenperform.Equals("OPEN") || oddperform.Equals("OPEN"))
             {
                 evenperc = false;
@@ -172,8 +155,6 @@ namespace SocietyModule
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Only the date part is compared, so today's date is allowed and any later date is
-            // refused.
             if (DateOfIssue.Value.Date > DateTime.Today)
             {
                 MessageBox.Show("आज के दिनाँक से आगे के दिनाँक पर धान जारी नही किया जा सकता । ", "सोसायटी सॉफ्टवेयर");
@@ -217,8 +198,6 @@ namespace SocietyModule
                     MessageBox.Show("दर्ज की गई मात्रा " + typeDescription + " के उपलब्ध स्टॉक से अधिक है!", "सोसायटी साफ्टवेयर", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // The 50-bag minimum is skipped when the centre allows issues under fifty bags or
-                // when the society's total paddy stock is 250 or less.
                 double totalowned = Convert.ToDouble(dtStockAvbl.Rows[0]["Paddy_Mota_Mota"].ToString()) + Convert.ToDouble(dtStockAvbl.Rows[0]["Paddy_Patla_Patla"].ToString()) + Convert.ToDouble(dtStockAvbl.Rows[0]["Paddy_Sarna_Sarna"].ToString());
                 if (dtPCStatus.Rows[0]["ISSUETOSKFIFTYBAGSLESS"].ToString().Equals("YES") || totalowned <= 250) { }
                 else
@@ -230,18 +209,13 @@ namespace SocietyModule
                     }
 
                 }
-                // The issued bag count cannot exceed the bags recorded as used in purchase.
                 if (!checkStockOfGunnyBags(Convert.ToDecimal(txtNewBags.Text)))
                 {
                     MessageBox.Show(" जारी किए जा रहे कुल बारदानों की संख्या उपयोग हुए बारदानों की संख्या खरीदी में उपयोग हुए बारदानों की संख्या से अधिक है । कृपया बारदानों की सही संख्या टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                     return;
                 }
-                // The bag breakdown in the two grids must add up exactly to the total in
-                // txtNewBags. Both the over and the under case abort the save.
                 validateGunnyBagsCount();
                 int totnewbags = 0, totoldbags = 0;
-                // Column 1 holds the count of each bag row. The share check in
-                // calculatedoddevenbagsNew reads column 3 instead.
                 for (int i = 0; i < dataGridViewNewBags.Rows.Count; i++)
                 {
                     totnewbags = totnewbags + Convert.ToInt32(dataGridViewNewBags.Rows[i].Cells[1].Value);
@@ -260,14 +234,9 @@ namespace SocietyModule
                     MessageBox.Show("दिये जा रहे बारदानों का विवरण उपयोग हुए कुल बारदानों की संख्या से कम हैं । कृपया बारदानों का विवरण की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                     return;
                 }
-                // The new-bag and old-bag quotas are enforced only when the ISSUETOSK flag is not
-                // "YES".
                 if (!dtPCStatus.Rows[0]["ISSUETOSK"].ToString().Equals("YES"))
                 {
                     double v1 = Convert.ToDouble(txtAcceptedPaddyMota.Text) + Convert.ToDouble(txtAcceptedPaddyPatla.Text) + Convert.ToDouble(txtAcceptedPaddySarna.Text);
-                    // Allowed bags are 2.5 per unit of ordered weight. Example: 40 + 0 + 20 = 60
-                    // gives 150 bags. Convert.ToInt16 of a double rounds to the nearest value,
-                    // with halves to even.
                     int totalbagscalc = Convert.ToInt16(v1 * 2.5);
                     string newbagper = "0";
                     string oldbagper = "0";
@@ -293,8 +262,6 @@ namespace SocietyModule
                         oldbagsssigned = Convert.ToInt16((Math.Round((Convert.ToSingle(totalbagscalc) * Convert.ToDouble(oldbagper)))));
                     }
                     int totnewbagsissued = 0, totoldbagsissued = 0;
-                    // Earlier issues against this order count toward the quota only when the
-                    // lookup reported SUCCESS; otherwise they are taken as zero.
                     if (dtIssueBags.Rows[0]["FStatus"].ToString().Equals("SUCCESS"))
                     {
                         totnewbagsissued = Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZero(dtIssueBags.Rows[0]["NewBags"].ToString().Trim()));
@@ -302,9 +269,6 @@ namespace SocietyModule
                     }
                     if ((totnewbagsissued + Convert.ToInt16(totnewbags)) > newbagsassigned)
                     {
-                        // Substring(2, 2) takes the two digits after "0." in the rate as the
-                        // percentage shown to the user. It throws if the rate string is shorter
-                        // than four characters, such as the "0" that an empty value becomes.
                         MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को नये बारदाने,आपके द्वारा जारी नये बारदाने पुर्व में : " + totnewbagsissued + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(totnewbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + newbagper.Substring(2, 2) + " प्रतिशत नये बारदाने :  " + newbagsassigned.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को नये बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
 
                         return;
@@ -316,14 +280,11 @@ namespace SocietyModule
                         return;
                     }
                 }
-                // A truck type must be chosen before the truck details are checked.
                 if (rdFourTyreTruck.Checked == false && rdSixTyreTruck.Checked == false && rdTenTruckTyre.Checked == false && rdTweleveTruckTyre.Checked == false && rdFourteenTruckTyre.Checked == false && rdSixteenTruckTyre.Checked == false)
                 {
                     MessageBox.Show("ट्रक का प्रकार चुने | ", "सोसायटी सॉफ्टवेयर ");
                     return;
                 }
-                // The truck number is rebuilt from its four parts on every save, so txtTruckNo
-                // always reflects the parts.
                 txtTruckNo.Text = txtTruck1.Text + txtTruck2.Text + txtTruck3.Text + txtTruck4.Text;
                 if (txtTransporterName.Text.Trim() == "" || txtTransporterName.Text == null)
                 {
@@ -374,8 +335,6 @@ namespace SocietyModule
 
 
 
-                    // Previously given weight plus this issue must not exceed the ordered weight
-                    // for each grain type, checked one type at a time.
                     if (motawt > mota1 || patlawt > patla1 || sarnawt > sarna1)
                     {
                         MessageBox.Show(" दिए जाने वाले धान की मात्रा डिलिवरी ऑर्डर की मात्रा से ज्यादा है | कृपया धान की सही मात्रा टाइप करें । ", "सोसायटी सॉफ्टवेयर ");
@@ -391,13 +350,8 @@ namespace SocietyModule
                     tpatla = Convert.ToDouble(txtPatlaWt.Text);
                     tsarna = Convert.ToDouble(txtSarnaWt.Text);
                     tot = tmota + tpatla + tsarna;
-                    // Total weight must fit the band for the chosen truck. The 4- and 6-tyre bands
-                    // only require more than 0, while the larger trucks have inclusive lower and
-                    // upper limits, so 180 fits both the 10-tyre and the 12-tyre bands.
                     if (rdFourTyreTruck.Checked == true)
                     {
-                        // The empty statement after the if is the accept path; only the else
-                        // branch rejects.
                         if (tot > 0 && tot <= 30) ;
                         else
                         {
@@ -479,8 +433,6 @@ namespace SocietyModule
                     {
                         truckmsg = "16 टायर ट्रक है";
                     }
-                    // The truck type and the entered details need two separate Yes answers.
-                    // Answering No to either leaves the form unchanged and saves nothing.
                     if (MessageBox.Show("क्या संग्रहण केंद्र को जारी किया जा रहा ट्रक का प्रकार " + truckmsg + " | सही के लिये Yes और गलत के लिये No पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (MessageBox.Show("कृपया सुरक्षित करने से पहले प्रदाय सम्बन्धित जानकारियों की जॉंच कर सुनिश्चित कर लें | सही के लिये Yes और गलत के लिये No पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -493,9 +445,6 @@ namespace SocietyModule
                             double HasGivenSarnaWt = Convert.ToDouble(txtHasGivenSarnaWt.Text);
                             double MotaWt = Convert.ToDouble(txtMotaWt.Text);
                             double SarnaWt = Convert.ToDouble(txtSarnaWt.Text);
-                            // When mota is issued against sarna, the mota totals are capped at the
-                            // ordered mota. Any mota weight beyond that order is added to the
-                            // sarna weight, and the matching bags move across too.
                             if (!issuedMotaAgainstSarna)
                             {
                                 doObj.HasGvnPadySarnaB = Convert.ToString(Convert.ToDecimal(txtHasGivenSarnaBags.Text) + Convert.ToDecimal(txtSarnaBags.Text));
@@ -507,9 +456,6 @@ namespace SocietyModule
                             }
                             else
                             {
-                                // Example: ordered mota 100, previously given mota 80, mota now
-                                // 40, sarna given 10, sarna now 0. Mota is recorded as 100 and
-                                // sarna as 10 + 0 + 40 − 100 + 80 = 30.
                                 doObj.HasGvnPadySarnaW = Convert.ToString(HasGivenSarnaWt + SarnaWt + MotaWt - AcceptedMota + HasGivenMotaWt );
                                 doObj.HasGvnPadyPatlaW = patlawt.ToString();
                                 doObj.HasGvnPadyMotaW = Convert.ToString(AcceptedMota);
@@ -519,16 +465,12 @@ namespace SocietyModule
                                 doObj.HasGvnPadySarnaB = Convert.ToString(Convert.ToDouble(txtHasGivenSarnaBags.Text) + Convert.ToDouble(txtSarnaBags.Text) + Convert.ToDouble(txtMotaBags.Text) + Convert.ToDouble(txtHasGivenMotaBags.Text) - num);
                             }
 
-                            // The order is marked complete only when every grain type has reached
-                            // or passed its ordered weight.
                             if ((Convert.ToDouble(txtHasGivenMotaWt.Text) + Convert.ToDouble(txtMotaWt.Text)) >= Convert.ToDouble(txtAcceptedPaddyMota.Text) &&
                                     (Convert.ToDouble(txtHasGivenPatlaWt.Text) + Convert.ToDouble(txtPatlaWt.Text)) >= Convert.ToDouble(txtAcceptedPaddyPatla.Text) &&
                                     (Convert.ToDouble(txtHasGivenSarnaWt.Text) + Convert.ToDouble(txtSarnaWt.Text)) >= Convert.ToDouble(txtAcceptedPaddySarna.Text))
                             { doObj.Completed = "1"; }
                             else
                             { doObj.Completed = "0"; }
-                            // Nothing is stored without an internet connection; the form keeps its
-                            // values so the user can retry.
                             if (chkCommon.fnChkInternetConn())
                             {
 
@@ -539,13 +481,9 @@ namespace SocietyModule
                                     string dmNumber = string.Empty;
                                     try
                                     {
-                                        // Any exception from the upload leaves dmNumber empty,
-                                        // which is then reported as a failed save.
                                         dmNumber = chkCommon.SelectedwebdbExport("ISK", targeTable, bagtargeTable);
                                     }
                                     catch (Exception) { }
-                                    // The server returns a DM number on success or one of the
-                                    // codes WSFAIL, NOGPS or TRUCKWRONG.
                                     if (dmNumber.Equals("WSFAIL") || String.IsNullOrEmpty(dmNumber))
                                     {
                                         System.Windows.Forms.MessageBox.Show("संग्रहण केन्द्र को जारी सफलतापूर्वक सुरक्षित नहीं हो पाया है । ", "सोसायटी सॉफ्टवेयर");
@@ -563,9 +501,6 @@ namespace SocietyModule
                                         System.Windows.Forms.MessageBox.Show(" संग्रहण केन्द्र को जारी डी एम क्रमांक : " + dmNumber + "  सफलतापूर्वक सुरक्षित हो चुका है ।  ", "सोसायटी सॉफ्टवेयर");
                                     }
                                 }
-                                // The form is reset whenever a connection was found, even if the
-                                // upload failed or returned an error code. The entered data is
-                                // then lost and has to be typed again.
                                 RegistryAccess rP = new RegistryAccess();
                                 rP.setDTKey(DateTime.Now);
                                 btnSave.Enabled = false;
