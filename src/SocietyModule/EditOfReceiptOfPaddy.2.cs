@@ -166,13 +166,6 @@ namespace SocietyModule
 
         #region Methods
 
-        private static string escapeSql(string value)
-        {
-            // Single quotes are doubled so a value fits inside a quoted SQL literal. null becomes
-            // an empty string.
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void clearText()
         {
             txtFarmerName.Text = "";

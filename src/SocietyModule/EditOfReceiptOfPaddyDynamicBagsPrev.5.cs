@@ -9,15 +9,6 @@ namespace SocietyModule
     public partial class EditOfReceiptOfPaddyDynamicBagsPrev : Form
     {
         #region "Methods"
-        /// <summary>
-        /// This doubles single quotes so a value can sit inside a '...' SQL literal. For example,
-        /// O'Neil becomes O''Neil. Null passes through unchanged.
-        /// </summary>
-        private static string escapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void editRecord(string receiptNo)
         {
             if (cmbReceiptNo.Text != "--चुनिये--")

@@ -568,11 +568,5 @@ namespace SocietyModule
             dtTemp.Rows.Add(newRow1);
             return dtTemp;
         }
-
-        public string getPriceInLabel(CommonTasks.PaddyType type)
-        {
-            string priceMsg = type.ToString() + " धान " + CommonTasks.getPaddyTypePrice(type) + " रु/क्विंटल";
-            return priceMsg;
-        }
     }
 }
