@@ -10,8 +10,6 @@ namespace SocietyModule
 
     using Data;
 
-    using Section;
-
     #endregion NameSpaces Being Included
 
     /// <summary>

@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Data;
-using SocietyModule.SocietyReference;
-using SOCIETY_KMS2526_PROC.SericeReference;
 using DataAccess;
 
 namespace SocietyModule

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Data;
-using CommonTasks;
 namespace SocietyModule
 {
     public partial class EditOfReceiptOfPaddyDynamicBagsPrev : Form

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data;
-using SocietyModule.Data;
-using SocietyModule.DataAccess;
 
 
 namespace SocietyModule

@@ -7,8 +7,6 @@ using System.Management;
 using CrystalDecisions.Shared;
 using System.IO;
 using CrystalDecisions.CrystalReports.Engine;
-using SocietyModule.UploadModules;
-using SocietyModule.Login_and_Rights;
 
 namespace SocietyModule
 {

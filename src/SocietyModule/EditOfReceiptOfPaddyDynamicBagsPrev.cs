@@ -8,7 +8,6 @@ using DataAccess;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
-using CommonTasks;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule
