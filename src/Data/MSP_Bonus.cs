@@ -87,5 +87,25 @@ namespace Data
         }
 
 
+        public bool found = false;
+
+        public void select()
+        {
+            found = false;
+            db.Parameters.Clear();
+            db.AddParameter("@SNO", this.SNO);
+            db.StrSql = "select * from MSP_Bonus where SNO=@SNO";
+            DataSet ds = db.Records();
+            if (ds != null && ds.Tables[0].Rows.Count > 0)
+            {
+                found = true;
+                DataRow dr = ds.Tables[0].Rows[0];
+                M_S_P = dr["M_S_P"].ToString();
+                Bonus = dr["Bonus"].ToString();
+                PaddyType = dr["PaddyType"].ToString();
+            }
+        }
+
+
     }
 }

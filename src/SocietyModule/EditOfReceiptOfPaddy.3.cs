@@ -219,7 +219,7 @@ namespace SocietyModule
 		public bool updateStock_AddBags(CommonTasks.GunnyBagsType newBags, decimal totalNumOfBags)
 		{
 			bool flag = true;
-			DataAccess.Data.STOCK stockObj = new DataAccess.Data.STOCK(cCommon);
+			Data.STOCK stockObj = new Data.STOCK(cCommon);
 			// The commodity ID is the enum's numeric value as two digits, so value 5 becomes "05".
 			stockObj.Commodity_ID = Convert.ToInt32(newBags.ToString("d")).ToString("00");
 			stockObj.select();
@@ -239,7 +239,7 @@ namespace SocietyModule
 		public bool updateStock_MinusBags(CommonTasks.GunnyBagsType newBags, double totalNumOfBags)
 		{
 			bool flag = true;
-			DataAccess.Data.STOCK stockObj = new DataAccess.Data.STOCK(cCommon);
+			Data.STOCK stockObj = new Data.STOCK(cCommon);
 			stockObj.Commodity_ID = Convert.ToInt32(newBags.ToString("d")).ToString("00");
 			stockObj.select();
 			if (Convert.ToInt32(stockObj.CurrentStock) - totalNumOfBags >= 0) {
@@ -348,7 +348,7 @@ namespace SocietyModule
 			MinavgPaddyPerHectare = 0.0;
 			string sq = "";
 			
-			DataAccess.Data.VillageProductionStatus vpsobj = new DataAccess.Data.VillageProductionStatus(cCommon);
+			Data.VillageProductionStatus vpsobj = new Data.VillageProductionStatus(cCommon);
 			vpsobj.vlocation = cmbFarmerVillage.SelectedValue.ToString();
 			vpsobj.selectVillage();
 			if (vpsobj.found) {

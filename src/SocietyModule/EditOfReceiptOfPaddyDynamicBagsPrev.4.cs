@@ -434,7 +434,7 @@ namespace SocietyModule
         public bool updateStock_AddBags(CommonTasks.GunnyBagsType newBags, Decimal totalNumOfBags)
         {
             bool validate = true;
-            SocietyModule.Data.STOCK stockObj = new Data.STOCK(cCommon);
+            Data.STOCK stockObj = new Data.STOCK(cCommon);
             stockObj.Commodity_ID = Convert.ToInt32(newBags).ToString("00");
             stockObj.select();
             if (Convert.ToDecimal(stockObj.CurrentStock) + totalNumOfBags >= 0)
@@ -456,7 +456,7 @@ namespace SocietyModule
         public bool updateStock_MinusBags(CommonTasks.GunnyBagsType newBags, Double totalNumOfBags)
         {
             bool validate = true;
-            SocietyModule.Data.STOCK stockObj = new Data.STOCK(cCommon);
+            Data.STOCK stockObj = new Data.STOCK(cCommon);
 
             string StockId = Convert.ToInt32(newBags).ToString("00");
 
@@ -723,7 +723,7 @@ namespace SocietyModule
         {
             MinavgPaddyPerHectare = 0;
             string query = "";
-            VillageProductionStatus villP = new VillageProductionStatus(cCommon);
+            Data.VillageProductionStatus villP = new Data.VillageProductionStatus(cCommon);
             villP.vlocation = cmbFarmerVillage.SelectedValue.ToString();
             villP.selectVillage();
             if (villP.found)
@@ -742,8 +742,8 @@ namespace SocietyModule
                 if (dstemp != null && dstemp.Tables[0].Rows.Count > 0)
                 {
                     DataRow tempDt = dstemp.Tables[0].Rows[0];
-                    VillageAvgPaddy = Convert.ToDouble(SocietyModule.DataAccess.CommonTasks.replaceIfEmptyStringWithZeroDecimal(tempDt["AverageProduction"].ToString()));
-                    VillageRakbaofPaddy = Convert.ToDouble(SocietyModule.DataAccess.CommonTasks.replaceIfEmptyStringWithZeroDecimal(tempDt["RakbaOfPaddy"].ToString()));
+                    VillageAvgPaddy = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(tempDt["AverageProduction"].ToString()));
+                    VillageRakbaofPaddy = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(tempDt["RakbaOfPaddy"].ToString()));
                 }
                 // The smaller of the configured average and the village average is used. If no
                 // village row was read, VillageAvgPaddy keeps its previous value.
