@@ -80,7 +80,8 @@ namespace Data
             db.AddParameter("@SNO", this.SNO);
             db.StrSql = "select * from MSP_Bonus where SNO=@SNO";
             DataSet ds = db.Records();
-            if (ds.Tables[0].Rows.Count > 0)
+            found = ds.Tables[0].Rows.Count > 0;
+            if (found)
             {
                 DataRow r = ds.Tables[0].Rows[0];
                 M_S_P = r["M_S_P"].ToString();
@@ -106,23 +107,6 @@ namespace Data
 
 
         public bool found = false;
-
-        public void select()
-        {
-            found = false;
-            db.Parameters.Clear();
-            db.AddParameter("@SNO", this.SNO);
-            db.StrSql = "select * from MSP_Bonus where SNO=@SNO";
-            DataSet ds = db.Records();
-            if (ds != null && ds.Tables[0].Rows.Count > 0)
-            {
-                found = true;
-                DataRow dr = ds.Tables[0].Rows[0];
-                M_S_P = dr["M_S_P"].ToString();
-                Bonus = dr["Bonus"].ToString();
-                PaddyType = dr["PaddyType"].ToString();
-            }
-        }
 
 
     }

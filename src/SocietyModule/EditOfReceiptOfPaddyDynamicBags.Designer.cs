@@ -116,6 +116,8 @@
             this.txtTotalRakbaofPaddy = new System.Windows.Forms.TextBox();
             this.label23 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
             this.label27 = new System.Windows.Forms.Label();
             this.label28 = new System.Windows.Forms.Label();
             this.txtMoisture_Sarna = new System.Windows.Forms.TextBox();
@@ -162,9 +164,17 @@
             this.dataGridViewNewBags = new System.Windows.Forms.DataGridView();
             this.dataGridViewoldBags = new System.Windows.Forms.DataGridView();
             this.BagType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.QtyBags = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BagID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stknew = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.stkcolumnName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PrevBags = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BagType1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.QtyBag1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bag_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stkold = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stkcolumnName1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PrevBagsold = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.groupBoxButtons.SuspendLayout();
@@ -295,9 +305,9 @@
             this.lblFarmerName.Text = "किसान का नाम :";
             this.groupBoxLoannNetPayment.Controls.Add(this.label43);
             this.groupBoxLoannNetPayment.Controls.Add(this.label44);
-            this.groupBoxLoannNetPayment.Controls.Add(this.label18);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtAmountAgainstCredit);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtOutstandingLoan);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label24);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtAmountAgainstJilaSahakariBankCredit);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtJilaSahakariBankLoan);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtDMR_CASH_AMT);
@@ -305,8 +315,8 @@
             this.groupBoxLoannNetPayment.Controls.Add(this.label32);
             this.groupBoxLoannNetPayment.Controls.Add(this.groupBox1);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtNetPayment);
-            this.groupBoxLoannNetPayment.Controls.Add(this.label40);
-            this.groupBoxLoannNetPayment.Controls.Add(this.label14);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label26);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label25);
             this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(469, 660);
             this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(613, 191);
             this.groupBoxLoannNetPayment.Text = "ऋण वसूली की प्रविष्टि राशि (रू पे)  मे ";
@@ -331,11 +341,11 @@
             this.cmbReceiptNo.Size = new System.Drawing.Size(180, 23);
             this.cmbReceiptNo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbReceiptNo.SelectionChangeCommitted += new System.EventHandler(this.cmbReceiptNo_SelectionChangeCommitted);
+            this.groupBoxPaddyDetails.Controls.Add(this.label18);
             this.groupBoxPaddyDetails.Controls.Add(this.label19);
             this.groupBoxPaddyDetails.Controls.Add(this.label20);
             this.groupBoxPaddyDetails.Controls.Add(this.label21);
             this.groupBoxPaddyDetails.Controls.Add(this.label22);
-            this.groupBoxPaddyDetails.Controls.Add(this.label24);
             this.groupBoxPaddyDetails.Controls.Add(this.rdMota);
             this.groupBoxPaddyDetails.Controls.Add(this.cmbPaddyType);
             this.groupBoxPaddyDetails.Controls.Add(this.txtBagsMota);
@@ -356,6 +366,8 @@
             this.groupBoxPaddyDetails.Controls.Add(this.txtAmountSarna);
             this.groupBoxPaddyDetails.Controls.Add(this.lblRateSarna);
             this.groupBoxPaddyDetails.Controls.Add(this.txtTotalAmount);
+            this.groupBoxPaddyDetails.Controls.Add(this.label40);
+            this.groupBoxPaddyDetails.Controls.Add(this.label14);
             this.groupBoxPaddyDetails.Location = new System.Drawing.Point(207, 488);
             this.groupBoxPaddyDetails.Size = new System.Drawing.Size(875, 169);
             this.groupBoxPaddyDetails.Text = "धान की प्राप्ति";
@@ -598,8 +610,8 @@
             this.lblCreditBookNo.AutoSize = true;
             this.lblCreditBookNo.Location = new System.Drawing.Point(10, 243);
             this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(53, 30);
-            this.label40.Text = "सोसायटी ऋण के विरुद्ध वसूली राशि : ";
+            this.label40.Location = new System.Drawing.Point(60, 51);
+            this.label40.Text = "धान मोटा :";
             this.groupBox3.Controls.Add(this.cmbFarmerVillage);
             this.groupBox3.Controls.Add(this.txtCreditBookRakba);
             this.groupBox3.Controls.Add(this.txtCreditBookWisePaddySold);
@@ -611,8 +623,8 @@
             this.txtCreditBookWisePaddySold.ReadOnly = true;
             this.txtCreditBookWisePaddySold.Visible = false;
             this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(323, 160);
-            this.label14.Text = "शुद्ध भुगतान (रू.पै. में ) :";
+            this.label14.Location = new System.Drawing.Point(56, 80);
+            this.label14.Text = "धान पतला:";
             this.label16.Text = "16-17 :";
             this.label16.Visible = false;
             this.txtTokenPaddyM.Location = new System.Drawing.Point(1015, 722);
@@ -631,11 +643,11 @@
             this.txtTokenPaddyS.Text = "0.00";
             this.txtTokenPaddyS.Visible = false;
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(46, 93);
-            this.label18.Text = " डी.एम.आर. कैश के विरुद्ध वसूली राशि : ";
+            this.label18.Location = new System.Drawing.Point(55, 109);
+            this.label18.Text = "धान सरना :";
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(60, 51);
-            this.label19.Text = "धान मोटा :";
+            this.label19.Location = new System.Drawing.Point(470, 143);
+            this.label19.Text = "कुल राशि (रू.पै.में): ";
             this.txtCreditBookRakba.Location = new System.Drawing.Point(354, 89);
             this.txtCreditBookRakba.Size = new System.Drawing.Size(79, 23);
             this.txtCreditBookRakba.ReadOnly = true;
@@ -647,14 +659,14 @@
             this.cmbFarmerVillage.Visible = false;
             this.cmbFarmerVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerVillage_SelectionChangeCommitted);
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(56, 80);
-            this.label20.Text = "धान पतला:";
+            this.label20.Location = new System.Drawing.Point(140, 22);
+            this.label20.Text = "उप किस्म का प्रकार";
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(55, 109);
-            this.label21.Text = "धान सरना :";
+            this.label21.Location = new System.Drawing.Point(611, 22);
+            this.label21.Text = "राशि (रू.पै.में)";
             this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(470, 143);
-            this.label22.Text = "कुल राशि (रू.पै.में): ";
+            this.label22.Location = new System.Drawing.Point(703, 22);
+            this.label22.Text = "न्यूनतम समर्थन मूल्य(रू.पै.में) ";
             this.lblTokenNo.AutoSize = true;
             this.lblTokenNo.Location = new System.Drawing.Point(410, 85);
             this.pictureBox1.Visible = false;
@@ -665,8 +677,14 @@
             this.label23.Location = new System.Drawing.Point(7, 40);
             this.label23.Text = "कुल बारदानों की संख्या : ";
             this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(140, 22);
-            this.label24.Text = "उप किस्म का प्रकार";
+            this.label24.Location = new System.Drawing.Point(53, 30);
+            this.label24.Text = "सोसायटी ऋण के विरुद्ध वसूली राशि : ";
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(323, 160);
+            this.label25.Text = "शुद्ध भुगतान (रू.पै. में ) :";
+            this.label26.AutoSize = true;
+            this.label26.Location = new System.Drawing.Point(46, 93);
+            this.label26.Text = " डी.एम.आर. कैश के विरुद्ध वसूली राशि : ";
             this.label27.AutoSize = true;
             this.label27.Location = new System.Drawing.Point(14, 21);
             this.label27.Text = "कुल नये बारदानों की संख्या : ";
@@ -876,7 +894,9 @@
             this.txtHDPEOLDPrev2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtHDPEOLDPrev2_KeyPress);
             this.dataGridViewNewBags.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.BagType,
+            this.QtyBags,
             this.BagID,
+            this.stknew,
             this.stkcolumnName,
             this.PrevBags});
             this.dataGridViewNewBags.Location = new System.Drawing.Point(17, 47);
@@ -886,6 +906,13 @@
             this.dataGridViewNewBags.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewNewBags_DataError);
             this.dataGridViewNewBags.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewNewBags_CellValueChanged);
             this.dataGridViewNewBags.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewNewBags_EditingControlShowing);
+            this.dataGridViewoldBags.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.BagType1,
+            this.QtyBag1,
+            this.Bag_ID,
+            this.stkold,
+            this.stkcolumnName1,
+            this.PrevBagsold});
             this.dataGridViewoldBags.Location = new System.Drawing.Point(15, 41);
             this.dataGridViewoldBags.Size = new System.Drawing.Size(407, 129);
             this.dataGridViewoldBags.AllowUserToAddRows = false;
@@ -897,10 +924,15 @@
             this.BagType.Name = "BagType";
             this.BagType.ReadOnly = true;
             this.BagType.Width = 150;
+            this.QtyBags.HeaderText = "संख्या";
+            this.QtyBags.Name = "QtyBags";
             this.BagID.HeaderText = "BagID";
             this.BagID.Name = "BagID";
             this.BagID.ReadOnly = true;
             this.BagID.Visible = false;
+            this.stknew.HeaderText = "स्कंध उपलब्ध";
+            this.stknew.Name = "stknew";
+            this.stknew.ReadOnly = true;
             this.stkcolumnName.HeaderText = "stkcolumnName";
             this.stkcolumnName.Name = "stkcolumnName";
             this.stkcolumnName.ReadOnly = true;
@@ -908,6 +940,26 @@
             this.PrevBags.HeaderText = "पूर्व संख्या";
             this.PrevBags.Visible = false;
             this.PrevBags.Name = "PrevBags";
+            this.BagType1.HeaderText = "बारदाना का प्रकार";
+            this.BagType1.Name = "BagType1";
+            this.BagType1.ReadOnly = true;
+            this.BagType1.Width = 150;
+            this.QtyBag1.HeaderText = "संख्या";
+            this.QtyBag1.Name = "QtyBag1";
+            this.Bag_ID.HeaderText = "Bag_ID";
+            this.Bag_ID.Name = "Bag_ID";
+            this.Bag_ID.ReadOnly = true;
+            this.Bag_ID.Visible = false;
+            this.stkold.HeaderText = "स्कंध उपलब्ध";
+            this.stkold.Name = "stkold";
+            this.stkold.ReadOnly = true;
+            this.stkcolumnName1.HeaderText = "stkcolumnName";
+            this.stkcolumnName1.Name = "stkcolumnName1";
+            this.stkcolumnName1.ReadOnly = true;
+            this.stkcolumnName1.Visible = false;
+            this.PrevBagsold.HeaderText = "पूर्व संख्या";
+            this.PrevBagsold.Visible = false;
+            this.PrevBagsold.Name = "PrevBagsold";
             this.groupBox10.Controls.Add(this.dataGridView1);
             this.groupBox10.Controls.Add(this.txtJUTEBags);
             this.groupBox10.Location = new System.Drawing.Point(13, 660);

@@ -164,9 +164,17 @@
             this.dataGridViewNewBags = new System.Windows.Forms.DataGridView();
             this.dataGridViewoldBags = new System.Windows.Forms.DataGridView();
             this.BagType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.QtyBags = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BagID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stknew = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.stkcolumnName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.PrevBags = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BagType1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.QtyBag1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bag_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stkold = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stkcolumnName1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PrevBagsold = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBoxButtons.SuspendLayout();
             this.groupBoxBagsnMobileNo.SuspendLayout();
             this.groupBoxRecptNoFarmer.SuspendLayout();
@@ -204,7 +212,6 @@
             this.groupBoxBagsnMobileNo.Controls.Add(this.label23);
             this.groupBoxBagsnMobileNo.Controls.Add(this.txtNewBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.txtOldBags);
-            this.groupBoxBagsnMobileNo.Controls.Add(this.lblPDS);
             this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(13, 842);
             this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(1105, 248);
             this.label11.AutoSize = true;
@@ -355,6 +362,7 @@
             this.groupBoxPaddyDetails.Controls.Add(this.lblRateSarna);
             this.groupBoxPaddyDetails.Controls.Add(this.txtTotalAmount);
             this.groupBoxPaddyDetails.Controls.Add(this.label40);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblPDS);
             this.groupBoxPaddyDetails.Controls.Add(this.label14);
             this.groupBoxPaddyDetails.Location = new System.Drawing.Point(207, 488);
             this.groupBoxPaddyDetails.Size = new System.Drawing.Size(875, 169);
@@ -591,13 +599,13 @@
             this.lblHDPE.Text = "किसान से (जूट):";
             this.lblHDPE.Visible = false;
             this.lblPDS.AutoSize = true;
-            this.lblPDS.Location = new System.Drawing.Point(34, 23);
-            this.lblPDS.Text = "उपयोग हुए ";
+            this.lblPDS.Location = new System.Drawing.Point(60, 51);
+            this.lblPDS.Text = "धान मोटा :";
             this.lblCreditBookNo.AutoSize = true;
             this.lblCreditBookNo.Location = new System.Drawing.Point(10, 243);
             this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(60, 51);
-            this.label40.Text = "धान मोटा :";
+            this.label40.Location = new System.Drawing.Point(56, 80);
+            this.label40.Text = "धान पतला:";
             this.groupBox3.Controls.Add(this.cmbFarmerVillage);
             this.groupBox3.Controls.Add(this.txtCreditBookRakba);
             this.groupBox3.Controls.Add(this.txtCreditBookWisePaddySold);
@@ -609,8 +617,8 @@
             this.txtCreditBookWisePaddySold.ReadOnly = true;
             this.txtCreditBookWisePaddySold.Visible = false;
             this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(56, 80);
-            this.label14.Text = "धान पतला:";
+            this.label14.Location = new System.Drawing.Point(55, 109);
+            this.label14.Text = "धान सरना :";
             this.label16.Text = "16-17 :";
             this.label16.Visible = false;
             this.txtTokenPaddyM.Location = new System.Drawing.Point(1015, 722);
@@ -629,11 +637,11 @@
             this.txtTokenPaddyS.Text = "0.00";
             this.txtTokenPaddyS.Visible = false;
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(55, 109);
-            this.label18.Text = "धान सरना :";
+            this.label18.Location = new System.Drawing.Point(470, 143);
+            this.label18.Text = "कुल राशि (रू.पै.में): ";
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(470, 143);
-            this.label19.Text = "कुल राशि (रू.पै.में): ";
+            this.label19.Location = new System.Drawing.Point(140, 22);
+            this.label19.Text = "उप किस्म का प्रकार";
             this.txtCreditBookRakba.Location = new System.Drawing.Point(354, 89);
             this.txtCreditBookRakba.Size = new System.Drawing.Size(79, 23);
             this.txtCreditBookRakba.ReadOnly = true;
@@ -645,8 +653,8 @@
             this.cmbFarmerVillage.Visible = false;
             this.cmbFarmerVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerVillage_SelectionChangeCommitted);
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(140, 22);
-            this.label20.Text = "उप किस्म का प्रकार";
+            this.label20.Location = new System.Drawing.Point(471, 23);
+            this.label20.Text = "आर्द्रता (नमी) (% में)";
             this.label21.AutoSize = true;
             this.label21.Location = new System.Drawing.Point(611, 22);
             this.label21.Text = "राशि (रू.पै.में)";
@@ -660,8 +668,8 @@
             this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(150, 23);
             this.txtTotalRakbaofPaddy.ReadOnly = true;
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(7, 40);
-            this.label23.Text = "कुल बारदानों की संख्या : ";
+            this.label23.Location = new System.Drawing.Point(34, 23);
+            this.label23.Text = "उपयोग हुए ";
             this.label24.AutoSize = true;
             this.label24.Location = new System.Drawing.Point(53, 30);
             this.label24.Text = "सोसायटी ऋण के विरुद्ध वसूली राशि : ";
@@ -880,7 +888,9 @@
             this.txtHDPEOLDPrev2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtHDPEOLDPrev2_KeyPress);
             this.dataGridViewNewBags.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.BagType,
+            this.QtyBags,
             this.BagID,
+            this.stknew,
             this.stkcolumnName,
             this.PrevBags});
             this.dataGridViewNewBags.Location = new System.Drawing.Point(17, 47);
@@ -890,6 +900,13 @@
             this.dataGridViewNewBags.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewNewBags_DataError);
             this.dataGridViewNewBags.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewNewBags_CellValueChanged);
             this.dataGridViewNewBags.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewNewBags_EditingControlShowing);
+            this.dataGridViewoldBags.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.BagType1,
+            this.QtyBag1,
+            this.Bag_ID,
+            this.stkold,
+            this.stkcolumnName1,
+            this.PrevBagsold});
             this.dataGridViewoldBags.Location = new System.Drawing.Point(15, 41);
             this.dataGridViewoldBags.Size = new System.Drawing.Size(407, 129);
             this.dataGridViewoldBags.AllowUserToAddRows = false;
@@ -901,10 +918,15 @@
             this.BagType.Name = "BagType";
             this.BagType.ReadOnly = true;
             this.BagType.Width = 150;
+            this.QtyBags.HeaderText = "संख्या";
+            this.QtyBags.Name = "QtyBags";
             this.BagID.HeaderText = "BagID";
             this.BagID.Name = "BagID";
             this.BagID.ReadOnly = true;
             this.BagID.Visible = false;
+            this.stknew.HeaderText = "स्कंध उपलब्ध";
+            this.stknew.Name = "stknew";
+            this.stknew.ReadOnly = true;
             this.stkcolumnName.HeaderText = "stkcolumnName";
             this.stkcolumnName.Name = "stkcolumnName";
             this.stkcolumnName.ReadOnly = true;
@@ -912,6 +934,26 @@
             this.PrevBags.HeaderText = "पूर्व संख्या";
             this.PrevBags.Visible = false;
             this.PrevBags.Name = "PrevBags";
+            this.BagType1.HeaderText = "बारदाना का प्रकार";
+            this.BagType1.Name = "BagType1";
+            this.BagType1.ReadOnly = true;
+            this.BagType1.Width = 150;
+            this.QtyBag1.HeaderText = "संख्या";
+            this.QtyBag1.Name = "QtyBag1";
+            this.Bag_ID.HeaderText = "Bag_ID";
+            this.Bag_ID.Name = "Bag_ID";
+            this.Bag_ID.ReadOnly = true;
+            this.Bag_ID.Visible = false;
+            this.stkold.HeaderText = "स्कंध उपलब्ध";
+            this.stkold.Name = "stkold";
+            this.stkold.ReadOnly = true;
+            this.stkcolumnName1.HeaderText = "stkcolumnName";
+            this.stkcolumnName1.Name = "stkcolumnName1";
+            this.stkcolumnName1.ReadOnly = true;
+            this.stkcolumnName1.Visible = false;
+            this.PrevBagsold.HeaderText = "पूर्व संख्या";
+            this.PrevBagsold.Visible = false;
+            this.PrevBagsold.Name = "PrevBagsold";
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1140, 740);
             this.Controls.Add(this.lblHeading);
