@@ -107,7 +107,5 @@ namespace Data
 
 
         public bool found = false;
-
-
     }
 }
