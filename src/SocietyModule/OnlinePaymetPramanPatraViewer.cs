@@ -1,20 +1,22 @@
 using System;
-using System.Windows.Forms;
 
 namespace SocietyModule
 {
     /// <summary>
-    /// The online payment certificate of one paddy receipt: the receipt's row, shown in a grid.
+    /// The online payment certificate of one paddy receipt: the receipt's row, shown as the farmer's receipt shows it.
     /// </summary>
-    public class OnlinePaymetPramanPatraViewer : Form
+    public class OnlinePaymetPramanPatraViewer : KisanReceipt_Report
     {
-        public string receiptno;
+        public string receiptno
+        {
+            get { return receiptNo; }
+            set { receiptNo = value; }
+        }
 
         protected override void OnLoad(EventArgs e)
         {
-            PrintChequeViewer.ShowRows(this, "SELECT * FROM ReceiptOfPaddy WHERE ReceiveNo = ?", receiptno);
-            Text = "ऑनलाइन भुगतान प्रमाण पत्र " + receiptno;
             base.OnLoad(e);
+            Text = "ऑनलाइन भुगतान प्रमाण पत्र " + receiptNo;
         }
     }
 }
