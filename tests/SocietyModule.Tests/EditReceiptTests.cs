@@ -23,7 +23,7 @@ namespace SocietyModule.Tests
             ws = new SocietyWebReference.SocietyService();
             system.SetValue(null, own);
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = "0101";
+            GlobalValue._PC_Id = "41020101";
             GlobalValue._PaddyLastDate = DateTime.Today.AddDays(30);
             GlobalValue._AveragePaddy = "21";
             made.Columns.Add("ReceiveNo");
@@ -35,11 +35,11 @@ namespace SocietyModule.Tests
             DataTable dt = new DataTable("Society");
             foreach (string c in ("FarmerCode FarmerName TokenNo DateOfReceipt PaddyType SubPaddyType PaddyMotaW PaddyPatlaW PaddySarnaW PaddyMotaRs PaddyPatlaRs PaddySarnaRs " +
                 "BagsMota BagsPatla BagsSarna TotalAmount AmountAgainCredit NetPayment NewBags OldBags userid opration TaulPatrakNo ModeOfPayment VlocationCode " +
-                "Moisture_MotaW Moisture_PatlaW Moisture_SarnaW DMR_CASH_AMT DMR_LOAN_AMT LoanSociety LoanJilaSahakariBank AccountNo BankName BranchName IFSCCode FName vlocationname").Split(' '))
+                "Moisture_MotaW Moisture_PatlaW Moisture_SarnaW DMR_CASH_AMT DMR_LOAN_AMT LoanSociety LoanJilaSahakariBank").Split(' '))
                 dt.Columns.Add(c);
-            dt.Rows.Add("010100001", "Ramesh Kumar", "T0101000001", DateTime.Today.ToString("dd/MM/yyyy"), "1", "1", "10.00", "0", "0", "23690.00", "0", "0",
+            dt.Rows.Add("FC4102010100001", "Ramesh Kumar", "TK41020101252600001", DateTime.Today.ToString("dd/MM/yyyy"), "1", "11", "10.00", "0", "0", "23690.00", "0", "0",
                 "25", "0", "0", "23690.00", "0", "23690.00", "25", "0", "", "1", "T" + DateTime.Now.Ticks, "ONLINEPAYMENT", "1001",
-                "15", "0", "0", "0", "0", "0", "0", "1000200030001", "Demo Bank", "Demo Branch", "DEMO0000001", "Ramesh Kumar / Shyam Lal", "Demo Gram");
+                "15", "0", "0", "0", "0", "0", "0");
             DataTable bags = new DataTable("dtBags");
             foreach (string c in "BagType QtyBags BagID stknew stkcolumnName PrevBags".Split(' '))
                 bags.Columns.Add(c);
@@ -47,8 +47,8 @@ namespace SocietyModule.Tests
             DataTable village = new DataTable("SocVillage");
             foreach (string c in "TokenNo VillageID EnterQty".Split(' '))
                 village.Columns.Add(c);
-            village.Rows.Add("T0101000001", "1001", "10.00");
-            string no = ws.setReceiptofPaddy_grid_VillageWise(dt, "0101", bags, village);
+            village.Rows.Add("TK41020101252600001", "1001", "10.00");
+            string no = ws.setReceiptofPaddy_grid_VillageWise(dt, GlobalValue.getPCID, bags, village);
             made.Rows.Add(no);
             return no;
         }
@@ -56,7 +56,7 @@ namespace SocietyModule.Tests
         // The receipts made are taken off the service again, so that the farmer's limits stay as seeded.
         public void Dispose()
         {
-            ws.setReceiptDeleted_VillageWise(made, "0101", null);
+            ws.setReceiptDeleted_VillageWise(made, GlobalValue.getPCID, null);
         }
 
         private static void Click(Form form, string handler)
@@ -85,7 +85,7 @@ namespace SocietyModule.Tests
                 form.Close();
                 Assert.Contains(yes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित"));
             }
-            Assert.Equal("CHEQUEISSUED", ws.getSelectedFarmerReceiptForUpdation(no, "0101").Rows[0]["FStatus"]);
+            Assert.Equal("CHEQUEISSUED", ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0]["FStatus"]);
         }
 
         [Fact]
@@ -108,8 +108,8 @@ namespace SocietyModule.Tests
                 form.Close();
                 Assert.Contains(yes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             }
-            DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, "0101").Rows[0];
-            Assert.Equal("8.00", saved["PaddyMotaW"]);
+            DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
+            Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
         }
     }
 
