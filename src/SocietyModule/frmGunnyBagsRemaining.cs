@@ -26,7 +26,7 @@ public class frmGunnyBagsRemaining : System.Windows.Forms.Form
 	public long TotalBagReceived = 0, TotalEmptyBagIssued = 0, IssueToBagFullMiller = 0, IssueToBagFullSK = 0, RemainingBags = 0, OnceUsed = 0, NewBags = 0;
     public long MillBags = 0, MillJuteBags=0, MillJuteOldBags=0, MillHDPEBags = 0, MillPDSBags = 0, MillJute1213 = 0, MillJute1314 = 0, MillJute1415 = 0, MillJute1516 = 0, MillJute1617 = 0, MillJutePrev = 0;
     public long RecvSKJuteBags=0,RecvSKJuteOLDBags=0, RecvSKHDPEBags = 0, RecvSKPDSBags = 0, RecvSKJute1213 = 0, RecvSKJute1314 = 0, RecvSKJute1415 = 0, RecvSKJute1516 = 0, RecvSKJute1617 = 0, RecvSKJuteMill = 0, RecvSKBags = 0, DamageJute = 0, DamageJuteOld = 0, DamageHDPE = 0, DamagePDS = 0, TotalDamage = 0, IssSkPDS=0,MaizePDS = 0, MaizeHDPE = 0;
-	public string RecvNewBags = "", RecvOnceUsed = "", RecvPDS = "", IssueNewBags = "", IssueOnceUsed = "", IssuePDS = "",RecvReturnPDS = "", ActualRecvPDS = "", Recv1213 = "", Recv1314 = "", Recv1415 = "", Recv1516 = "", Recv1617 = "", RecvMill = "", Issue1213 = "", Issue1314 = "", Issue1415 = "", Issue1516 = "", Issue1617 = "", IssueMill = "", RecvHDPEBags = "", IssueHDPEBags = "";
+	public string RecvNewBags = "", RecvOnceUsed = "", RecvPDS = "", IssueNewBags = "", IssueOnceUsed = "", IssuePDS = "",RecvReturnPDS = "0", ActualRecvPDS = "0", Recv1213 = "", Recv1314 = "", Recv1415 = "", Recv1516 = "", Recv1617 = "", RecvMill = "", Issue1213 = "", Issue1314 = "", Issue1415 = "", Issue1516 = "", Issue1617 = "", IssueMill = "", RecvHDPEBags = "", IssueHDPEBags = "";
 	public long EmptyIssueNewBags = 0, EmptyIssueOnceUsed = 0, EmptyIssuePDS = 0, EmptyIssueHDPEBags = 0, EmptyIssue1213 = 0, EmptyIssue1314 = 0, EmptyIssue1415 = 0, EmptyIssue1516 = 0, EmptyIssue1617 = 0, EmptyIssueMill = 0;
 
     private System.Windows.Forms.GroupBox groupBox1;
@@ -1075,8 +1075,7 @@ private bool chkGunnyBagsSum()
 /// Rewrites txtRecvPDS and then adds it into txtTotRecv. It must therefore run after
 /// calGunnyBagsSum has set txtTotRecv, and before calGunnyBagsLeft uses the PDS figure. When
 /// RecvReturnPDS is 0, none of the first three branches touch txtRecvPDS, so it keeps the all-PDS
-/// receipt sum read in CalculateGunnyBags. If GunnyBagsReceipt had no rows, ActualRecvPDS and
-/// RecvReturnPDS are still empty strings, and Convert.ToInt32 throws FormatException on them here.
+/// receipt sum read in CalculateGunnyBags.
 /// </summary>
 private void calGunnyPdsLeft()
 {
