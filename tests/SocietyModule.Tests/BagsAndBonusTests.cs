@@ -1,0 +1,105 @@
+using System;
+using System.Windows.Forms;
+using DataAccess;
+using Xunit;
+using static SocietyModule.Tests.TestDatabase;
+
+namespace SocietyModule.Tests
+{
+    // Gunny bags received from a DMO godown (service stand-in), a cheque roll and a first-instalment bonus cheque (society database).
+    [Collection("db")]
+    public class BagsAndBonusTests : IDisposable
+    {
+        private const string PC = "0101";
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly TestDatabase db;
+
+        public BagsAndBonusTests(TestDatabase db)
+        {
+            this.db = db;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            GlobalValue._PC_Id = PC;
+            GlobalValue._District_ID = "01";
+            GlobalValue._PaddyLastDate = DateTime.Today.AddDays(60);
+            Sql("INSERT INTO Initial (PC_Id, SocietyCode, District_ID) SELECT ?, ?, '01' WHERE NOT EXISTS (SELECT * FROM Initial)", PC, PC);
+        }
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+        }
+
+        private void Sql(string sql, params string[] values)
+        {
+            DbClass c = new DbClass(db.Open());
+            foreach (string v in values) c.DbParameters.Add("?", v);
+            c.Query = sql;
+            c.ExecuteNonQuery();
+        }
+
+        private static void Choose(Form f, string combo, string value)
+        {
+            Field<ComboBox>(f, combo).SelectedValue = value;
+            Call(f, combo + "_SelectionChangeCommitted");
+        }
+
+        [Fact]
+        public void GunnyBagsFromDmoGodownRaiseTheStock()
+        {
+            SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
+            Func<double> jute = () => Convert.ToDouble(service.getSocietyBagsTypeEmpty(PC).Select("BagID = '1'")[0]["EmptyBags"]);
+            double before = jute();
+            GunnyBagsReceiptFormCenter f = new GunnyBagsReceiptFormCenter();
+            f.Show();
+            Call(f, "btnGunnyRecv_Click");
+            Choose(f, "cmbGunnyBagsRecptNo", "GB0101001");
+            Field<TextBox>(f, "txtNewBags").Text = "480";
+            Field<TextBox>(f, "txtDamageBags").Text = "20";
+            Call(f, "txtNewBags_Leave");
+            Call(f, "btnSave_Click");
+            f.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains("GB0101001  सफलतापूर्वक सुरक्षित हो चुका है"));
+            Assert.Equal(before + 480, jute());
+        }
+
+        [Fact]
+        public void ChequeRollIsEntered()
+        {
+            ChequeRollEntry f = new ChequeRollEntry();
+            f.Show();
+            Call(f, "btnNew_Click");
+            string id = Field<TextBox>(f, "txtChequeRollID").Text;
+            Field<TextBox>(f, "txtStartChequeNo").Text = "100001";
+            Field<TextBox>(f, "txtEndChequeNo").Text = "100050";
+            Call(f, "btnSave_Click");
+            f.Close();
+            Data.ChequeRolls roll = new Data.ChequeRolls(db.Open()) { ChequeRollID = id };
+            roll.select();
+            Assert.True(roll.found, string.Join(" | ", boxes.Texts));
+            Assert.Equal(new[] { "A", "100001", "100050" }, new[] { roll.RollActive, roll.CurrentChequeNo, roll.EndChequeNo });
+        }
+
+        // 10 + 5 quintals bring a bonus of 300 a quintal, half of it in the first instalment: 2250.
+        [Fact]
+        public void BonusChequeIsMade()
+        {
+            CommonTasks.lastDateOfProcurement = DateTime.Today;
+            Sql("INSERT INTO Society_Details (Society_Id, vlocationname, vulocation) VALUES (?, 'Bonus Gaon', '9901')", new Data.IniDistSociety().soccode);
+            Sql("INSERT INTO FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, Sex, TotalRakba, RakbaOfPaddy, AdhiyaRakba) VALUES ('FCB0001', 'Ram', 'Shyam', '9901', 'M', 2, 2, 0)");
+            foreach (string[] r in new[] { new[] { "RPB01", "10", "0" }, new[] { "RPB02", "0", "5" } })
+                Sql("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyMotaW, PaddyPatlaW, PaddySarnaW, opration) VALUES (?, 'FCB0001', ?, ?, ?, 0, 'Save')",
+                    r[0], DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"), r[1], r[2]);
+            BonusChequeFirstPaymentForm f = new BonusChequeFirstPaymentForm();
+            f.Show();
+            Choose(f, "cmbVillageName", "9901");
+            Choose(f, "cmbFarmerFHName", "FCB0001");
+            Call(f, "btnPrintBonusCheque_Click");
+            f.Close();
+            Data.BonusCheques cheque = new Data.BonusCheques(db.Open()) { ChequeId = "BC" + new Data.IniDistSociety().pur_centercode + "00001", FarmerCode = "FCB0001" };
+            cheque.select();
+            Assert.True(cheque.found, string.Join(" | ", boxes.Texts));
+            Assert.Equal("2250.00", cheque.ChequeAmount);
+            Assert.Equal("15.00", cheque.TotalQty);
+        }
+    }
+}
