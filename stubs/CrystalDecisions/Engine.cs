@@ -95,11 +95,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
 
         public string Name { get; }
-        public ParameterValues CurrentValues => new ParameterValues(values);
+        public ParameterValues CurrentValues => values.Copy();
 
         public void ApplyCurrentValues(ParameterValues currentValues)
         {
-            values = new ParameterValues(currentValues);
+            values = currentValues.Copy();
             report.OnChanged();
         }
     }

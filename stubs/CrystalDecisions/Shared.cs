@@ -26,12 +26,12 @@ namespace CrystalDecisions.Shared
 
     public class ParameterValues : List<ParameterDiscreteValue>
     {
-        public ParameterValues()
+        // Values are taken by value, as the engine does: a value object changed or added again later does not reach the report.
+        internal ParameterValues Copy()
         {
-        }
-
-        public ParameterValues(IEnumerable<ParameterDiscreteValue> values) : base(values)
-        {
+            ParameterValues copy = new ParameterValues();
+            ForEach(v => copy.Add(new ParameterDiscreteValue { Value = v.Value }));
+            return copy;
         }
     }
 
