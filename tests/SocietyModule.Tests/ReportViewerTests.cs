@@ -81,17 +81,62 @@ namespace SocietyModule.Tests
             Assert.Equal(10 * 1250 + 5 * 1280, Added(before, after, "TotalPaddyRashiRecv"));
         }
 
+        // One farmer's 40 q of Mota paddy bought for 94760, and 15 q of Mota issued to a miller.
+        private void PurchaseAndMillerIssue(string no)
+        {
+            Exec("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, PaddyType, PaddyMotaW, TotalAmount, NetPayment, opration) VALUES ('" + no + "', 'F-" + no + "', 1, 40, 94760, 94760, 'Insert')",
+                "INSERT INTO IssueToMiller (IssueNo, PaddyType, U_MotaWeight, P_MotaWeight, NewBags, OldBags, opration) VALUES ('" + no + "', 1, 15, 15, 0, 0, 'Insert')");
+        }
+
         [Fact]
         public void TotalSummaryCountsPurchaseIssueAndFarmers()
         {
             ParameterFieldDefinitions before = Report(new totalSummaryViewer1());
-            Exec("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, PaddyType, PaddyMotaW, TotalAmount, NetPayment, opration) VALUES ('TS1', 'F-TS1', 1, 40, 94760, 94760, 'Insert')",
-                "INSERT INTO IssueToMiller (IssueNo, PaddyType, U_MotaWeight, opration) VALUES ('TS2', 1, 15, 'Insert')");
+            PurchaseAndMillerIssue("TS1");
             ParameterFieldDefinitions after = Report(new totalSummaryViewer1());
             Assert.Equal(40, Added(before, after, "paramPaddyMota"));
             Assert.Equal(94760, Added(before, after, "paramTotalAmount"));
             Assert.Equal(15, Added(before, after, "paramTomillerMota"));
             Assert.Equal(1, Added(before, after, "totalGainedFarmers"));
+        }
+
+        [Fact]
+        public void NodalSummaryCountsPurchaseAndIssue()
+        {
+            ParameterFieldDefinitions before = Report(new NodalSummaryViewer());
+            PurchaseAndMillerIssue("NS1");
+            ParameterFieldDefinitions after = Report(new NodalSummaryViewer());
+            Assert.Equal(40, Added(before, after, "paramPaddyMota"));
+            Assert.Equal(15, Added(before, after, "paramTomillerMota"));
+            Assert.Equal(1, Added(before, after, "totalGainedFarmers"));
+        }
+
+        [Fact]
+        public void FinalizationCertificateCountsPurchaseAndIssue()
+        {
+            ParameterFieldDefinitions before = Report(new FinalizationCertiViewer());
+            PurchaseAndMillerIssue("FC1");
+            ParameterFieldDefinitions after = Report(new FinalizationCertiViewer());
+            Assert.Equal(40, Added(before, after, "paramPaddyMota"));
+            Assert.Equal(15, Added(before, after, "paramTomillerMota"));
+        }
+
+        [Fact]
+        public void ConsolidatedBillCountsTheMillerIssue()
+        {
+            ParameterFieldDefinitions before = Report(new ConsolidateBillViewer());
+            PurchaseAndMillerIssue("CB1");
+            ParameterFieldDefinitions after = Report(new ConsolidateBillViewer());
+            Assert.Equal(15, Added(before, after, "TotalMotaToMiller"));
+        }
+
+        [Fact]
+        public void GunnyBagBillCountsBagsFromTheDistrictOffice()
+        {
+            ParameterFieldDefinitions before = Report(new BillForGunnyBagsViewer());
+            Exec("INSERT INTO GunnyBagsReceipt (GReceiptNo, fromWhereType, BagsType, NoOfBags, opration) VALUES ('GB1', '1', 'JUTEBAGS', 300, 'Save')");
+            ParameterFieldDefinitions after = Report(new BillForGunnyBagsViewer());
+            Assert.Equal(300, Added(before, after, "bagsfromDMO"));
         }
 
         [Fact]
