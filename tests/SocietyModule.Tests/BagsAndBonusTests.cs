@@ -10,7 +10,7 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class BagsAndBonusTests : IDisposable
     {
-        private const string PC = "0101";
+        private const string PC = "41020101";
         private readonly MessageBoxes boxes = new MessageBoxes();
         private readonly TestDatabase db;
 
