@@ -13,6 +13,7 @@ namespace SocietyModule.Tests
         private const string PC = "41020101";
         private readonly MessageBoxes boxes = new MessageBoxes();
         private readonly TestDatabase db;
+        private readonly DateTime lastDate = CommonTasks.lastDateOfProcurement;
 
         public BagsAndBonusTests(TestDatabase db)
         {
@@ -27,6 +28,7 @@ namespace SocietyModule.Tests
         public void Dispose()
         {
             boxes.Dispose();
+            CommonTasks.lastDateOfProcurement = lastDate;
         }
 
         private void Sql(string sql, params string[] values)
