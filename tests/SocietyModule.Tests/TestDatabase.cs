@@ -23,9 +23,15 @@ namespace SocietyModule.Tests
 
         public TestDatabase()
         {
+            string lockFile = Path.Combine(Path.GetTempPath(), "SocietyModule.tests.lock");
             while (runLock == null)
-                try { runLock = new FileStream(Path.Combine(Path.GetTempPath(), "SocietyModule.tests.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None); }
-                catch (IOException) { Thread.Sleep(1000); }
+                try { runLock = new FileStream(lockFile, FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose); }
+                catch (IOException)
+                {
+                    if (File.GetLastWriteTime(lockFile) < DateTime.Now.AddMinutes(-20))
+                        File.Delete(lockFile);
+                    Thread.Sleep(1000);
+                }
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"), Folder + "Schema.sql", true);
             File.Delete(Folder + CommonTasks.databaseName);
