@@ -24,7 +24,8 @@ namespace SocietyModule.Tests
             object config = system.GetValue(null);
             new SocietyWebReference.SocietyService();
             system.SetValue(null, config);
-            GlobalValue._PC_Id = GlobalValue._SocietyCode = "0101";
+            GlobalValue._PC_Id = "41020101";
+            GlobalValue._SocietyCode = "410201";
             GlobalValue._District_ID = "01";
             GlobalValue._MSPMOTA = "2369"; GlobalValue._MSPPATLA = GlobalValue._MSPSARNA = "2389";
             GlobalValue._AveragePaddy = "21";
@@ -89,11 +90,11 @@ namespace SocietyModule.Tests
         public void TokenReceiptIsSavedWithBagsAtMspRate()
         {
             SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
-            Func<double> usedJute = () => Convert.ToDouble(service.getSocietyBagsTypeUsed("0101").Select("BagID = '1'")[0]["UsedBags"]);
+            Func<double> usedJute = () => Convert.ToDouble(service.getSocietyBagsTypeUsed("41020101").Select("BagID = '1'")[0]["UsedBags"]);
             double before = usedJute();
             TokenReceipt("00001", "10").Close();
             Assert.Contains(texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
-            DataRow saved = service.getSelectedFarmerReceiptInsert("010100001", "0101").Rows[0];
+            DataRow saved = service.getSelectedFarmerReceiptInsert("FC4102010100001", "41020101").Rows[0];
             Assert.Equal(10.0, Convert.ToDouble(saved["PaddyMotaW"]));
             Assert.Equal(10 * 2369.0, Convert.ToDouble(saved["PaddyMotaRs"]));
             Assert.Equal(before + 25, usedJute());
@@ -113,7 +114,7 @@ namespace SocietyModule.Tests
             NewBeejReceiptOfPaddy f = new NewBeejReceiptOfPaddy();
             f.Show();
             Call(f, "btnNew_Click");
-            Control<TextBox>(f, "txtFarmerCode").Text = "010100000000003";
+            Control<TextBox>(f, "txtFarmerCode").Text = "FC4102010100003";
             Call(f, "btnTokenSearch_Click");
             Type(f, "txtPaddyPatla", "4");
             Type(f, "txtMoisture_Patla", "15");

@@ -14,8 +14,8 @@ public class SocietyService : WebService
 {
     public const string P = "https://procurement.example/societyws2526", Q = "https://paddyprocurement.example/societyws2526",
         S = "https://society-service.example/societyws2526";
-    static readonly string[] receipts = { "ReceiptOfPaddy", "ReceiptOfPaddyBeej", "ReceiptOfMaize" },
-        issues = { "IssueToMiller", "IssueToSK", "IssueToBuyer", "IssueToSWC" };
+    static readonly string[] receipts = { "ReceiptOfPaddy", "ReceiptOfPaddyBeej" }, issues = { "IssueToMiller", "IssueToSK", "IssueToBuyer" },
+        maizeIn = { "ReceiptOfMaize" }, maizeOut = { "IssueToSWC" };
 
     // ---- helpers -------------------------------------------------------------------------------------------------
 
@@ -64,16 +64,17 @@ public class SocietyService : WebService
         return tables.Sum(t => Store.Query("SELECT * FROM [" + t + "] WHERE " + where, a).Rows.Cast<DataRow>().Sum(r => Num(r, col)));
     }
 
-    /// <summary>Bag grids arrive as grid columns (0 name, 1 count, 2 BagID): BagID and Bags are added for the stock.</summary>
+    /// <summary>Bag grids arrive as grid columns (0 name, 1 count (QtyBags), 2 BagID): Bags (and BagID) are added for the stock.</summary>
     static DataTable BagRows(DataTable bags)
     {
-        if (bags == null || bags.Columns.Contains("BagID") || bags.Columns.Count < 3) return bags;
+        if (bags == null || bags.Columns.Contains("Bags") || bags.Columns.Count < 3) return bags;
         var t = bags.Copy();
-        t.Columns.Add("BagID");
+        bool id = t.Columns.Contains("BagID");
+        if (!id) t.Columns.Add("BagID");
         t.Columns.Add("Bags");
         foreach (DataRow r in t.Rows)
         {
-            r["BagID"] = r[2];
+            if (!id) r["BagID"] = r[2];
             r["Bags"] = r[1];
         }
         return t;
@@ -106,20 +107,18 @@ public class SocietyService : WebService
         string no = First(dt, key);
         var t = Store.Query("SELECT * FROM [" + table + "] WHERE PC_ID = @0 AND [" + key + "] = @1", pc, no);
         if (t.Rows.Count == 0) return "WSFAIL";
-        foreach (DataColumn c in dt.Columns)
-        {
-            if (c.DataType == typeof(DataTable)) continue;
-            if (!t.Columns.Contains(c.ColumnName)) t.Columns.Add(c.ColumnName);
-            t.Rows[0][c.ColumnName] = (object)Store.Text(dt.Rows[0][c]) ?? DBNull.Value;
-        }
-        while (t.Rows.Count > 1) t.Rows.RemoveAt(1);
+        var u = new DataTable(table);
+        foreach (DataColumn c in t.Columns.Cast<DataColumn>().Concat(dt.Columns.Cast<DataColumn>()))
+            if (c.DataType != typeof(DataTable) && !u.Columns.Contains(c.ColumnName)) u.Columns.Add(c.ColumnName);
+        u.Rows.Add(u.Columns.Cast<DataColumn>().Select(c => (object)Store.Text((dt.Columns.Contains(c.ColumnName) ? dt : t).Rows[0][c.ColumnName]) ?? DBNull.Value).ToArray());
         Drop(table, key, no, pc);
         if (bags != null) Drop(table + "Bags", key, no, pc);
         if (village != null) Drop(table + "Village", key, no, pc);
-        Keep(table, key, no, pc, t, bags, village);
+        Keep(table, key, no, pc, u, bags, village);
         return no;
     }
 
+    /// <summary>Removes the documents named in dt; a copy of each stays in the table's ...Deleted table (the cancelled ones).</summary>
     static int Delete(string table, string key, string pc, DataTable dt)
     {
         int n = 0;
@@ -127,6 +126,7 @@ public class SocietyService : WebService
             foreach (DataRow r in dt.Rows)
             {
                 string no = Store.Text(r[key]);
+                Store.Save(table + "Deleted", Store.Query("SELECT * FROM [" + table + "] WHERE PC_ID = @0 AND [" + key + "] = @1", pc, no), pc, key, null);
                 n += Drop(table, key, no, pc);
                 Drop(table + "Bags", key, no, pc);
                 Drop(table + "Village", key, no, pc);
@@ -149,7 +149,7 @@ public class SocietyService : WebService
     {
         if (gateKind != null)
         {
-            var g = Store.Query("SELECT TruckNumber FROM GatePass WHERE PC_ID = @0 AND Kind = @1 AND TempGatePassID = @2", pc, gateKind, First(dt, "TempGatePassID"));
+            var g = Store.Query("SELECT TruckNo FROM GatePass WHERE PC_ID = @0 AND Kind = @1 AND TempGatePassID = @2", pc, gateKind, First(dt, "TempGatePassID"));
             if (g.Rows.Count == 0) return "NOGPS";
             if (!string.Equals(Convert.ToString(g.Rows[0][0]).Replace(" ", ""), (First(dt, "TruckNumber") ?? "").Replace(" ", ""), StringComparison.OrdinalIgnoreCase))
                 return "TRUCKWRONG";
@@ -175,7 +175,13 @@ public class SocietyService : WebService
             date + " < IFNULL((SELECT " + date + " FROM " + table + " WHERE " + id + " = @0), '') ORDER BY " + date + " LIMIT 1", no, pc), "SUCCESS", "");
     }
 
-    /// <summary>The centre's bag kinds with received, filled (UsedBags) and empty bags; column 7 is the count the MDI lists.</summary>
+    static double Count(IEnumerable<string> tables, string pc, string bagId, string where = "", object no = null)
+    {
+        return Total(tables.Select(r => r + "Bags"), "Bags", "PC_ID = @0 AND BagID = @1" + where, pc, bagId, no);
+    }
+
+    /// <summary>The centre's bag kinds with received, filled (UsedBags: in paddy, or with maize "1" in maize) and empty bags
+    /// (less those issued); column 7 is the count the MDI lists.</summary>
     public static DataTable Bags(string pc, bool used, string maize)
     {
         var t = Store.Query("SELECT BagID, BagNameHindi, BagType, stkcolumnName, Maize, OpeningBags FROM BagType WHERE PC_ID = @0 AND Maize LIKE @1 ORDER BY BagType, BagID", pc, maize);
@@ -187,12 +193,21 @@ public class SocietyService : WebService
             string id = (string)b["BagID"];
             double recv = Total(new[] { "GunnyBagsRecv" }, "NoofBag", "PurchaseCenter = @0 AND BagsType = @1", pc, id)
                 + Total(new[] { "GunnyBagsReceipt" }, "NoOfBags", "PC_ID = @0 AND BagsType = @1", pc, id);
-            double filled = Total(receipts.Select(r => r + "Bags"), "Bags", "PC_ID = @0 AND BagID = @1", pc, id);
             b["ReceivedBags"] = Store.Text(recv);
-            b["EmptyBags"] = Store.Text(Num(b, "OpeningBags") + recv - filled);
-            b["UsedBags"] = Store.Text(filled - Total(issues.Select(r => r + "Bags"), "Bags", "PC_ID = @0 AND BagID = @1", pc, id));
+            b["EmptyBags"] = Store.Text(Num(b, "OpeningBags") + recv - Count(receipts.Concat(maizeIn), pc, id)
+                - Total(new[] { "GunnyBagsIssue" }, "NoOfBags", "PC_ID = @0 AND BagsType = @1", pc, id));
+            b["UsedBags"] = Store.Text(maize == "1" ? Count(maizeIn, pc, id) - Count(maizeOut, pc, id) : Count(receipts, pc, id) - Count(issues, pc, id));
             if (used) b["stkcolumnName"] = b["stkcolumnName"] + "USED";
         }
+        return t;
+    }
+
+    /// <summary>The bag kinds (as Bags) with PrevBags, the bags of that kind in the document no of table.</summary>
+    static DataTable BagsOf(string table, string key, string pc, string no)
+    {
+        var t = Bags(pc, false, "%");
+        t.Columns.Add("PrevBags");
+        foreach (DataRow b in t.Rows) b["PrevBags"] = Store.Text(Count(new[] { table }, pc, (string)b["BagID"], " AND [" + key + "] = @2", no));
         return t;
     }
 
@@ -237,7 +252,14 @@ public class SocietyService : WebService
         }
         var subs = Store.Query("SELECT * FROM PaddySubMaster");
         var paddy = Paddy(pc, subs);
-        foreach (DataRow s in subs.Rows) row[(string)s["StockColumn"]] = paddy[(string)s["SubPaddyType"]];
+        foreach (DataRow s in subs.Rows)
+        {
+            string c = (string)s["StockColumn"], kind = string.Join("", c.Split('_').Take(2));
+            row[c] = paddy[(string)s["SubPaddyType"]];
+            row[kind] = (row.ContainsKey(kind) ? (double)row[kind] : 0) + paddy[(string)s["SubPaddyType"]];
+        }
+        row["Maize"] = Total(maizeIn, "MaizeW", "PC_ID = @0", pc) - Total(maizeOut, "MaizeW", "PC_ID = @0", pc);
+        foreach (DataRow b in Bags(pc, false, "1").Rows) row[((string)b["stkcolumnName"]).Replace("GunnyBags", "MaizeBags") + "USED"] = Num(b, "UsedBags");
         foreach (var kv in row) t.Columns.Add(kv.Key);
         t.Rows.Add(row.Values.Select(v => v is double ? Store.Text(v) : v).ToArray());
         return t;
@@ -376,13 +398,13 @@ public class SocietyService : WebService
     public string setGunnyBagsReceipt_Society(DataTable dt, string PC_ID)
     {
         string no = First(dt, "GReceiptNo");
-        if (string.IsNullOrEmpty(no)) return New("GunnyBagsReceipt", "GReceiptNo", "G", PC_ID, dt, null, null);
+        if (string.IsNullOrEmpty(no)) return New("GunnyBagsReceipt", "GReceiptNo", "GB", PC_ID, dt, null, null);
         Store.Save("GunnyBagsReceipt", dt, PC_ID, "GReceiptNo", null);
         return no;
     }
 
     [WebMethod, SoapDocumentMethod(P + "/setGunnyBagsIssueTable_Soc_Dynamic", RequestNamespace = P, ResponseNamespace = P)]
-    public string setGunnyBagsIssueTable_Soc_Dynamic(DataTable dt, string PC_ID) { return New("GunnyBagsIssue", "IssueNo", "I", PC_ID, dt, null, null); }
+    public string setGunnyBagsIssueTable_Soc_Dynamic(DataTable dt, string PC_ID) { return New("GunnyBagsIssue", "IssueNo", "GI", PC_ID, dt, null, null); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSeepageBagsEntryAlreadyEntered", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSeepageBagsEntryAlreadyEntered(string PC_ID)
@@ -410,10 +432,10 @@ public class SocietyService : WebService
     public DataTable getSelectedFarmerRegLoanAccountValidation(string FarmerCode) { return Failed("SELECT FarmerCode, DMR_CASH_AccountNo, DMR_LOAN_AccountNo, BankName, IFSCCode FROM Farmer WHERE FarmerCode = @0", FarmerCode); }
 
     [WebMethod, SoapDocumentMethod(P + "/setFarmerAcknowledgement", RequestNamespace = P, ResponseNamespace = P)]
-    public int setFarmerAcknowledgement(DataTable dt, string PC_ID) { return New("FarmerAcknowledgement", "DocNo", "A", PC_ID, dt, null, null) == "WSFAIL" ? 0 : dt.Rows.Count; }
+    public int setFarmerAcknowledgement(DataTable dt, string PC_ID) { return New("FarmerAcknowledgement", "DocNo", "AK", PC_ID, dt, null, null) == "WSFAIL" ? 0 : dt.Rows.Count; }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerReceiptInsert", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSelectedFarmerReceiptInsert(string FarmerCode, string PC_ID) { return Get("SELECT * FROM ReceiptOfPaddy WHERE FarmerCode = @0", FarmerCode); }
+    public DataTable getSelectedFarmerReceiptInsert(string FarmerCode, string PC_ID) { return Get("SELECT IFNULL(opration, '1') AS opration, * FROM ReceiptOfPaddy WHERE FarmerCode = @0", FarmerCode); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenInsert", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenInsert(string FarmerCode, string PC_ID) { return Get("SELECT * FROM FarmerToken WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID); }
@@ -431,7 +453,7 @@ public class SocietyService : WebService
     }
 
     const string villageRows = "SELECT v.TokenNo, v.VillageID, v.VillageName, v.PaddyType, v.TokenQty, (SELECT IFNULL(SUM(CAST(r.EnterQty AS REAL)), 0) " +
-        "FROM ReceiptOfPaddyVillage r WHERE r.TokenNo = v.TokenNo AND r.VillageID = v.VillageID) AS PaddySold, '0' AS EnterQty FROM FarmerTokenVillage v WHERE v.TokenNo = @0";
+        "FROM ReceiptOfPaddyVillage r WHERE r.TokenNo = v.TokenNo AND r.VillageID = v.VillageID) AS PaddySold FROM FarmerTokenVillage v WHERE v.TokenNo = @0";
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenVillageWiseReceipt", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenVillageWiseReceipt(string TokenNo) { return Store.Query(villageRows, TokenNo); }
@@ -440,12 +462,12 @@ public class SocietyService : WebService
     public DataTable getSelectedFarmerTokenVillageWiseReceipt_Edit(string TokenNo, int PaddyType) { return Store.Query(villageRows + " AND v.PaddyType = @1", TokenNo, PaddyType.ToString()); }
 
     [WebMethod, SoapDocumentMethod(P + "/setFarmerToken", RequestNamespace = P, ResponseNamespace = P)]
-    public string setFarmerToken(DataTable dt, string PC_ID) { return New("FarmerToken", "TokenNo", "T", PC_ID, dt, null, null); }
+    public string setFarmerToken(DataTable dt, string PC_ID) { return New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null); }
 
     [WebMethod, SoapDocumentMethod(P + "/setFarmerTokenVillageWise", RequestNamespace = P, ResponseNamespace = P)]
     public string setFarmerTokenVillageWise(DataTable dt, string PC_ID, DataTable dtVillage)
     {
-        string no = New("FarmerToken", "TokenNo", "T", PC_ID, dt, null, null);
+        string no = New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null);
         if (no != "WSFAIL") Store.Save("FarmerTokenVillage", dtVillage, PC_ID, "TokenNo", no);
         return no;
     }
@@ -454,13 +476,15 @@ public class SocietyService : WebService
     public int setReceiptDeleted_VillageWise(DataTable dt, string PC_ID, DataTable dtVillage) { return Delete("ReceiptOfPaddy", "ReceiveNo", PC_ID, dt); }
 
     [WebMethod, SoapDocumentMethod(P + "/setReceiptofPaddyBeejNigam", RequestNamespace = P, ResponseNamespace = P)]
-    public string setReceiptofPaddyBeejNigam(DataTable dt, string PC_ID, DataTable dtBg) { return Receipt("ReceiptOfPaddyBeej", "B", PC_ID, dt, dtBg, null); }
+    public string setReceiptofPaddyBeejNigam(DataTable dt, string PC_ID, DataTable dtBg) { return Receipt("ReceiptOfPaddyBeej", "RP", PC_ID, dt, dtBg, null); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedReceiptForPayment", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedReceiptForPayment(string PC_ID, string dateofReceipt)
     {
         DateTime day = DateTime.ParseExact(dateofReceipt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-        return Get("SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 AND date(DateOfReceipt) = @1 AND ReceiveNo NOT IN (SELECT ReceiveNo FROM ReceiptPayment WHERE PC_ID = @0)",
+        return Get("SELECT f.FarmerName || ' / ' || f.Father_HusbandName AS FName, f.vlocationname, f.AccountNo, f.BankName, f.BranchName, f.IFSCCode, r.* " +
+            "FROM ReceiptOfPaddy r LEFT JOIN Farmer f ON f.FarmerCode = r.FarmerCode WHERE r.PC_ID = @0 AND date(r.DateOfReceipt) = @1 " +
+            "AND r.ReceiveNo NOT IN (SELECT ReceiveNo FROM ReceiptPayment WHERE PC_ID = @0)",
             PC_ID, day.ToString("yyyy-MM-dd"));
     }
 
@@ -509,13 +533,13 @@ public class SocietyService : WebService
     }
 
     [WebMethod, SoapDocumentMethod(P + "/setIssuetoMiller_Soc_new_Grid", RequestNamespace = P, ResponseNamespace = P)]
-    public string setIssuetoMiller_Soc_new_Grid(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToMiller", "M", null, PC_ID, dt, dtBg); }
+    public string setIssuetoMiller_Soc_new_Grid(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToMiller", "IM", null, PC_ID, dt, dtBg); }
 
     [WebMethod, SoapDocumentMethod(P + "/setIssuetoMiller_Soc_new_Grid_GatePass", RequestNamespace = P, ResponseNamespace = P)]
-    public string setIssuetoMiller_Soc_new_Grid_GatePass(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToMiller", "M", "MILL", PC_ID, dt, dtBg); }
+    public string setIssuetoMiller_Soc_new_Grid_GatePass(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToMiller", "IM", "MILL", PC_ID, dt, dtBg); }
 
     [WebMethod, SoapDocumentMethod(P + "/setIssuetoBuyer_Soc_new_Grid", RequestNamespace = P, ResponseNamespace = P)]
-    public string setIssuetoBuyer_Soc_new_Grid(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToBuyer", "Y", null, PC_ID, dt, dtBg); }
+    public string setIssuetoBuyer_Soc_new_Grid(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToBuyer", "IB", null, PC_ID, dt, dtBg); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedMillerIssueNo", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedMillerIssueNo(string PC_ID, string IssueNo)
@@ -525,7 +549,7 @@ public class SocietyService : WebService
     }
 
     [WebMethod, SoapDocumentMethod(P + "/getSocietyBagsType_IM", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSocietyBagsType_IM(string PC_ID, string IssueNo) { return Store.Query("SELECT * FROM IssueToMillerBags WHERE PC_ID = @0 AND IssueNo = @1", PC_ID, IssueNo); }
+    public DataTable getSocietyBagsType_IM(string PC_ID, string IssueNo) { return BagsOf("IssueToMiller", "IssueNo", PC_ID, IssueNo); }
 
     [WebMethod, SoapDocumentMethod(P + "/setIssuetoMiller_Soc_Update_AfterWeight22", RequestNamespace = P, ResponseNamespace = P)]
     public string setIssuetoMiller_Soc_Update_AfterWeight22(DataTable dt, string PC_ID) { return Change("IssueToMiller", "IssueNo", PC_ID, dt, null, null); }
@@ -534,10 +558,10 @@ public class SocietyService : WebService
     public int setIssuetoMiller_Soc_Deleted(DataTable dt, string PC_ID) { return Delete("IssueToMiller", "IssueNo", PC_ID, dt); }
 
     [WebMethod, SoapDocumentMethod(P + "/setIssuetoSangrahanKendra_soc_Grid", RequestNamespace = P, ResponseNamespace = P)]
-    public string setIssuetoSangrahanKendra_soc_Grid(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToSK", "K", null, PC_ID, dt, dtBg); }
+    public string setIssuetoSangrahanKendra_soc_Grid(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToSK", "IS", null, PC_ID, dt, dtBg); }
 
     [WebMethod, SoapDocumentMethod(P + "/setIssuetoSangrahanKendra_soc_Grid_GatePass", RequestNamespace = P, ResponseNamespace = P)]
-    public string setIssuetoSangrahanKendra_soc_Grid_GatePass(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToSK", "K", "SK", PC_ID, dt, dtBg); }
+    public string setIssuetoSangrahanKendra_soc_Grid_GatePass(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToSK", "IS", "SK", PC_ID, dt, dtBg); }
 
     [WebMethod, SoapDocumentMethod(P + "/getOldTokenDeletedMaize", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getOldTokenDeletedMaize(string PC_ID) { return getOldTokenDeleted(PC_ID); }
@@ -573,7 +597,8 @@ public class SocietyService : WebService
     public DataTable getStatusofPrevROPPusti(string PC_ID) { return Pending("ROPPUSTI", PC_ID, "FALSE", "TRUE"); }
 
     const string tokenRows = "SELECT t.*, CASE WHEN EXISTS (SELECT 1 FROM {0} r WHERE r.TokenNo = t.TokenNo) THEN 'COMPLETE' " +
-        "WHEN date(t.TokenDate) <> date('now', 'localtime') THEN 'DATE' ELSE 'SUCCESS' END AS FStatus FROM FarmerToken t WHERE t.TokenNo = @0 AND t.PC_ID = @1";
+        "WHEN date(t.TokenDate) <> date('now', 'localtime') THEN 'DATE' ELSE 'SUCCESS' END AS FStatus FROM FarmerToken t WHERE t.TokenNo = @0 AND t.PC_ID = @1 " +
+        "AND IFNULL(t.operation, '') <> 'Deleted'";
 
     [WebMethod, SoapDocumentMethod(Q + "/getSelectedFarmerTokenWiseInsert", RequestNamespace = Q, ResponseNamespace = Q)]
     public DataTable getSelectedFarmerTokenWiseInsert(string TokenNo, string PC_ID) { return Get(string.Format(tokenRows, "ReceiptOfPaddy"), TokenNo, PC_ID); }
@@ -582,10 +607,10 @@ public class SocietyService : WebService
     public DataTable getPaddySubMaster(string PC_ID) { return Get("SELECT PaddyType, SubPaddyType, PaddySubVarietyName FROM PaddySubMaster ORDER BY PaddyType, SubPaddyType"); }
 
     [WebMethod, SoapDocumentMethod(Q + "/setReceiptofPaddy_grid", RequestNamespace = Q, ResponseNamespace = Q)]
-    public string setReceiptofPaddy_grid(DataTable dt, string PC_ID, DataTable dtBg) { return Receipt("ReceiptOfPaddy", "R", PC_ID, dt, dtBg, null); }
+    public string setReceiptofPaddy_grid(DataTable dt, string PC_ID, DataTable dtBg) { return Receipt("ReceiptOfPaddy", "RP", PC_ID, dt, dtBg, null); }
 
     [WebMethod, SoapDocumentMethod(Q + "/setReceiptofPaddy_grid_VillageWise", RequestNamespace = Q, ResponseNamespace = Q)]
-    public string setReceiptofPaddy_grid_VillageWise(DataTable dt, string PC_ID, DataTable dtBg, DataTable dtVillage) { return Receipt("ReceiptOfPaddy", "R", PC_ID, dt, dtBg, dtVillage); }
+    public string setReceiptofPaddy_grid_VillageWise(DataTable dt, string PC_ID, DataTable dtBg, DataTable dtVillage) { return Receipt("ReceiptOfPaddy", "RP", PC_ID, dt, dtBg, dtVillage); }
 
     [WebMethod, SoapDocumentMethod(Q + "/getSelectedFarmerReceiptForUpdation", RequestNamespace = Q, ResponseNamespace = Q)]
     public DataTable getSelectedFarmerReceiptForUpdation(string ReceiptNo, string PC_ID)
@@ -595,7 +620,7 @@ public class SocietyService : WebService
     }
 
     [WebMethod, SoapDocumentMethod(Q + "/getSocietyBagsType_ROP", RequestNamespace = Q, ResponseNamespace = Q)]
-    public DataTable getSocietyBagsType_ROP(string PC_ID, string ReceiveNo) { return Store.Query("SELECT * FROM ReceiptOfPaddyBags WHERE PC_ID = @0 AND ReceiveNo = @1", PC_ID, ReceiveNo); }
+    public DataTable getSocietyBagsType_ROP(string PC_ID, string ReceiveNo) { return BagsOf("ReceiptOfPaddy", "ReceiveNo", PC_ID, ReceiveNo); }
 
     [WebMethod, SoapDocumentMethod(Q + "/getSelectedFarmerTokenWiseUpdate", RequestNamespace = Q, ResponseNamespace = Q)]
     public DataTable getSelectedFarmerTokenWiseUpdate(string TokenNo, string PC_ID) { return Get("SELECT * FROM FarmerToken WHERE TokenNo = @0 AND PC_ID = @1", TokenNo, PC_ID); }
@@ -636,7 +661,7 @@ public class SocietyService : WebService
     public DataTable getSocietyBagsTypeEmpty_Maize(string PC_ID) { return Bags(PC_ID, false, "1"); }
 
     [WebMethod, SoapDocumentMethod(S + "/setReceiptofMaize", RequestNamespace = S, ResponseNamespace = S)]
-    public string setReceiptofMaize(DataTable dt, string PC_ID, DataTable dtBg) { return Receipt("ReceiptOfMaize", "Z", PC_ID, dt, dtBg, null); }
+    public string setReceiptofMaize(DataTable dt, string PC_ID, DataTable dtBg) { return Receipt("ReceiptOfMaize", "RM", PC_ID, dt, dtBg, null); }
 
     [WebMethod, SoapDocumentMethod(S + "/getSelectedTokenForEdit_Maize", RequestNamespace = S, ResponseNamespace = S)]
     public DataTable getSelectedTokenForEdit_Maize(string PC_ID, string tokendate) { return getSelectedTokenForEdit(PC_ID, tokendate); }
@@ -648,7 +673,7 @@ public class SocietyService : WebService
     public DataTable getMaizeSWCGodown(string DistID) { return Get("SELECT * FROM SWCGodown WHERE District_ID = @0", DistID); }
 
     [WebMethod, SoapDocumentMethod(S + "/setIssuetoSWCGodowns", RequestNamespace = S, ResponseNamespace = S)]
-    public string setIssuetoSWCGodowns(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToSWC", "W", null, PC_ID, dt, dtBg); }
+    public string setIssuetoSWCGodowns(DataTable dt, string PC_ID, DataTable dtBg) { return Issue("IssueToSWC", "IW", null, PC_ID, dt, dtBg); }
 
     [WebMethod, SoapDocumentMethod(S + "/getSelectedIssueBySWCReturn", RequestNamespace = S, ResponseNamespace = S)]
     public DataTable getSelectedIssueBySWCReturn(string PC_ID) { return Get("SELECT * FROM IssueToSWC WHERE PC_ID = @0 AND IssueNo NOT IN (SELECT IssueNo FROM ReturnFromSWC)", PC_ID); }

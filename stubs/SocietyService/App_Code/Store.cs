@@ -2,6 +2,7 @@
 // (the masters the state owns) on first use; set* calls add the rows they are sent (a table per kind, columns added as
 // they arrive, every value kept as text), get* calls and the report page read it back.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -63,8 +64,24 @@ public static class Store
         return name == null ? "Table" : name.Groups[1].Value;
     }
 
-    /// <summary>Rows of a query as a table of text columns, named after the first table it reads; a table or column not
-    /// stored yet reads as no rows.</summary>
+    /// <summary>Columns the callers sum or cast: numbers (empty reads as 0) and dates, as the real service's typed tables have them.</summary>
+    static readonly Regex numbers = new Regex("^(Paddy(Mota|Patla|Sarna)W|LoanSociety|LoanJilaSahakariBank|DMR_(CASH|LOAN)_AMT)$", RegexOptions.IgnoreCase),
+        dates = new Regex("^(DODate|ToDate|TOValidityDate)$", RegexOptions.IgnoreCase);
+
+    static Type TypeOf(string column) { return numbers.IsMatch(column) ? typeof(double) : dates.IsMatch(column) ? typeof(DateTime) : typeof(string); }
+
+    static object Typed(Type type, object v)
+    {
+        string s = Text(v);
+        double d;
+        DateTime t;
+        if (type == typeof(double)) return double.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0;
+        if (type == typeof(string) || s == null) return (object)s ?? DBNull.Value;
+        return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out t) ? (object)t : DBNull.Value;
+    }
+
+    /// <summary>Rows of a query as a table (text columns but the numbers and dates above), named after the first table it
+    /// reads; of columns named twice the first counts; a table or column not stored yet reads as no rows.</summary>
     public static DataTable Query(string sql, params object[] a)
     {
         var t = new DataTable(NameOf(sql));
@@ -76,13 +93,14 @@ public static class Store
                 {
                     using (var r = cmd.ExecuteReader())
                     {
-                        for (int i = 0; i < r.FieldCount; i++) t.Columns.Add(r.GetName(i));
-                        while (r.Read())
-                        {
-                            var row = t.NewRow();
-                            for (int i = 0; i < r.FieldCount; i++) row[i] = (object)Text(r.GetValue(i)) ?? DBNull.Value;
-                            t.Rows.Add(row);
-                        }
+                        var keep = new List<int>();
+                        for (int i = 0; i < r.FieldCount; i++)
+                            if (!t.Columns.Contains(r.GetName(i)))
+                            {
+                                t.Columns.Add(r.GetName(i), TypeOf(r.GetName(i)));
+                                keep.Add(i);
+                            }
+                        while (r.Read()) t.Rows.Add(keep.Select(i => Typed(TypeOf(r.GetName(i)), r.GetValue(i))).ToArray());
                     }
                 }
                 catch (SqliteException e)
@@ -103,7 +121,7 @@ public static class Store
             }
     }
 
-    /// <summary>The next number of a series: PC id, a letter and six digits.</summary>
+    /// <summary>The next number of a series: its two letters, the PC id, the season (2526) and five digits.</summary>
     public static string Next(string series, string pcId)
     {
         lock (gate)
@@ -111,7 +129,7 @@ public static class Store
             {
                 Run(c, "INSERT OR IGNORE INTO Counter VALUES (@0, 0); UPDATE Counter SET N = N + 1 WHERE Name = @0", series + pcId);
                 using (var cmd = Command(c, "SELECT N FROM Counter WHERE Name = @0", new object[] { series + pcId }))
-                    return pcId + series + Convert.ToInt64(cmd.ExecuteScalar()).ToString("D6");
+                    return series + pcId + "2526" + Convert.ToInt64(cmd.ExecuteScalar()).ToString("D5");
             }
     }
 
