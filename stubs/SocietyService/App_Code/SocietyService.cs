@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -36,6 +37,16 @@ public class SocietyService : WebService
         return t;
     }
 
+    /// <summary>The reply with its weights and loans as numbers (empty reads as 0), as the callers sum them with Compute.</summary>
+    static DataTable Sums(DataTable t)
+    {
+        var u = t.Clone();
+        foreach (DataColumn c in u.Columns)
+            if (Regex.IsMatch(c.ColumnName, "^(Paddy(Mota|Patla|Sarna)W|LoanSociety|LoanJilaSahakariBank|DMR_(CASH|LOAN)_AMT)$")) c.DataType = typeof(decimal);
+        foreach (DataRow r in t.Rows) u.Rows.Add(u.Columns.Cast<DataColumn>().Select(c => c.DataType == typeof(decimal) ? (object)Dec(r, c.ColumnName) : r[c.Ordinal]).ToArray());
+        return u;
+    }
+
     static DataTable Get(string sql, params object[] a) { return Reply(Store.Query(sql, a), "NOTFOUND", "No record found"); }
 
     static DataTable Failed(string sql, params object[] a) { return Reply(Store.Query(sql, a), "FAILED", "No record found"); }
@@ -52,10 +63,12 @@ public class SocietyService : WebService
         return dt != null && dt.Rows.Count > 0 && dt.Columns.Contains(col) ? Store.Text(dt.Rows[0][col]) : null;
     }
 
-    static double Num(DataRow r, string col)
+    static double Num(DataRow r, string col) { return (double)Dec(r, col); }
+
+    static decimal Dec(DataRow r, string col)
     {
-        double d;
-        return r.Table.Columns.Contains(col) && double.TryParse(Convert.ToString(r[col], CultureInfo.InvariantCulture),
+        decimal d;
+        return r.Table.Columns.Contains(col) && decimal.TryParse(Convert.ToString(r[col], CultureInfo.InvariantCulture),
             NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0;
     }
 
@@ -435,7 +448,7 @@ public class SocietyService : WebService
     public int setFarmerAcknowledgement(DataTable dt, string PC_ID) { return New("FarmerAcknowledgement", "DocNo", "AK", PC_ID, dt, null, null) == "WSFAIL" ? 0 : dt.Rows.Count; }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerReceiptInsert", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSelectedFarmerReceiptInsert(string FarmerCode, string PC_ID) { return Get("SELECT IFNULL(opration, '1') AS opration, * FROM ReceiptOfPaddy WHERE FarmerCode = @0", FarmerCode); }
+    public DataTable getSelectedFarmerReceiptInsert(string FarmerCode, string PC_ID) { return Sums(Get("SELECT IFNULL(opration, '1') AS opration, * FROM ReceiptOfPaddy WHERE FarmerCode = @0", FarmerCode)); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenInsert", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenInsert(string FarmerCode, string PC_ID) { return Get("SELECT * FROM FarmerToken WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID); }

@@ -64,24 +64,19 @@ public static class Store
         return name == null ? "Table" : name.Groups[1].Value;
     }
 
-    /// <summary>Columns the callers sum or cast: numbers (empty reads as 0) and dates, as the real service's typed tables have them.</summary>
-    static readonly Regex numbers = new Regex("^(Paddy(Mota|Patla|Sarna)W|LoanSociety|LoanJilaSahakariBank|DMR_(CASH|LOAN)_AMT)$", RegexOptions.IgnoreCase),
-        dates = new Regex("^(DODate|ToDate|TOValidityDate)$", RegexOptions.IgnoreCase);
+    /// <summary>The order dates, which callers cast to DateTime as the real service's typed tables have them.</summary>
+    static readonly Regex dates = new Regex("^(DODate|ToDate|TOValidityDate)$", RegexOptions.IgnoreCase);
 
-    static Type TypeOf(string column) { return numbers.IsMatch(column) ? typeof(double) : dates.IsMatch(column) ? typeof(DateTime) : typeof(string); }
-
-    static object Typed(Type type, object v)
+    static object Typed(string column, object v)
     {
-        string s = Text(v);
-        double d;
         DateTime t;
-        if (type == typeof(double)) return double.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0;
-        if (type == typeof(string) || s == null) return (object)s ?? DBNull.Value;
-        return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out t) ? (object)t : DBNull.Value;
+        string s = Text(v);
+        if (s == null) return DBNull.Value;
+        return !dates.IsMatch(column) ? s : DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out t) ? (object)t : DBNull.Value;
     }
 
-    /// <summary>Rows of a query as a table (text columns but the numbers and dates above), named after the first table it
-    /// reads; of columns named twice the first counts; a table or column not stored yet reads as no rows.</summary>
+    /// <summary>Rows of a query as a table (text columns but the dates above), named after the first table it reads; of
+    /// columns named twice the first counts; a table or column not stored yet reads as no rows.</summary>
     public static DataTable Query(string sql, params object[] a)
     {
         var t = new DataTable(NameOf(sql));
@@ -97,10 +92,10 @@ public static class Store
                         for (int i = 0; i < r.FieldCount; i++)
                             if (!t.Columns.Contains(r.GetName(i)))
                             {
-                                t.Columns.Add(r.GetName(i), TypeOf(r.GetName(i)));
+                                t.Columns.Add(r.GetName(i), dates.IsMatch(r.GetName(i)) ? typeof(DateTime) : typeof(string));
                                 keep.Add(i);
                             }
-                        while (r.Read()) t.Rows.Add(keep.Select(i => Typed(TypeOf(r.GetName(i)), r.GetValue(i))).ToArray());
+                        while (r.Read()) t.Rows.Add(keep.Select(i => Typed(r.GetName(i), r.GetValue(i))).ToArray());
                     }
                 }
                 catch (SqliteException e)
