@@ -16,7 +16,8 @@ namespace SocietyModule.Tests
         public IssueToMillerTests()
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = GlobalValue._SocietyCode = "0101";
+            GlobalValue._PC_Id = "41020101";
+            GlobalValue._SocietyCode = "410201";
             GlobalValue._District_ID = "01";
         }
 
@@ -36,11 +37,11 @@ namespace SocietyModule.Tests
         {
             DataTable r = new DataTable("Society");
             foreach (string c in new[] { "FarmerCode", "PaddyType", "SubPaddyType", weightColumn, "opration" }) r.Columns.Add(c);
-            r.Rows.Add("010199999", paddyType, subType, "10", "1");
+            r.Rows.Add("FC4102010199999", paddyType, subType, "10", "1");
             DataTable bags = new DataTable("dtBags");
             foreach (string c in new[] { "BagType", "Bags", "BagID" }) bags.Columns.Add(c);
             bags.Rows.Add("Old Jute", "25", "3");
-            service.setReceiptofPaddy_grid(r, "0101", bags);
+            service.setReceiptofPaddy_grid(r, "41020101", bags);
         }
 
         // 0.40 quintal fills one 40 kg bag: an old one.
@@ -88,14 +89,14 @@ namespace SocietyModule.Tests
             Call(edit, "btnSave_Click");
             edit.Close();
             Assert.Equal(issueNo, Saved());
-            Assert.Equal(0.38, Convert.ToDouble(service.getSelectedMillerIssueNo("0101", issueNo).Rows[0]["U_MotaWeight"]));
+            Assert.Equal(0.38, Convert.ToDouble(service.getSelectedMillerIssueNo("41020101", issueNo).Rows[0]["U_MotaWeight"]));
         }
 
         [Fact]
         public void IssueToBuyerIsSaved()
         {
             Receipt("PaddyPatlaW", "3", "31");
-            Func<double> given = () => Convert.ToDouble(service.getSelecteBuyerdDeliveryOrderInsert("BDO0101001", "0101").Rows[0]["HasGvnPadyPatlaW"]);
+            Func<double> given = () => Convert.ToDouble(service.getSelecteBuyerdDeliveryOrderInsert("BDO0101001", "41020101").Rows[0]["HasGvnPadyPatlaW"]);
             double before = given();
             Dispatch(new NewIssueToBuyer(), "BDO0101001", "txtPatlaWt");
             Saved();

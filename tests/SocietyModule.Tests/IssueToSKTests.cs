@@ -18,7 +18,8 @@ namespace SocietyModule.Tests
         public IssueToSKTests(TestDatabase db)
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = GlobalValue._SocietyCode = "0101";
+            GlobalValue._PC_Id = "41020101";
+            GlobalValue._SocietyCode = "410201";
             GlobalValue._District_ID = "01";
             // Paddy bought earlier: 40 quintals of mota in 100 new jute bags.
             DataTable receipt = new DataTable("Society"), bags = new DataTable("dtBags");
@@ -26,13 +27,13 @@ namespace SocietyModule.Tests
             receipt.Rows.Add("1", "40");
             bags.Columns.Add("BagID"); bags.Columns.Add("Bags");
             bags.Rows.Add("1", "100");
-            service.setReceiptofPaddy_grid(receipt, "0101", bags);
+            service.setReceiptofPaddy_grid(receipt, "41020101", bags);
         }
 
         public void Dispose() { boxes.Dispose(); }
 
-        double Stock() { return Convert.ToDouble(service.getStockPCWsie("0101").Rows[0]["Paddy_Mota_Mota"]); }
-        double Given() { return Convert.ToDouble(service.getSelectedTransportDeliveryOrderInsert(TO, "0101", "01").Rows[0]["HasGvnPadyMotaW"]); }
+        double Stock() { return Convert.ToDouble(service.getStockPCWsie("41020101").Rows[0]["Paddy_Mota_Mota"]); }
+        double Given() { return Convert.ToDouble(service.getSelectedTransportDeliveryOrderInsert(TO, "41020101", "01").Rows[0]["HasGvnPadyMotaW"]); }
 
         // Fills the screen as a user does: New, the transport order searched, 20 quintals of mota in 50 new jute bags.
         static NewIssueToSKPrev Fill(params string[] truck)
