@@ -50,7 +50,7 @@ CREATE TABLE BagType (BagID TEXT, BagNameHindi TEXT, BagType TEXT, stkcolumnName
 INSERT INTO BagType VALUES ('1', 'New Jute', 'NEW', 'GunnyBagsJute', '0', '41020101', '5000'),
   ('2', 'HDPE', 'NEW', 'GunnyBagsHDPE', '1', '41020101', '3000'),
   ('3', 'Old Jute', 'OLD', 'GunnyBagsJuteOLD', '0', '41020101', '2000'),
-  ('4', 'PDS', 'OLD', 'GunnyBagsPDS', '1', '41020101', '1000');
+  ('7', 'PDS', 'OLD', 'GunnyBagsPDS', '1', '41020101', '1000');
 
 -- Farmer codes: FC, the PC id and five digits (the receipt screens make them so from the digits typed). Aadhaar: its last
 -- four digits (LastFourDigit); JointKhata '1' for land held jointly; Deleted '1' for a cancelled registration.
@@ -99,13 +99,15 @@ INSERT INTO GatePass VALUES ('GP0101001', 'GP/2526/1', '41020101', 'MILL', 'DO01
   ('GP0101002', 'GP/2526/2', '41020101', 'SK', 'TO0101001', 'CG01AB5678', 'Doosra Driver', date('now','localtime'));
 CREATE TABLE SWCGodown (Godown_ID TEXT, GodownName TEXT, District_ID TEXT);
 INSERT INTO SWCGodown VALUES ('G0001', 'Demo SWC Godown', '01');
-CREATE TABLE PDSShop (Shop_ID TEXT, ShopName TEXT, PC_ID TEXT);
+CREATE TABLE PDSShop (Shop_ID TEXT, AgencyName TEXT, PC_ID TEXT);
 INSERT INTO PDSShop VALUES ('S00001', 'Demo PDS Shop', '41020101');
--- Bags the state sent to the centre (read by getGunnyBagsRecv / getSpecialDOBardanaRecv).
+-- Bags the state sent to the centre (read by getGunnyBagsRecv / getSpecialDOBardanaRecv): from the DMO godown, centre or mill
+-- frmWhereToRecv (Name, CenterType), of the bag kind BagsType; they count into the stock once the centre receives them.
 CREATE TABLE GunnyBagsRecv (IssueNo TEXT, GReceiptNo TEXT, DMnumber TEXT, DateOfRecv TEXT, BagNew TEXT, BagOld TEXT, NoofBag TEXT, fromWhereType TEXT,
-  frmWhereToRecv TEXT, BagsType TEXT, Truck_no TEXT, PurchaseCenter TEXT, opration TEXT, Locked TEXT, Transferred TEXT, Years TEXT, datetimestamp TEXT);
-INSERT INTO GunnyBagsRecv VALUES ('GB0101001', 'GB0101001', 'DM0101001', date('now','localtime','-3 days'), '500', '0', '500', '1', 'Demo District Office', '1',
-  'CG01AB9999', '41020101', 'INSERT', '1', '1', '2526', datetime('now','localtime','-3 days'));
+  frmWhereToRecv TEXT, Name TEXT, CenterType TEXT, BagsType TEXT, Truck_no TEXT, PurchaseCenter TEXT, opration TEXT, Locked TEXT, Transferred TEXT, Years TEXT,
+  datetimestamp TEXT);
+INSERT INTO GunnyBagsRecv VALUES ('GB0101001', 'GB0101001', 'DM0101001', date('now','localtime','-3 days'), '500', '0', '500', '1', 'G0101',
+  'Demo DMO Godown', 'DMO', '1', 'CG01AB9999', '41020101', 'INSERT', '0', '1', '2526', datetime('now','localtime','-3 days'));
 
 
 -- What the program sends lands in tables named by kind (ReceiptOfPaddy, IssueToMiller ..., each with ...Bags and ...Village
@@ -118,7 +120,7 @@ CREATE TABLE IssueToMiller (PC_ID TEXT, SavedAt TEXT, IssueNo TEXT, DONumber TEX
   P_PatlaBags TEXT, P_PatlaWeight TEXT, P_SarnaBags TEXT, P_SarnaWeight TEXT);
 CREATE TABLE IssueToSK AS SELECT * FROM IssueToMiller;
 CREATE TABLE IssueToBuyer AS SELECT * FROM IssueToMiller;
-CREATE TABLE GunnyBagsReceipt (PC_ID TEXT, SavedAt TEXT, GReceiptNo TEXT, DMNumber TEXT);
+CREATE TABLE GunnyBagsReceipt (PC_ID TEXT, SavedAt TEXT, GReceiptNo TEXT, DMNumber TEXT, NoOfBags TEXT, BagsType TEXT, opration TEXT);
 CREATE TABLE ReceiptOfMaize AS SELECT * FROM ReceiptOfPaddy;
 CREATE TABLE ReceiptPayment (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT);
 CREATE TABLE IssueToSWC AS SELECT * FROM IssueToMiller;

@@ -193,8 +193,8 @@ public class SocietyService : WebService
         return Total(tables.Select(r => r + "Bags"), "Bags", "PC_ID = @0 AND BagID = @1" + where, pc, bagId, no);
     }
 
-    /// <summary>The centre's bag kinds with received, filled (UsedBags: in paddy, or with maize "1" in maize) and empty bags
-    /// (less those issued); column 7 is the count the MDI lists.</summary>
+    /// <summary>The centre's bag kinds with received (consignments once received, other gunny receipts), filled (UsedBags: in
+    /// paddy, or with maize "1" in maize) and empty bags (less those issued); column 7 is the count the MDI lists.</summary>
     public static DataTable Bags(string pc, bool used, string maize)
     {
         var t = Store.Query("SELECT BagID, BagNameHindi, BagType, stkcolumnName, Maize, OpeningBags FROM BagType WHERE PC_ID = @0 AND Maize LIKE @1 ORDER BY BagType, BagID", pc, maize);
@@ -204,8 +204,7 @@ public class SocietyService : WebService
         foreach (DataRow b in t.Rows)
         {
             string id = (string)b["BagID"];
-            double recv = Total(new[] { "GunnyBagsRecv" }, "NoofBag", "PurchaseCenter = @0 AND BagsType = @1", pc, id)
-                + Total(new[] { "GunnyBagsReceipt" }, "NoOfBags", "PC_ID = @0 AND BagsType = @1", pc, id);
+            double recv = Total(new[] { "GunnyBagsReceipt" }, "NoOfBags", "PC_ID = @0 AND BagsType = @1 AND IFNULL(opration, '') <> '3'", pc, id);
             b["ReceivedBags"] = Store.Text(recv);
             b["EmptyBags"] = Store.Text(Num(b, "OpeningBags") + recv - Count(receipts.Concat(maizeIn), pc, id)
                 - Total(new[] { "GunnyBagsIssue" }, "NoOfBags", "PC_ID = @0 AND BagsType = @1", pc, id));
@@ -402,7 +401,12 @@ public class SocietyService : WebService
     public DataTable getPCShopMappingDetails(string PC_ID) { return Failed("SELECT s.*, p.VersionNo FROM PDSShop s JOIN PCLogin p ON p.PC_ID = s.PC_ID WHERE s.PC_ID = @0", PC_ID); }
 
     [WebMethod, SoapDocumentMethod(P + "/getGunnyBagsRecv", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getGunnyBagsRecv(string PC_ID) { return Failed("SELECT g.*, p.VersionNo FROM GunnyBagsRecv g JOIN PCLogin p ON p.PC_ID = g.PurchaseCenter WHERE g.PurchaseCenter = @0", PC_ID); }
+    public DataTable getGunnyBagsRecv(string PC_ID)
+    {
+        return Failed("SELECT IFNULL((SELECT r.opration FROM GunnyBagsReceipt r WHERE r.PC_ID = g.PurchaseCenter AND r.GReceiptNo = g.GReceiptNo), g.opration) AS opration, " +
+            "g.*, g.Truck_no AS TruckNo, b.BagNameHindi AS BagTypeName, p.VersionNo FROM GunnyBagsRecv g JOIN PCLogin p ON p.PC_ID = g.PurchaseCenter " +
+            "LEFT JOIN BagType b ON b.PC_ID = g.PurchaseCenter AND b.BagID = g.BagsType WHERE g.PurchaseCenter = @0", PC_ID);
+    }
 
     [WebMethod, SoapDocumentMethod(P + "/getGunnyBagsIssue", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getGunnyBagsIssue(string PC_ID) { return Get("SELECT * FROM GunnyBagsIssue WHERE PC_ID = @0", PC_ID); }
@@ -411,7 +415,9 @@ public class SocietyService : WebService
     public string setGunnyBagsReceipt_Society(DataTable dt, string PC_ID)
     {
         string no = First(dt, "GReceiptNo");
-        if (string.IsNullOrEmpty(no)) return New("GunnyBagsReceipt", "GReceiptNo", "GB", PC_ID, dt, null, null);
+        if (Store.Query("SELECT 1 FROM GunnyBagsRecv WHERE PurchaseCenter = @0 AND GReceiptNo = @1", PC_ID, no).Rows.Count == 0)
+            return New("GunnyBagsReceipt", "GReceiptNo", "GB", PC_ID, dt, null, null);
+        Drop("GunnyBagsReceipt", "GReceiptNo", no, PC_ID);
         Store.Save("GunnyBagsReceipt", dt, PC_ID, "GReceiptNo", null);
         return no;
     }
