@@ -18,7 +18,7 @@ namespace SocietyModule.Tests
         static PCLogin Login(string password)
         {
             PCLogin login = new PCLogin();
-            Field<TextBox>(login, "txtPCID").Text = "0101";
+            Field<TextBox>(login, "txtPCID").Text = "41020101";
             Field<TextBox>(login, "txtPassword").Text = password;
             Call(login, "btnLogin_Click");
             return login;
@@ -47,7 +47,7 @@ namespace SocietyModule.Tests
         {
             SocietyModuleMDI mdi = Start();
             string status = Field<ToolStripStatusLabel>(mdi, "SLbl").Text;
-            Assert.Contains(GlobalValue.getSocFullname.Trim() + ", उपार्जन केन्द्र का नाम (कोड): " + GlobalValue.getPCNAME.Trim() + " (0101)", status);
+            Assert.Contains(GlobalValue.getSocFullname.Trim() + ", उपार्जन केन्द्र का नाम (कोड): " + GlobalValue.getPCNAME.Trim() + " (41020101)", status);
             mdi.Dispose();
         }
 
@@ -63,7 +63,7 @@ namespace SocietyModule.Tests
         public void StockRefreshShowsTheServiceStock()
         {
             SocietyModuleMDI mdi = Start();
-            DataTable stock = new SocietyWebReference.SocietyService().getStockPCWsie("0101");
+            DataTable stock = new SocietyWebReference.SocietyService().getStockPCWsie(GlobalValue.getPCID);
             Call(mdi, "btnRefresh_Click");
             Assert.Equal(Convert.ToDouble(stock.Rows[0]["PaddyMota"]).ToString("0.00"), Field<TextBox>(mdi, "txtMotaPaddy").Text);
             Assert.Equal(Convert.ToInt32(stock.Rows[0]["GunnyBagsNew"]).ToString(), Field<Label>(mdi, "lblTotalBags").Text);
