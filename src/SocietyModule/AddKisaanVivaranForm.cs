@@ -4,9 +4,8 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using SocietyModule.Data;
+using Data;
 using DataAccess;
-using SocietyModule.Data.Helper;
 
 namespace SocietyModule
 {

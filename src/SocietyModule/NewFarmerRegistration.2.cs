@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using SocietyModule.Data;
+using Data;
 using System.Data;
 
 
@@ -613,8 +613,8 @@ namespace SocietyModule
 
                                                                     // Registry markers are written only after a
                                                                     // successful save.
-                                                                    new Data.RegistryAccess().setDTKey(DateTime.Now);
-                                                                    new Data.RegistryAccess().setUpDateTime(frDatetimestamp);
+                                                                    new RegistryAccess().setDTKey(DateTime.Now);
+                                                                    new RegistryAccess().setUpDateTime(frDatetimestamp);
 
                                                                 }
                                                             }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using GlobalUtility;
 using System.Data.SqlClient;
 using System.IO;
 using SocietyModule;
