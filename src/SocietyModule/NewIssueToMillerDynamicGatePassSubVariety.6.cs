@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Management;
 using Data;
-using GlobalLibrary;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule
@@ -309,6 +308,7 @@ namespace SocietyModule
                                             getBagsHeader();
                                             fillDataOfDOnMiller();
                                             fillSocietyBags();
+                                            FillPaddyDropdown(dtSubVariety);
 
                                             txtTruckNo.Text = dr[0]["TruckNo"].ToString();
                                             txtDriverName.Text = dr[0]["DriverName"].ToString();

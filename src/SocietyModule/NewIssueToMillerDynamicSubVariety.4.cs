@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using SocietyModule.Data;
+using Data;
 
 namespace SocietyModule
 {
@@ -344,7 +344,7 @@ namespace SocietyModule
 
         private void txtBagOld_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void NewIssueToMiller_FormClosing(object sender, FormClosingEventArgs e)
@@ -416,7 +416,7 @@ namespace SocietyModule
 
         private void txtMotaBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtTransporterName_Enter(object sender, EventArgs e)
@@ -533,7 +533,7 @@ namespace SocietyModule
 
         private void txtMotaWt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtPatlaBags_Leave(object sender, EventArgs e)
@@ -546,7 +546,7 @@ namespace SocietyModule
 
         private void txtPatlaBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
 
@@ -636,7 +636,7 @@ namespace SocietyModule
 
         private void txtPatlaWt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtSarnaBags_Leave(object sender, EventArgs e)
@@ -649,7 +649,7 @@ namespace SocietyModule
 
         private void txtSarnaBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtSarnaWt_Leave(object sender, EventArgs e)
@@ -715,7 +715,7 @@ namespace SocietyModule
 
         private void txtSarnaWt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void DateOfIssue_CloseUp(object sender, EventArgs e)
@@ -729,7 +729,7 @@ namespace SocietyModule
 
         private void txtHDPEBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtJUTEBags_KeyPress(object sender, KeyPressEventArgs e)
@@ -739,12 +739,12 @@ namespace SocietyModule
 
         private void txtJUTEOLDBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtPDSBags_KeyPress(object sender, KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.OnlyNumcheck(e);
+            Data.NumChkClass.OnlyNumcheck(e);
         }
 
         private void txtHDPEBags_Leave(object sender, EventArgs e)
