@@ -26,6 +26,8 @@ namespace SocietyModule
             txtFarmerName.Text = farmerObj.FarmerName;
             txtFatherHusbandName.Text = farmerObj.Father_HusbandName;
             cmbRelation.Text = farmerObj.Relation;
+            // Only a scheduled tribe has sub-castes to choose (showCaste lists them).
+            cmbSubCaste.Text = "";
             showCaste();
             // A farmer who has already sold paddy keeps his name and loans.
             txtFarmerName.ReadOnly = txtFatherHusbandName.ReadOnly = recvdPaddyFromFarmer;

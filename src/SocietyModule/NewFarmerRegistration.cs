@@ -562,6 +562,8 @@ namespace SocietyModule
         /// </summary>
         private void cmdNew_Click(object sender, EventArgs e)
         {
+            // A new farmer starts from a blank, unlocked record (the checks below read these fields).
+            farmerObj = new FarmerReg(cCommon) { Locked = "NO", Verification = "", AdhiyaRakbaOwnerAddress = "", BankName = "" };
             enableControls();
             addNewFarmer = true;
             mobNoToInsert = true;

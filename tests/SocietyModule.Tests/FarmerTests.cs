@@ -1,0 +1,167 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using static SocietyModule.Tests.TestDatabase;
+
+namespace SocietyModule.Tests
+{
+    // The farmer screens, driven as the menu opens them, on a society (PC 41020101) with one village.
+    [Collection("db")]
+    public class FarmerTests : IDisposable
+    {
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly DataAccess.Common common;
+        private const string Saved = "किसान की प्रविष्टि सुरक्षित हो गई है";
+
+        public FarmerTests(TestDatabase db)
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            GlobalValue._PC_Id = "41020101";
+            CommonTasks.FarmerPanjiyanValidDate = CommonTasks.NewPanjiyanValidDate = CommonTasks.lastDateOfProcurement = DateTime.Today.AddDays(30);
+            common = db.Open();
+            Run("delete from Initial");
+            Run("insert into Initial (PC_Id, SocietyCode, SocietyName, District_ID, District_Name, AveragePaddy) values ('41020101', '410201', 'Demo Samiti', '41', 'Raipur', '21')");
+            if (new Data.FarmerReg(common).select(" FarmerCode='FC4102010100091'").Tables[0].Rows.Count > 0) return;
+            Run("insert into Society_Details (Society_Id, vulocation, vlocation, vlocationname, RakbaofPaddy, District_Id) values ('410201', '1001', '1001', 'Demo Gram', 100, '41')");
+            Run("insert into Caste (CasteCode, CasteName, SubCaste, SubCasteCode) values ('01', 'सामान्य', 'सामान्य', '0101')");
+            Run("insert into Districts values ('Raipur', '41')");
+            Run("insert into Tehsil (District_ID, Tehsil_ID, Tehsil_Name) values ('41', '4101', 'Arang')");
+            Run("insert into BankMaster values ('1', 'JILA SAHKARI BANK')");
+            Run("insert into Society (BranchName, District_Id, Society_Id) values ('Raipur', '41', '410201')");
+            foreach (string code in new[] { "FC4102010100091", "FC4102010100092", "FC4102010100093" })
+                Run("insert into FarmerReg (FarmerCode, FarmerName, Father_HusbandName, Sex, VLocationCode, UserID, Opration, Transferred, AdhiyaRakbaLand, AccountNo, BankName, BranchName, IFSCCode) " +
+                    "values ('" + code + "', 'Old Name', 'Ram Lal', 'पुरुष', '1001', 'FARMERREG', 'Save', '4', 'NO', '12345678', 'Demo Bank', 'NO', 'DEMO0000001')");
+        }
+
+        public void Dispose()
+        {
+            Application.DoEvents(); // a closed form's pending messages, which would end the next test's message boxes
+            boxes.Dispose();
+            common.CloseConnection();
+        }
+
+        private void Run(string sql)
+        {
+            new DataAccess.DbClass(common) { Query = sql }.ExecuteNonQuery();
+        }
+
+        private Data.FarmerReg Farmer(string code)
+        {
+            Data.FarmerReg f = new Data.FarmerReg(common) { FarmerCode = code };
+            f.select();
+            return f;
+        }
+
+        // Village, then farmer, as a person picks them on the small farmer screens.
+        private static void Pick(Form f, string farmerCode)
+        {
+            f.Show();
+            Field<ComboBox>(f, "cmbVillage").SelectedValue = "1001";
+            Call(f, "cmbVillage_SelectionChangeCommitted");
+            Field<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmerCode;
+            Call(f, "cmbFarmerCode_Leave");
+        }
+
+        [Fact]
+        public void FarmerIsRegisteredFoundAgainAndItsAadhaarSavedEncoded()
+        {
+            NewFarmerRegistration f = new NewFarmerRegistration();
+            f.Show();
+            Call(f, "cmdNew_Click");
+            Assert.Equal("FC4102010180000", Field<Label>(f, "lblFarmerCode").Text);
+            Field<ComboBox>(f, "cmbVillage").SelectedValue = "1001";
+            Field<TextBox>(f, "txtFarmerName").Text = "Hari Ram";
+            Field<ComboBox>(f, "cmbGender").SelectedIndex = 1;
+            Field<TextBox>(f, "txtFatherHusbandName").Text = "Ram Lal";
+            Field<ComboBox>(f, "cmbCaste").SelectedIndex = 1;
+            Call(f, "cmbCaste_SelectionChangeCommitted");
+            Field<TextBox>(f, "txtTotalRakaba").Text = "2.000";
+            Field<TextBox>(f, "txtAddress").Text = "Demo Gram";
+            Field<ComboBox>(f, "ddDistrict").SelectedValue = "41";
+            Field<ComboBox>(f, "ddTahsil").SelectedValue = "4101";
+            Field<TextBox>(f, "txtSocietyMembershipNo").Text = "M101";
+            Field<TextBox>(f, "txtMobileNo").Text = "9876543210";
+            Field<ComboBox>(f, "cmbBankName").SelectedIndex = 1;
+            Field<ComboBox>(f, "cmbBranchName").SelectedIndex = 1;
+            Field<TextBox>(f, "txtAccountNo").Text = "12345678";
+            Field<TextBox>(f, "txtIFSCCode").Text = "DEMO0000001";
+            Call(f, "btnNewCreditBookNo_Click");
+            DataGridViewCellCollection book = Field<DataGridView>(f, "dataGridCreditBookNo").Rows[0].Cells;
+            book[1].Value = "धान"; book[2].Value = "CB101"; book[3].Value = "1001"; book[4].Value = "1.500"; book[6].Value = "12/1";
+            Call(f, "cmdSave_Click");
+            Assert.Contains(boxes.Texts, t => t.Contains(Saved));
+            Assert.Equal("1.5", Farmer("FC4102010180000").RakbaOfPaddy);
+
+            Field<TextBox>(f, "txtFarmerCodeDigit").Text = "80000";
+            Call(f, "txtFarmerCodeDigit_Leave");
+            Assert.Equal("Hari Ram", Field<TextBox>(f, "txtFarmerName").Text);
+            Assert.Equal("CB101", Field<DataGridView>(f, "dataGridCreditBookNo").Rows[0].Cells[2].Value);
+            boxes.Texts.Clear();
+            Field<TextBox>(f, "txtAdharNo").Text = "234567890124";
+            Field<TextBox>(f, "txtAadharName").Text = "HARI RAM";
+            Call(f, "cmdSave_Click");
+            f.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains(Saved));
+            Data.FarmerReg saved = Farmer("FC4102010180000");
+            Assert.Equal("0124", saved.AadharNo);
+            Assert.Equal("234567890124", new AadharSALT.SecurityClass().Decrypt(saved.EncryptData, "ENCRYPTION_KEY_PLACEHOLDER"));
+        }
+
+        [Fact]
+        public void AadhaarNumberNotOf12DigitsIsRefused()
+        {
+            FarmerAadharEntry f = new FarmerAadharEntry();
+            Pick(f, "FC4102010100091");
+            Field<TextBox>(f, "txtAdharNo").Text = "23456789012";
+            Field<TextBox>(f, "txtAadharName").Text = "OLD NAME";
+            Call(f, "btnSave_Click");
+            f.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains("12 अंक"));
+            Assert.Equal("", Farmer("FC4102010100091").AadharNo);
+        }
+
+        [Fact]
+        public void DeceasedFarmersNameIsUpdated()
+        {
+            frmUpdateFarmerName f = new frmUpdateFarmerName();
+            Pick(f, "FC4102010100092");
+            Field<TextBox>(f, "txtFarmerName").Text = "Heir Name";
+            Field<CheckBox>(f, "chkFarmerCreditBookTransfer").Checked = Field<CheckBox>(f, "chkFarmerDeathCertificate").Checked = true;
+            Call(f, "btnSave_Click");
+            f.Close();
+            Data.FarmerReg saved = Farmer("FC4102010100092");
+            Assert.Equal("Heir Name", saved.FarmerName);
+            Assert.Equal("Old Name", saved.OLDFarmerName);
+        }
+
+        [Fact]
+        public void FarmersLoanIsEntered()
+        {
+            FarmerLaonEntry f = new FarmerLaonEntry();
+            Pick(f, "FC4102010100093");
+            Field<TextBox>(f, "txtOutStandingLoan").Text = "15000";
+            Field<TextBox>(f, "txtJilasahakariBankLoan").Text = "2500";
+            Field<TextBox>(f, "txtDMRCashAccountNo").Text = "111";
+            Field<TextBox>(f, "txtDMRKindAcc").Text = "222";
+            Call(f, "btnSave_Click");
+            f.Close();
+            Data.FarmerReg saved = Farmer("FC4102010100093");
+            Assert.Equal("15000", saved.LoanSociety);
+            Assert.Equal("222", saved.DMR_LOAN_ACC);
+        }
+
+        [Fact]
+        public void FarmersPaddyLockIsSaved()
+        {
+            FarmerPaddyLockEntry f = new FarmerPaddyLockEntry();
+            f.Show();
+            Field<TextBox>(f, "txtFCodeSearch").Text = "FC4102010100001";
+            Call(f, "btnFarmerSearch_Click");
+            Assert.Equal("Ramesh Kumar", Field<TextBox>(f, "txtFarmerName").Text);
+            Field<CheckBox>(f, "checkBox1").Checked = true;
+            Call(f, "btnSave1_Click");
+            f.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains(Saved));
+        }
+    }
+}
