@@ -533,18 +533,18 @@ namespace SocietyModule
             decimal totalpaddyrakba = 0, totalmaizerakba = 0;
             for (int i = 0; i < dataGridCreditBookNo.Rows.Count; i++)
             {
-                if (dataGridCreditBookNo.Rows[i].Cells[1].Value.Equals("धान"))
+                if ("धान".Equals(dataGridCreditBookNo.Rows[i].Cells[1].Value))
                 {
                     totalpaddyrakba = totalpaddyrakba + Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[4].Value);
                 }
-                else if (dataGridCreditBookNo.Rows[i].Cells[1].Value.Equals("मक्का"))
+                else if ("मक्का".Equals(dataGridCreditBookNo.Rows[i].Cells[1].Value))
                 {
                     totalmaizerakba = totalmaizerakba + Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[4].Value);
                 }
             }
             // Paddy plus maize may not exceed the total land. For example, 3.000 + 2.500 against
             // 5.000 fails, and both boxes are reset to "0.000".
-            if ((totalpaddyrakba + totalmaizerakba) > Convert.ToDecimal(txtTotalRakaba.Text))
+            if ((totalpaddyrakba + totalmaizerakba) > Convert.ToDecimal(DataAccess.Common.getNumber(txtTotalRakaba.Text)))
             {
                 MessageBox.Show("कुल रकबा से धान+मक्का का रकबा ज्यादा नहीं हो सकता, सही रकबा टाईप करें ।", " सोसायटी साफ्टवेयर");
                 txtRakabaOfPaddy.Text = "0.000";
