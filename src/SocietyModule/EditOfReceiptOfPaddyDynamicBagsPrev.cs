@@ -8,7 +8,6 @@ using DataAccess;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
-using CommonTasks;
 using SocietyModule.SocietyWebReference;
 
 namespace SocietyModule
@@ -567,12 +566,6 @@ namespace SocietyModule
             newRow1["dtSocietyBags"] = dtsaveGrid;
             dtTemp.Rows.Add(newRow1);
             return dtTemp;
-        }
-
-        public string getPriceInLabel(CommonTasks.PaddyType type)
-        {
-            string priceMsg = type.ToString() + " धान " + CommonTasks.getPaddyTypePrice(type) + " रु/क्विंटल";
-            return priceMsg;
         }
     }
 }
