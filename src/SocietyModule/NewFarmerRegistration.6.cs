@@ -98,6 +98,18 @@ namespace SocietyModule
             return true;
         }
 
+        /// <summary>
+        /// The buttons stay off from load until a village is chosen; then a new farmer may be
+        /// registered (while registration is open) and the village's farmers updated.
+        /// </summary>
+        private void cmbVillage_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            cmdNew.Enabled = newFarmerPanjiyan;
+            cmdUpdate.Enabled = true;
+            if (lstFarmerNames.Visible)
+                loadFarmerNamesOnListBox();
+        }
+
         private bool validateAdhiyaRakba()
         {
             // Land taken or given in sharecropping needs at least one row in the sharecropping grid.

@@ -235,6 +235,7 @@ namespace SocietyModule
             cmbVillage.Location = new Point(10, 40);
             cmbVillage.Size = new Size(235, 24);
             cmbVillage.Name = "cmbVillage";
+            cmbVillage.SelectionChangeCommitted += cmbVillage_SelectionChangeCommitted;
             label1.Location = new Point(10, 70);
             label1.Text = "किसान कोड (अंक) :";
             label1.AutoSize = true;

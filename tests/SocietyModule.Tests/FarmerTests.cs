@@ -67,9 +67,11 @@ namespace SocietyModule.Tests
         {
             NewFarmerRegistration f = new NewFarmerRegistration();
             f.Show();
+            Field<ComboBox>(f, "cmbVillage").SelectedValue = "1001";
+            Call(f, "cmbVillage_SelectionChangeCommitted");
+            Assert.True(Field<Button>(f, "cmdNew").Enabled);
             Call(f, "cmdNew_Click");
             Assert.Equal("FC4102010180000", Field<Label>(f, "lblFarmerCode").Text);
-            Field<ComboBox>(f, "cmbVillage").SelectedValue = "1001";
             Field<TextBox>(f, "txtFarmerName").Text = "Hari Ram";
             Field<ComboBox>(f, "cmbGender").SelectedIndex = 1;
             Field<TextBox>(f, "txtFatherHusbandName").Text = "Ram Lal";
