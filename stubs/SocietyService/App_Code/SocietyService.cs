@@ -454,7 +454,12 @@ public class SocietyService : WebService
     public int setFarmerAcknowledgement(DataTable dt, string PC_ID) { return New("FarmerAcknowledgement", "DocNo", "AK", PC_ID, dt, null, null) == "WSFAIL" ? 0 : dt.Rows.Count; }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerReceiptInsert", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSelectedFarmerReceiptInsert(string FarmerCode, string PC_ID) { return Sums(Get("SELECT IFNULL(opration, '1') AS opration, * FROM ReceiptOfPaddy WHERE FarmerCode = @0", FarmerCode)); }
+    public DataTable getSelectedFarmerReceiptInsert(string FarmerCode, string PC_ID)
+    {
+        var t = new DataTable("ReceiptOfPaddy");
+        foreach (var r in receipts) t.Merge(Store.Query("SELECT IFNULL(opration, '1') AS opration, * FROM [" + r + "] WHERE FarmerCode = @0", FarmerCode));
+        return Sums(Reply(t, "NOTFOUND", "No record found"));
+    }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenInsert", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenInsert(string FarmerCode, string PC_ID) { return Get("SELECT * FROM FarmerToken WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID); }
