@@ -442,7 +442,14 @@ public class SocietyService : WebService
     public DataTable getSelectedFarmerRegInsert_ROP(string FarmerCode, string PC_ID) { return Failed("SELECT * FROM Farmer WHERE FarmerCode = @0", FarmerCode); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerRegInsertforACK", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSelectedFarmerRegInsertforACK(string FarmerCode, string PC_ID) { return Failed("SELECT * FROM Farmer WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID); }
+    public DataTable getSelectedFarmerRegInsertforACK(string FarmerCode, string PC_ID)
+    {
+        return Acknowledged(FarmerCode) ? Reply(new DataTable("Farmer"), "FAILED", "किसान का सहमति पत्र पहले ही प्रविष्ट हो चुका है")
+            : Failed("SELECT * FROM Farmer WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID);
+    }
+
+    /// <summary>A farmer whose consent not to sell paddy is entered (setFarmerAcknowledgement) gets no new token.</summary>
+    static bool Acknowledged(string farmer) { return Store.Query("SELECT 1 FROM FarmerAcknowledgement WHERE FarmerCode = @0", farmer).Rows.Count > 0; }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerRegInsertBeejNigam", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerRegInsertBeejNigam(string FarmerCode, string PC_ID) { return Get("SELECT * FROM Farmer WHERE FarmerCode = @0 AND BeejNigam = '1'", FarmerCode); }
@@ -486,12 +493,12 @@ public class SocietyService : WebService
     public DataTable getSelectedFarmerTokenVillageWiseReceipt_Edit(string TokenNo, int PaddyType) { return Store.Query(villageRows + " AND v.PaddyType = @1", TokenNo, PaddyType.ToString()); }
 
     [WebMethod, SoapDocumentMethod(P + "/setFarmerToken", RequestNamespace = P, ResponseNamespace = P)]
-    public string setFarmerToken(DataTable dt, string PC_ID) { return New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null); }
+    public string setFarmerToken(DataTable dt, string PC_ID) { return Acknowledged(First(dt, "FarmerCode")) ? "WSFAIL" : New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null); }
 
     [WebMethod, SoapDocumentMethod(P + "/setFarmerTokenVillageWise", RequestNamespace = P, ResponseNamespace = P)]
     public string setFarmerTokenVillageWise(DataTable dt, string PC_ID, DataTable dtVillage)
     {
-        string no = New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null);
+        string no = Acknowledged(First(dt, "FarmerCode")) ? "WSFAIL" : New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null);
         if (no != "WSFAIL") Store.Save("FarmerTokenVillage", dtVillage, PC_ID, "TokenNo", no);
         return no;
     }
