@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DataAccess;
 using Xunit;
 using static SocietyModule.Tests.TestDatabase;
 
@@ -10,7 +9,6 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class BagsAndBonusTests : IDisposable
     {
-        private const string PC = "41020101";
         private readonly MessageBoxes boxes = new MessageBoxes();
         private readonly TestDatabase db;
         private readonly DateTime lastDate = CommonTasks.lastDateOfProcurement;
@@ -18,25 +16,12 @@ namespace SocietyModule.Tests
         public BagsAndBonusTests(TestDatabase db)
         {
             this.db = db;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = PC;
-            GlobalValue._District_ID = "01";
-            GlobalValue._PaddyLastDate = DateTime.Today.AddDays(60);
-            Sql("INSERT INTO Initial (PC_Id, SocietyCode, District_ID) SELECT ?, ?, '01' WHERE NOT EXISTS (SELECT * FROM Initial)", PC, PC);
         }
 
         public void Dispose()
         {
             boxes.Dispose();
             CommonTasks.lastDateOfProcurement = lastDate;
-        }
-
-        private void Sql(string sql, params string[] values)
-        {
-            DbClass c = new DbClass(db.Open());
-            foreach (string v in values) c.DbParameters.Add("?", v);
-            c.Query = sql;
-            c.ExecuteNonQuery();
         }
 
         private static void Choose(Form f, string combo, string value)
@@ -49,7 +34,7 @@ namespace SocietyModule.Tests
         public void GunnyBagsFromDmoGodownRaiseTheStock()
         {
             SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
-            Func<double> jute = () => Convert.ToDouble(service.getSocietyBagsTypeEmpty(PC).Select("BagID = '1'")[0]["EmptyBags"]);
+            Func<double> jute = () => Convert.ToDouble(service.getSocietyBagsTypeEmpty("41020101").Select("BagID = '1'")[0]["EmptyBags"]);
             double before = jute();
             GunnyBagsReceiptFormCenter f = new GunnyBagsReceiptFormCenter();
             f.Show();

@@ -1,9 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
@@ -11,21 +10,11 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class EditReceiptTests : IDisposable
     {
-        private readonly SocietyWebReference.SocietyService ws;
+        private readonly SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
         private readonly DataTable made = new DataTable("Society");
 
-        // Under the test host the first service client swaps the configuration system for one that reads the host's
-        // config file, which has no appSettings; the program's own is put back.
-        public EditReceiptTests(TestDatabase db)
+        public EditReceiptTests()
         {
-            FieldInfo system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            object own = system.GetValue(null);
-            ws = new SocietyWebReference.SocietyService();
-            system.SetValue(null, own);
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = "41020101";
-            GlobalValue._PaddyLastDate = DateTime.Today.AddDays(30);
-            GlobalValue._AveragePaddy = "21";
             made.Columns.Add("ReceiveNo");
         }
 
@@ -59,29 +48,19 @@ namespace SocietyModule.Tests
             ws.setReceiptDeleted_VillageWise(made, GlobalValue.getPCID, null);
         }
 
-        private static void Click(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Control<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void OnlinePaymentIsMadeForAReceipt()
         {
             string no = Receipt();
-            using (Answers yes = new Answers())
+            using (MessageBoxes yes = new MessageBoxes())
             {
                 PrintChequeForReceiptOfPaddy form = new PrintChequeForReceiptOfPaddy();
                 form.Show();
-                Click(form, "btnTokenDataPrapt_Click");
-                Control<ComboBox>(form, "cmbReceiptNo").SelectedValue = no;
-                Click(form, "cmbReceiptNo_SelectionChangeCommitted");
-                Assert.Equal("23690.00", Control<TextBox>(form, "txtChequeAmount").Text);
-                Click(form, "btnBankScroll_Click");
+                Call(form, "btnTokenDataPrapt_Click");
+                Field<ComboBox>(form, "cmbReceiptNo").SelectedValue = no;
+                Call(form, "cmbReceiptNo_SelectionChangeCommitted");
+                Assert.Equal("23690.00", Field<TextBox>(form, "txtChequeAmount").Text);
+                Call(form, "btnBankScroll_Click");
                 form.Close();
                 Assert.Contains(yes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित"));
             }
@@ -92,51 +71,24 @@ namespace SocietyModule.Tests
         public void EditChangesTheWeightOfAReceipt()
         {
             string no = Receipt();
-            using (Answers yes = new Answers())
+            using (MessageBoxes yes = new MessageBoxes())
             {
                 EditOfReceiptOfPaddyDynamicBags form = new EditOfReceiptOfPaddyDynamicBags();
                 form.paramEditOrParchee = 2;
                 form.Show();
-                Control<TextBox>(form, "txtTokenSearch").Text = no.Substring(no.Length - 5);
-                Click(form, "btnTokenSearch_Click");
-                Assert.Equal("10.00", Control<TextBox>(form, "txtPaddyMota").Text);
-                Control<TextBox>(form, "txtPaddyMota").Text = "8.00";
-                Click(form, "txtPaddyMota_Leave");
-                Control<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;
-                Control<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
-                Click(form, "btnSaveEdit_Click");
+                Field<TextBox>(form, "txtTokenSearch").Text = no.Substring(no.Length - 5);
+                Call(form, "btnTokenSearch_Click");
+                Assert.Equal("10.00", Field<TextBox>(form, "txtPaddyMota").Text);
+                Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
+                Call(form, "txtPaddyMota_Leave");
+                Field<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;
+                Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
+                Call(form, "btnSaveEdit_Click");
                 form.Close();
                 Assert.Contains(yes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             }
             DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
             Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
-        }
-    }
-
-    // Answers "Yes" (or OK) to each message box that opens, and keeps its text.
-    public class Answers : IDisposable
-    {
-        public readonly List<string> Texts = new List<string>();
-        private readonly Timer timer = new Timer { Interval = 50 };
-
-        public Answers()
-        {
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.DialogResult = DialogResult.Yes;
-                        return;
-                    }
-            };
-            timer.Start();
-        }
-
-        public void Dispose()
-        {
-            timer.Dispose();
         }
     }
 }

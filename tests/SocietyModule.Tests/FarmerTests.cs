@@ -13,24 +13,22 @@ namespace SocietyModule.Tests
         private readonly DataAccess.Common common;
         private const string Saved = "किसान की प्रविष्टि सुरक्षित हो गई है";
 
+        private readonly DateTime[] dates = { CommonTasks.FarmerPanjiyanValidDate, CommonTasks.NewPanjiyanValidDate, CommonTasks.lastDateOfProcurement };
+
         public FarmerTests(TestDatabase db)
         {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = "41020101";
             CommonTasks.FarmerPanjiyanValidDate = CommonTasks.NewPanjiyanValidDate = CommonTasks.lastDateOfProcurement = DateTime.Today.AddDays(30);
             common = db.Open();
-            Run("delete from Initial");
-            Run("insert into Initial (PC_Id, SocietyCode, SocietyName, District_ID, District_Name, AveragePaddy) values ('41020101', '410201', 'Demo Samiti', '41', 'Raipur', '21')");
             if (new Data.FarmerReg(common).select(" FarmerCode='FC4102010100091'").Tables[0].Rows.Count > 0) return;
-            Run("insert into Society_Details (Society_Id, vulocation, vlocation, vlocationname, RakbaofPaddy, District_Id) values ('410201', '1001', '1001', 'Demo Gram', 100, '41')");
-            Run("insert into Caste (CasteCode, CasteName, SubCaste, SubCasteCode) values ('01', 'सामान्य', 'सामान्य', '0101')");
-            Run("insert into Districts values ('Raipur', '41')");
-            Run("insert into Tehsil (District_ID, Tehsil_ID, Tehsil_Name) values ('41', '4101', 'Arang')");
-            Run("insert into BankMaster values ('1', 'JILA SAHKARI BANK')");
-            Run("insert into Society (BranchName, District_Id, Society_Id) values ('Raipur', '41', '410201')");
+            Sql("insert into Society_Details (Society_Id, vulocation, vlocation, vlocationname, RakbaofPaddy, District_Id) values ('410201', '1001', '1001', 'Demo Gram', 100, '41')");
+            Sql("insert into Caste (CasteCode, CasteName, SubCaste, SubCasteCode) values ('01', 'सामान्य', 'सामान्य', '0101')");
+            Sql("insert into Districts values ('Raipur', '41')");
+            Sql("insert into Tehsil (District_ID, Tehsil_ID, Tehsil_Name) values ('41', '4101', 'Arang')");
+            Sql("insert into BankMaster values ('1', 'JILA SAHKARI BANK')");
+            Sql("insert into Society (BranchName, District_Id, Society_Id) values ('Raipur', '41', '410201')");
             foreach (string code in new[] { "FC4102010100091", "FC4102010100092", "FC4102010100093" })
-                Run("insert into FarmerReg (FarmerCode, FarmerName, Father_HusbandName, Sex, VLocationCode, UserID, Opration, Transferred, AdhiyaRakbaLand, AccountNo, BankName, BranchName, IFSCCode) " +
-                    "values ('" + code + "', 'Old Name', 'Ram Lal', 'पुरुष', '1001', 'FARMERREG', 'Save', '4', 'NO', '12345678', 'Demo Bank', 'NO', 'DEMO0000001')");
+                Sql("insert into FarmerReg (FarmerCode, FarmerName, Father_HusbandName, Sex, VLocationCode, UserID, Opration, Transferred, AdhiyaRakbaLand, AccountNo, BankName, BranchName, IFSCCode) " +
+                    "values (?, 'Old Name', 'Ram Lal', 'पुरुष', '1001', 'FARMERREG', 'Save', '4', 'NO', '12345678', 'Demo Bank', 'NO', 'DEMO0000001')", code);
         }
 
         public void Dispose()
@@ -38,11 +36,9 @@ namespace SocietyModule.Tests
             Application.DoEvents(); // a closed form's pending messages, which would end the next test's message boxes
             boxes.Dispose();
             common.CloseConnection();
-        }
-
-        private void Run(string sql)
-        {
-            new DataAccess.DbClass(common) { Query = sql }.ExecuteNonQuery();
+            CommonTasks.FarmerPanjiyanValidDate = dates[0];
+            CommonTasks.NewPanjiyanValidDate = dates[1];
+            CommonTasks.lastDateOfProcurement = dates[2];
         }
 
         private Data.FarmerReg Farmer(string code)

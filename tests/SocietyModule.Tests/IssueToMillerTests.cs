@@ -13,23 +13,9 @@ namespace SocietyModule.Tests
         private readonly MessageBoxes boxes = new MessageBoxes();
         private readonly SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
 
-        public IssueToMillerTests()
-        {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = "41020101";
-            GlobalValue._SocietyCode = "410201";
-            GlobalValue._District_ID = "01";
-        }
-
         public void Dispose()
         {
             boxes.Dispose();
-        }
-
-        private static void Type(Form f, string box, string text)
-        {
-            Field<TextBox>(f, box).Text = text;
-            Call(f, box + "_Leave");
         }
 
         // A receipt first, so that the centre has paddy and filled old bags to issue.

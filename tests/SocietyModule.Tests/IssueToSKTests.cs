@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using SocietyModule.SocietyWebReference;
 using Xunit;
+using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
@@ -15,12 +16,8 @@ namespace SocietyModule.Tests
         readonly SocietyService service = new SocietyService();
         readonly MessageBoxes boxes = new MessageBoxes();
 
-        public IssueToSKTests(TestDatabase db)
+        public IssueToSKTests()
         {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            GlobalValue._PC_Id = "41020101";
-            GlobalValue._SocietyCode = "410201";
-            GlobalValue._District_ID = "01";
             // Paddy bought earlier: 40 quintals of mota in 100 new jute bags.
             DataTable receipt = new DataTable("Society"), bags = new DataTable("dtBags");
             receipt.Columns.Add("PaddyType"); receipt.Columns.Add("PaddyMotaW");
@@ -40,17 +37,17 @@ namespace SocietyModule.Tests
         {
             NewIssueToSKPrev form = new NewIssueToSKPrev();
             form.Show();
-            TestDatabase.Call(form, "btnNew_Click");
-            TestDatabase.Field<TextBox>(form, "txtDOSearch").Text = TO;
-            TestDatabase.Call(form, "btnDOSearch_Click");
-            TestDatabase.Field<TextBox>(form, "txtMotaWt").Text = "20";
-            TestDatabase.Call(form, "txtMotaWt_Leave");
-            TestDatabase.Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "50";
-            TestDatabase.Field<ComboBox>(form, "cmbHamali").SelectedItem = "ट्रांसपोर्टर द्वारा";
-            TestDatabase.Field<RadioButton>(form, "rdSixTyreTruck").Checked = true;
-            for (int i = 0; i < truck.Length; i++) TestDatabase.Field<TextBox>(form, "txtTruck" + (i + 1)).Text = truck[i];
-            TestDatabase.Field<TextBox>(form, "txtTruckOwnerName").Text = "Owner";
-            TestDatabase.Field<TextBox>(form, "txtDriverName").Text = "Driver";
+            Call(form, "btnNew_Click");
+            Field<TextBox>(form, "txtDOSearch").Text = TO;
+            Call(form, "btnDOSearch_Click");
+            Field<TextBox>(form, "txtMotaWt").Text = "20";
+            Call(form, "txtMotaWt_Leave");
+            Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "50";
+            Field<ComboBox>(form, "cmbHamali").SelectedItem = "ट्रांसपोर्टर द्वारा";
+            Field<RadioButton>(form, "rdSixTyreTruck").Checked = true;
+            for (int i = 0; i < truck.Length; i++) Field<TextBox>(form, "txtTruck" + (i + 1)).Text = truck[i];
+            Field<TextBox>(form, "txtTruckOwnerName").Text = "Owner";
+            Field<TextBox>(form, "txtDriverName").Text = "Driver";
             return form;
         }
 
@@ -59,8 +56,8 @@ namespace SocietyModule.Tests
         {
             double stock = Stock(), given = Given();
             NewIssueToSKPrev form = Fill("CG", "01", "AB", "5678");
-            Assert.Equal("50", TestDatabase.Field<TextBox>(form, "txtNewBags").Text);
-            TestDatabase.Call(form, "btnSave_Click");
+            Assert.Equal("50", Field<TextBox>(form, "txtNewBags").Text);
+            Call(form, "btnSave_Click");
             form.Close();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             Assert.Equal(given + 20, Given());
@@ -72,7 +69,7 @@ namespace SocietyModule.Tests
         {
             double stock = Stock();
             NewIssueToSKPrev form = Fill();
-            TestDatabase.Call(form, "btnSave_Click");
+            Call(form, "btnSave_Click");
             form.Close();
             Assert.Contains("ट्रक नम्बर टाईप करें |", boxes.Texts);
             Assert.Equal(stock, Stock());

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using Xunit;
+using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
@@ -11,24 +12,16 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class ReportViewerTests
     {
-        private readonly DataAccess.Common common;
-
-        public ReportViewerTests(TestDatabase db)
-        {
-            common = db.Open();
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-        }
-
-        private void Exec(params string[] sqls)
+        private static void Exec(params string[] sqls)
         {
             foreach (string sql in sqls)
-                Assert.Equal(1, new DataAccess.DbClass(common) { Query = sql }.ExecuteNonQuery());
+                Assert.Equal(1, Sql(sql));
         }
 
         private static ParameterFieldDefinitions Report(Form viewer)
         {
             viewer.Show();
-            ReportDocument report = (ReportDocument)TestDatabase.Field<CrystalReportViewer>(viewer, "crystalReportViewer1").ReportSource;
+            ReportDocument report = (ReportDocument)Field<CrystalReportViewer>(viewer, "crystalReportViewer1").ReportSource;
             viewer.Close();
             return report.DataDefinition.ParameterFields;
         }

@@ -10,20 +10,6 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class StartTests
     {
-        public StartTests(TestDatabase db)
-        {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-        }
-
-        static PCLogin Login(string password)
-        {
-            PCLogin login = new PCLogin();
-            Field<TextBox>(login, "txtPCID").Text = "41020101";
-            Field<TextBox>(login, "txtPassword").Text = password;
-            Call(login, "btnLogin_Click");
-            return login;
-        }
-
         static SocietyModuleMDI Start()
         {
             Assert.Equal(DialogResult.OK, Login("demo@123").DialogResult);
@@ -97,9 +83,7 @@ namespace SocietyModule.Tests
         public void IssueSentIsShownByTheServiceReportPage()
         {
             SocietyModuleMDI mdi = Start();
-            DataAccess.DbClass db = new DataAccess.DbClass();
-            db.Query = "INSERT INTO DMOGodowns (GodownID, GodownName) VALUES ('G1', 'Godown 1')";
-            db.ExecuteNonQuery();
+            Sql("INSERT INTO DMOGodowns (GodownID, GodownName) VALUES ('G1', 'Godown 1')");
             GunnyBagsIssueFormCopy issue = new GunnyBagsIssueFormCopy();
             Field<TextBox>(issue, "txtNewBags").Text = "250";
             using (MessageBoxes boxes = new MessageBoxes())

@@ -32,7 +32,13 @@ namespace SocietyModule.Tests
                         File.Delete(lockFile);
                     Thread.Sleep(1000);
                 }
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            // The culture Program.Main sets, for every thread the tests run on.
+            CultureInfo culture = new CultureInfo("en-GB");
+            culture.DateTimeFormat.LongTimePattern = "hh:mm:ss tt";
+            culture.DateTimeFormat.AMDesignator = "AM";
+            culture.DateTimeFormat.PMDesignator = "PM";
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"), Folder + "Schema.sql", true);
             File.Delete(Folder + CommonTasks.databaseName);
             File.Delete(Folder + CommonTasks.expdatabase);
@@ -44,6 +50,17 @@ namespace SocietyModule.Tests
             object config = system.GetValue(null);
             new SocietyWebReference.SocietyService();
             system.SetValue(null, config);
+            Login("demo@123");
+        }
+
+        // The program's own PC login with the stand-in's seeded PC: it fills GlobalValue.
+        public static PCLogin Login(string password)
+        {
+            PCLogin login = new PCLogin();
+            Field<TextBox>(login, "txtPCID").Text = "41020101";
+            Field<TextBox>(login, "txtPassword").Text = password;
+            Call(login, "btnLogin_Click");
+            return login;
         }
 
         public static void StopService()
@@ -60,6 +77,25 @@ namespace SocietyModule.Tests
         {
             StopService();
             runLock.Dispose();
+        }
+
+        // Runs SQL on the society database, values bound by position.
+        public static int Sql(string sql, params string[] values)
+        {
+            DbClass c = new DbClass();
+            foreach (string v in values)
+                c.DbParameters.Add("?", v);
+            c.Query = sql;
+            int rows = c.ExecuteNonQuery();
+            Assert.NotEqual(-1, rows);
+            return rows;
+        }
+
+        // Types into a box and leaves it.
+        public static void Type(Form f, string box, string text)
+        {
+            Field<TextBox>(f, box).Text = text;
+            Call(f, box + "_Leave");
         }
 
         public static T Field<T>(object form, string name)
