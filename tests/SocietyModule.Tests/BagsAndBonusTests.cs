@@ -80,6 +80,7 @@ namespace SocietyModule.Tests
             f.Show();
             Choose(f, "cmbVillageName", "9901");
             Choose(f, "cmbFarmerFHName", "FCB0001");
+            Assert.Equal("Ram / Shyam", Field<ComboBox>(f, "cmbFarmerFHName").Text);
             Call(f, "btnPrintBonusCheque_Click");
             f.Close();
             Data.BonusCheques cheque = new Data.BonusCheques(db.Open()) { ChequeId = "BC" + new Data.IniDistSociety().pur_centercode + "00001", FarmerCode = "FCB0001" };

@@ -16,12 +16,6 @@ namespace SocietyModule.Tests
             Assert.Equal(words, new Data.NumberToEnglish().changeCurrencyToWords(amount));
         }
 
-        [Fact]
-        public void AmountTextIsWrittenInWords()
-        {
-            Assert.Equal("Rupees One Hundred and Five Paise Only", new Data.NumberToEnglish().changeCurrencyToWords("100.05"));
-        }
-
         // Whether each filter lets the key through: OnlyNumcheck, Numcheck, OnlyChar, OnlyCharAndNumcheck, ...WithForwadSlash.
         [Theory]
         [InlineData('5', true, true, false, true, true)]

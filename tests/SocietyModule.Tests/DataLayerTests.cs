@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace SocietyModule.Tests
@@ -39,13 +40,10 @@ namespace SocietyModule.Tests
             Assert.Equal(ConnectionState.Open, common.Connection.State);
         }
 
-        [Theory]
-        [InlineData("12.5", 12.5)]
-        [InlineData("", 0)]
-        [InlineData("abc", 0)]
-        public void GetNumberReadsTextAsNumber(string text, double expected)
+        [Fact]
+        public void GetNumberReadsEmptyAndBadTextAsZero()
         {
-            Assert.Equal(expected, DataAccess.Common.getNumber(text));
+            Assert.Equal(new[] { 12.5, 0, 0 }, new[] { "12.5", "", "abc" }.Select(DataAccess.Common.getNumber));
         }
     }
 }
