@@ -25,10 +25,13 @@ namespace SocietyModule.Tests
             return new Data.Society_Details(common).selectAny(sql).Tables[0];
         }
 
+        // A receipt saved and read back by the Data class (issue 4's round trip), then used by the queries below.
         private void Receipt(string farmer, DateTime date, string type, string mota)
         {
-            Sql("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyType, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, opration) values (?, ?, ?, ?, ?, '0', '0', '3', 'Insert')",
-                farmer + type, farmer, date.ToString(), type, mota);
+            Data.ReceiptOfPaddy r = new Data.ReceiptOfPaddy(common) { ReceiveNo = farmer + type, FarmerCode = farmer, DateOfReceipt = date.ToString(), PaddyType = type,
+                PaddyMotaW = mota, PaddyPatlaW = "0", PaddySarnaW = "0", NewBags = "3", opration = "Insert" };
+            Assert.Equal(1, r.insert());
+            Assert.Equal(mota, r.select(" ReceiveNo = '" + r.ReceiveNo + "'").Tables[0].Rows[0]["PaddyMotaW"].ToString());
         }
 
         [Fact]

@@ -66,13 +66,14 @@ namespace SocietyModule.Tests
             Assert.Equal(new[] { "A", "100001", "100050" }, new[] { roll.RollActive, roll.CurrentChequeNo, roll.EndChequeNo });
         }
 
-        // 10 + 5 quintals bring a bonus of 300 a quintal, half of it in the first instalment: 2250.
+        // 10 + 5 quintals bring a bonus of 300 a quintal, half of it in the first instalment: 2250. The society and the
+        // cheque number come from the Initial row (IniDistSociety); the name on the cheque holds a quote.
         [Fact]
         public void BonusChequeIsMade()
         {
             CommonTasks.lastDateOfProcurement = DateTime.Today;
-            Sql("INSERT INTO Society_Details (Society_Id, vlocationname, vulocation) VALUES (?, 'Bonus Gaon', '9901')", new Data.IniDistSociety().soccode);
-            Sql("INSERT INTO FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, Sex, TotalRakba, RakbaOfPaddy, AdhiyaRakba) VALUES ('FCB0001', 'Ram', 'Shyam', '9901', 'M', 2, 2, 0)");
+            Sql("INSERT INTO Society_Details (Society_Id, vlocationname, vulocation) VALUES ('410201', 'Bonus Gaon', '9901')");
+            Sql("INSERT INTO FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, Sex, TotalRakba, RakbaOfPaddy, AdhiyaRakba) VALUES ('FCB0001', 'Ram D''Souza', 'Shyam', '9901', 'M', 2, 2, 0)");
             foreach (string[] r in new[] { new[] { "RPB01", "10", "0" }, new[] { "RPB02", "0", "5" } })
                 Sql("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyMotaW, PaddyPatlaW, PaddySarnaW, opration) VALUES (?, 'FCB0001', ?, ?, ?, 0, 'Save')",
                     r[0], DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"), r[1], r[2]);
@@ -80,14 +81,15 @@ namespace SocietyModule.Tests
             f.Show();
             Choose(f, "cmbVillageName", "9901");
             Choose(f, "cmbFarmerFHName", "FCB0001");
-            Assert.Equal("Ram / Shyam", Field<ComboBox>(f, "cmbFarmerFHName").Text);
+            Assert.Equal("Ram D'Souza / Shyam", Field<ComboBox>(f, "cmbFarmerFHName").Text);
             Call(f, "btnPrintBonusCheque_Click");
             f.Close();
-            Data.BonusCheques cheque = new Data.BonusCheques(db.Open()) { ChequeId = "BC" + new Data.IniDistSociety().pur_centercode + "00001", FarmerCode = "FCB0001" };
+            Data.BonusCheques cheque = new Data.BonusCheques(db.Open()) { ChequeId = "BC4102010100001", FarmerCode = "FCB0001" };
             cheque.select();
             Assert.True(cheque.found, string.Join(" | ", boxes.Texts));
             Assert.Equal("2250.00", cheque.ChequeAmount);
             Assert.Equal("15.00", cheque.TotalQty);
+            Assert.Equal("Ram D'Souza / Shyam", cheque.ChequeFavourOf);
         }
     }
 }

@@ -28,6 +28,20 @@ namespace SocietyModule.Tests
             }
         }
 
+        // The internet check (DOpration.fnChkInternetConn) fails with the service down.
+        [Fact]
+        public void LoginRefusedWithTheServiceDown()
+        {
+            ServiceScript("stop");
+            using (MessageBoxes boxes = new MessageBoxes())
+                try
+                {
+                    Assert.NotEqual(DialogResult.OK, Login("demo@123").DialogResult);
+                    Assert.Contains(boxes.Texts, t => t.StartsWith("इंटरनेट संम्पर्क उपलब्ध नहीं हैं"));
+                }
+                finally { ServiceScript(""); }
+        }
+
         [Fact]
         public void LoginAcceptedThenStatusBarShowsSocietyAndCentre()
         {

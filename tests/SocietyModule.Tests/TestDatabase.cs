@@ -42,9 +42,9 @@ namespace SocietyModule.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"), Folder + "Schema.sql", true);
             File.Delete(Folder + CommonTasks.databaseName);
             File.Delete(Folder + CommonTasks.expdatabase);
-            StopService();
+            ServiceScript("stop");
             File.Delete(Service + "App_Data/store.db");
-            Process.Start("sh", Service + "start.sh").WaitForExit();
+            ServiceScript("");
             // Under the test host the web client puts System.Web's configuration in place of the program's: put it back.
             FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             object config = system.GetValue(null);
@@ -63,9 +63,10 @@ namespace SocietyModule.Tests
             return login;
         }
 
-        public static void StopService()
+        // Starts the service stand-in, or with "stop" stops it.
+        public static void ServiceScript(string arg)
         {
-            Process.Start("sh", Service + "start.sh stop").WaitForExit();
+            Process.Start("sh", Service + "start.sh " + arg).WaitForExit();
         }
 
         public Common Open()
@@ -75,7 +76,7 @@ namespace SocietyModule.Tests
 
         public void Dispose()
         {
-            StopService();
+            ServiceScript("stop");
             runLock.Dispose();
         }
 
