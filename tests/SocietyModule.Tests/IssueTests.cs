@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+using static SocietyModule.Tests.TestDatabase;
+
+namespace SocietyModule.Tests
+{
+    // Issue of paddy to a collection centre (SK, on NewIssueToSKPrev, which the menu opens for the seeded login), to a miller (then
+    // its weight after weighing) and to a buyer, driven as the menu opens the screens, on the service stand-in.
+    [Collection("db")]
+    public class IssueTests : IDisposable
+    {
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+        }
+
+        // Paddy bought first, so that the centre has paddy and bags to issue.
+        private void Bought(string weightColumn, string paddyType, string subType, string quintals, string bagId, string bags)
+        {
+            DataTable r = new DataTable("Society"), b = new DataTable("dtBags");
+            foreach (string c in new[] { "FarmerCode", "PaddyType", "SubPaddyType", weightColumn, "opration" }) r.Columns.Add(c);
+            r.Rows.Add("FC4102010199999", paddyType, subType, quintals, "1");
+            b.Columns.Add("BagID"); b.Columns.Add("Bags");
+            b.Rows.Add(bagId, bags);
+            service.setReceiptofPaddy_grid(r, "41020101", b);
+        }
+
+        // 0.40 quintal fills one 40 kg bag: an old one.
+        private void Dispatch(Form f, string doNumber, string weightBox)
+        {
+            f.Show();
+            Call(f, "btnNew_Click");
+            Field<TextBox>(f, "txtDOSearch").Text = doNumber;
+            Call(f, "btnDOSearch_Click");
+            if (f is NewIssueToMillerDynamicSubVariety)
+                Field<ComboBox>(f, "ddlPaddy").SelectedIndex = Field<ComboBox>(f, "cmbMillerRepName").SelectedIndex = 1;
+            Field<ComboBox>(f, "cmbHamali").SelectedIndex = 2;
+            Type(f, weightBox, "0.40");
+            Field<DataGridView>(f, "dataGridViewoldBags").Rows[0].Cells[1].Value = "1";
+            string[] truck = { "CG", "01", "AB", "1234" };
+            for (int i = 0; i < 4; i++) Field<TextBox>(f, "txtTruck" + (i + 1)).Text = truck[i];
+            Field<TextBox>(f, "txtTransporterName").Text = "Demo Transport";
+            Field<TextBox>(f, "txtTruckOwnerName").Text = "Demo Owner";
+            Field<TextBox>(f, "txtDriverName").Text = "Demo Driver";
+            Call(f, "btnSave_Click");
+            f.Close();
+        }
+
+        private string Saved()
+        {
+            string t = boxes.Texts.Find(m => m.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
+            Assert.True(t != null, string.Join(" | ", boxes.Texts));
+            return t.Split(':')[1].Trim().Split(' ')[0];
+        }
+
+        [Fact]
+        public void IssueToMillerIsSavedAndItsWeightAfterWeighingEntered()
+        {
+            Bought("PaddyMotaW", "1", "11", "10", "3", "25");
+            Dispatch(new NewIssueToMillerDynamicSubVariety(), "DO0101001", "txtMotaWt");
+            string issueNo = Saved();
+            boxes.Texts.Clear();
+
+            EditIssueToMiller edit = new EditIssueToMiller();
+            edit.Show();
+            Field<TextBox>(edit, "txtDOSearch").Text = issueNo.Substring(issueNo.Length - 5);
+            Call(edit, "btnTokenSearch_Click");
+            Assert.Equal("0.40", Field<TextBox>(edit, "txtIssuedPaddyMota").Text);
+            Field<TextBox>(edit, "txtIssuedPaddyMota").Text = "0.38";
+            Call(edit, "btnSave_Click");
+            edit.Close();
+            Assert.Equal(issueNo, Saved());
+            Assert.Equal(0.38, Convert.ToDouble(service.getSelectedMillerIssueNo("41020101", issueNo).Rows[0]["U_MotaWeight"]));
+        }
+
+        [Fact]
+        public void IssueToBuyerIsSaved()
+        {
+            Bought("PaddyPatlaW", "3", "31", "10", "3", "25");
+            Func<double> given = () => Convert.ToDouble(service.getSelecteBuyerdDeliveryOrderInsert("BDO0101001", "41020101").Rows[0]["HasGvnPadyPatlaW"]);
+            double before = given();
+            Dispatch(new NewIssueToBuyer(), "BDO0101001", "txtPatlaWt");
+            Saved();
+            Assert.Equal(before + 0.4, given(), 2);
+        }
+
+        const string TO = "TO0101001";
+        double Stock() { return Convert.ToDouble(service.getStockPCWsie("41020101").Rows[0]["Paddy_Mota_Mota"]); }
+        double Given() { return Convert.ToDouble(service.getSelectedTransportDeliveryOrderInsert(TO, "41020101", "01").Rows[0]["HasGvnPadyMotaW"]); }
+
+        // Fills the screen as a user does: New, the transport order searched, 20 quintals of mota in 50 new jute bags.
+        static NewIssueToSKPrev Fill(params string[] truck)
+        {
+            NewIssueToSKPrev form = new NewIssueToSKPrev();
+            form.Show();
+            Call(form, "btnNew_Click");
+            Field<TextBox>(form, "txtDOSearch").Text = TO;
+            Call(form, "btnDOSearch_Click");
+            Field<TextBox>(form, "txtMotaWt").Text = "20";
+            Call(form, "txtMotaWt_Leave");
+            Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "50";
+            Field<ComboBox>(form, "cmbHamali").SelectedItem = "ट्रांसपोर्टर द्वारा";
+            Field<RadioButton>(form, "rdSixTyreTruck").Checked = true;
+            for (int i = 0; i < truck.Length; i++) Field<TextBox>(form, "txtTruck" + (i + 1)).Text = truck[i];
+            Field<TextBox>(form, "txtTruckOwnerName").Text = "Owner";
+            Field<TextBox>(form, "txtDriverName").Text = "Driver";
+            return form;
+        }
+
+        [Fact]
+        public void IssueToSKAgainstTransportOrderIsSaved()
+        {
+            Bought("PaddyMotaW", "1", "11", "40", "1", "100");
+            double stock = Stock(), given = Given();
+            NewIssueToSKPrev form = Fill("CG", "01", "AB", "5678");
+            Assert.Equal("50", Field<TextBox>(form, "txtNewBags").Text);
+            Call(form, "btnSave_Click");
+            form.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
+            Assert.Equal(given + 20, Given());
+            Assert.Equal(stock - 20, Stock());
+        }
+
+        [Fact]
+        public void IssueToSKWithoutTruckNumberIsRefused()
+        {
+            Bought("PaddyMotaW", "1", "11", "40", "1", "100");
+            double stock = Stock();
+            NewIssueToSKPrev form = Fill();
+            Call(form, "btnSave_Click");
+            form.Close();
+            Assert.Contains("ट्रक नम्बर टाईप करें |", boxes.Texts);
+            Assert.Equal(stock, Stock());
+        }
+    }
+}
