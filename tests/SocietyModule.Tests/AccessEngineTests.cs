@@ -121,11 +121,11 @@ namespace SocietyModule.Tests
         [Fact]
         public void TopAndMid()
         {
-            Sql("insert into IssueToMiller (IssueNo, DONumber, opration) values ('ISS-2025-11-D100012', 'DAE1', 'Insert'), ('ISS-2025-11-D000011', 'DAE1', 'Insert')");
+            Sql("insert into IssueToMiller (IssueNo, DONumber, opration) values ('ISS-2025-11-D112345', 'DAE1', 'Insert'), ('ISS-2025-11-D000011', 'DAE1', 'Insert')");
             EditIssueToMiller f = new EditIssueToMiller();
             Field<TextBox>(f, "txtDONumber").Text = "DAE1";
-            Assert.False(f.chkisOldIssueNo(11));
-            Assert.True(f.chkisOldIssueNo(12));
+            Assert.False(f.chkisOldIssueNo(12344));
+            Assert.True(f.chkisOldIssueNo(12345));
         }
 
         [Fact]

@@ -47,7 +47,7 @@ namespace SocietyModule.Tests
         {
             SocietyModuleMDI mdi = Start();
             string status = Field<ToolStripStatusLabel>(mdi, "SLbl").Text;
-            Assert.Contains(GlobalValue.getSocFullname.Trim() + ", उपार्जन केन्द्र का नाम (कोड): " + GlobalValue.getPCNAME.Trim() + " (41020101)", status);
+            Assert.Contains("Demo Sewa Sahakari Samiti Maryadit, उपार्जन केन्द्र का नाम (कोड): Demo Upaarjan Kendra (41020101)", status);
             mdi.Dispose();
         }
 
