@@ -13,12 +13,7 @@ namespace SocietyModule.Tests
     [Collection("db")]
     public class AccessEngineTests
     {
-        private readonly DataAccess.Common common;
-
-        public AccessEngineTests(TestDatabase db)
-        {
-            common = db.Open();
-        }
+        private readonly DataAccess.Common common = Open();
 
         private DataTable Select(string sql)
         {

@@ -10,13 +10,7 @@ namespace SocietyModule.Tests
     public class BagsAndBonusTests : IDisposable
     {
         private readonly MessageBoxes boxes = new MessageBoxes();
-        private readonly TestDatabase db;
         private readonly DateTime lastDate = CommonTasks.lastDateOfProcurement;
-
-        public BagsAndBonusTests(TestDatabase db)
-        {
-            this.db = db;
-        }
 
         public void Dispose()
         {
@@ -60,7 +54,7 @@ namespace SocietyModule.Tests
             Field<TextBox>(f, "txtEndChequeNo").Text = "100050";
             Call(f, "btnSave_Click");
             f.Close();
-            Data.ChequeRolls roll = new Data.ChequeRolls(db.Open()) { ChequeRollID = id };
+            Data.ChequeRolls roll = new Data.ChequeRolls(Open()) { ChequeRollID = id };
             roll.select();
             Assert.True(roll.found, string.Join(" | ", boxes.Texts));
             Assert.Equal(new[] { "A", "100001", "100050" }, new[] { roll.RollActive, roll.CurrentChequeNo, roll.EndChequeNo });
@@ -84,7 +78,7 @@ namespace SocietyModule.Tests
             Assert.Equal("Ram D'Souza / Shyam", Field<ComboBox>(f, "cmbFarmerFHName").Text);
             Call(f, "btnPrintBonusCheque_Click");
             f.Close();
-            Data.BonusCheques cheque = new Data.BonusCheques(db.Open()) { ChequeId = "BC4102010100001", FarmerCode = "FCB0001" };
+            Data.BonusCheques cheque = new Data.BonusCheques(Open()) { ChequeId = "BC4102010100001", FarmerCode = "FCB0001" };
             cheque.select();
             Assert.True(cheque.found, string.Join(" | ", boxes.Texts));
             Assert.Equal("2250.00", cheque.ChequeAmount);

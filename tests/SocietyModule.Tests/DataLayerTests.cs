@@ -1,28 +1,25 @@
+using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
+using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
+    // The data layer (DataAccess, through Data classes) and the Data helpers.
     [Collection("db")]
     public class DataLayerTests
     {
-        private readonly TestDatabase db;
-
-        public DataLayerTests(TestDatabase db)
-        {
-            this.db = db;
-        }
-
         [Fact]
         public void BlockIsSavedAndFoundByPositionalParameters()
         {
-            Data.Blocks block = new Data.Blocks(db.Open());
+            Data.Blocks block = new Data.Blocks(Open());
             block.ID = "1"; block.District_ID = "D9"; block.SubDivision_ID = "S1"; block.Block_ID = "B1";
             block.Block_Name = "धमतरी"; block.Block_Name_En = "Dhamtari's"; block.Tahsil_ID = "T1";
             Assert.Equal(1, block.insert());
 
-            Data.Blocks found = new Data.Blocks(db.Open());
+            Data.Blocks found = new Data.Blocks(Open());
             found.District_ID = "D9";
             found.select();
             Assert.True(found.found);
@@ -33,7 +30,7 @@ namespace SocietyModule.Tests
         [Fact]
         public void SharedConnectionReopensAfterClose()
         {
-            DataAccess.Common common = db.Open();
+            DataAccess.Common common = Open();
             Data.Blocks block = new Data.Blocks(common);
             common.CloseConnection();
             Assert.NotNull(block.selectAll());
@@ -44,6 +41,39 @@ namespace SocietyModule.Tests
         public void GetNumberReadsEmptyAndBadTextAsZero()
         {
             Assert.Equal(new[] { 12.5, 0, 0 }, new[] { "12.5", "", "abc" }.Select(DataAccess.Common.getNumber));
+        }
+
+        [Theory]
+        [InlineData(0, "Rupees Zero Only")]
+        [InlineData(1250.75, "Rupees One Thousand Two Hundred Fifty and Seventy Five Paise Only")]
+        [InlineData(1523405, "Rupees Fifteen Lakh Twenty Three Thousand Four Hundred Five Only")]
+        [InlineData(20000000.5, "Rupees Two Crore and Fifty Paise Only")]
+        public void AmountIsWrittenInIndianWords(double amount, string words)
+        {
+            Assert.Equal(words, new Data.NumberToEnglish().changeCurrencyToWords(amount));
+        }
+
+        // Whether each filter lets the key through: OnlyNumcheck, Numcheck, OnlyChar, OnlyCharAndNumcheck, ...WithForwadSlash.
+        [Theory]
+        [InlineData('5', true, true, false, true, true)]
+        [InlineData('a', false, false, true, true, true)]
+        [InlineData('.', false, true, false, false, false)]
+        [InlineData('/', false, false, false, false, true)]
+        [InlineData('\b', true, true, true, true, true)]
+        public void KeyFiltersRefuseOtherKeys(char key, bool onlyNum, bool num, bool onlyChar, bool charNum, bool charNumSlash)
+        {
+            Assert.Equal(onlyNum, Passes(Data.NumChkClass.OnlyNumcheck, key));
+            Assert.Equal(num, Passes(Data.NumChkClass.Numcheck, key));
+            Assert.Equal(onlyChar, Passes(Data.NumChkClass.OnlyChar, key));
+            Assert.Equal(charNum, Passes(Data.NumChkClass.OnlyCharAndNumcheck, key));
+            Assert.Equal(charNumSlash, Passes(Data.NumChkClass.OnlyCharAndNumcheckWithForwadSlash, key));
+        }
+
+        private static bool Passes(Action<KeyPressEventArgs> filter, char key)
+        {
+            KeyPressEventArgs e = new KeyPressEventArgs(key);
+            filter(e);
+            return !e.Handled;
         }
     }
 }

@@ -10,15 +10,13 @@ namespace SocietyModule.Tests
     public class FarmerTests : IDisposable
     {
         private readonly MessageBoxes boxes = new MessageBoxes();
-        private readonly DataAccess.Common common;
+        private readonly DataAccess.Common common = Open();
         private const string Saved = "किसान की प्रविष्टि सुरक्षित हो गई है";
-
         private readonly DateTime[] dates = { CommonTasks.FarmerPanjiyanValidDate, CommonTasks.NewPanjiyanValidDate, CommonTasks.lastDateOfProcurement };
 
-        public FarmerTests(TestDatabase db)
+        public FarmerTests()
         {
             CommonTasks.FarmerPanjiyanValidDate = CommonTasks.NewPanjiyanValidDate = CommonTasks.lastDateOfProcurement = DateTime.Today.AddDays(30);
-            common = db.Open();
             if (new Data.FarmerReg(common).select(" FarmerCode='FC4102010100091'").Tables[0].Rows.Count > 0) return;
             Sql("insert into Society_Details (Society_Id, vulocation, vlocation, vlocationname, RakbaofPaddy, District_Id) values ('410201', '1001', '1001', 'Demo Gram', 100, '41')");
             Sql("insert into Caste (CasteCode, CasteName, SubCaste, SubCasteCode) values ('01', 'सामान्य', 'सामान्य', '0101')");

@@ -69,7 +69,7 @@ namespace SocietyModule.Tests
             Process.Start("sh", Service + "start.sh " + arg).WaitForExit();
         }
 
-        public Common Open()
+        public static Common Open()
         {
             return new Common(DataAccess.DbType.Oledb);
         }
