@@ -6,15 +6,49 @@ using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
-    // The new-receipt screens, driven as the main menu opens them, on the service stand-in (stubs/SocietyService).
+    // The receipt, edit and payment screens, driven as the main menu opens them, on receipts kept by the service stand-in.
     [Collection("db")]
     public class ReceiptTests : IDisposable
     {
         private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
+        private readonly DataTable made = new DataTable("Society");
 
+        public ReceiptTests()
+        {
+            made.Columns.Add("ReceiveNo");
+        }
+
+        // The receipts made for the edit and payment screens are taken off the service again, so that the farmer's limits stay as seeded.
         public void Dispose()
         {
             boxes.Dispose();
+            if (made.Rows.Count > 0)
+                ws.setReceiptDeleted_VillageWise(made, GlobalValue.getPCID, null);
+        }
+
+        // A receipt of 10 qtl mota paddy in 25 new jute bags for the seeded farmer and token, sent as the new-receipt screen sends it.
+        private string Receipt()
+        {
+            DataTable dt = new DataTable("Society");
+            foreach (string c in ("FarmerCode FarmerName TokenNo DateOfReceipt PaddyType SubPaddyType PaddyMotaW PaddyPatlaW PaddySarnaW PaddyMotaRs PaddyPatlaRs PaddySarnaRs " +
+                "BagsMota BagsPatla BagsSarna TotalAmount AmountAgainCredit NetPayment NewBags OldBags userid opration TaulPatrakNo ModeOfPayment VlocationCode " +
+                "Moisture_MotaW Moisture_PatlaW Moisture_SarnaW DMR_CASH_AMT DMR_LOAN_AMT LoanSociety LoanJilaSahakariBank").Split(' '))
+                dt.Columns.Add(c);
+            dt.Rows.Add("FC4102010100001", "Ramesh Kumar", "TK41020101252600001", DateTime.Today.ToString("dd/MM/yyyy"), "1", "11", "10.00", "0", "0", "23690.00", "0", "0",
+                "25", "0", "0", "23690.00", "0", "23690.00", "25", "0", "", "1", "T" + DateTime.Now.Ticks, "ONLINEPAYMENT", "1001",
+                "15", "0", "0", "0", "0", "0", "0");
+            DataTable bags = new DataTable("dtBags");
+            foreach (string c in "BagType QtyBags BagID stknew stkcolumnName PrevBags".Split(' '))
+                bags.Columns.Add(c);
+            bags.Rows.Add("New Jute", "25", "1", "5000", "GunnyBagsJute", "0");
+            DataTable village = new DataTable("SocVillage");
+            foreach (string c in "TokenNo VillageID EnterQty".Split(' '))
+                village.Columns.Add(c);
+            village.Rows.Add("TK41020101252600001", "1001", "10.00");
+            string no = ws.setReceiptofPaddy_grid_VillageWise(dt, GlobalValue.getPCID, bags, village);
+            made.Rows.Add(no);
+            return no;
         }
 
         private static NewReceiptOfPaddyDynamicBags TokenReceipt(string token, string quintals)
@@ -38,12 +72,11 @@ namespace SocietyModule.Tests
         [Fact]
         public void TokenReceiptIsSavedWithBagsAtMspRate()
         {
-            SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
-            Func<double> usedJute = () => Convert.ToDouble(service.getSocietyBagsTypeUsed("41020101").Select("BagID = '1'")[0]["UsedBags"]);
+            Func<double> usedJute = () => Convert.ToDouble(ws.getSocietyBagsTypeUsed("41020101").Select("BagID = '1'")[0]["UsedBags"]);
             double before = usedJute();
             TokenReceipt("00001", "10").Close();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
-            DataRow saved = service.getSelectedFarmerReceiptInsert("FC4102010100001", "41020101").Rows[0];
+            DataRow saved = ws.getSelectedFarmerReceiptInsert("FC4102010100001", "41020101").Rows[0];
             Assert.Equal(10.0, Convert.ToDouble(saved["PaddyMotaW"]));
             Assert.Equal(10 * 2369.0, Convert.ToDouble(saved["PaddyMotaRs"]));
             Assert.Equal(before + 25, usedJute());
@@ -73,6 +106,43 @@ namespace SocietyModule.Tests
             Call(f, "btnSave_Click");
             f.Close();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
+        }
+
+        [Fact]
+        public void OnlinePaymentIsMadeForAReceipt()
+        {
+            string no = Receipt();
+            PrintChequeForReceiptOfPaddy form = new PrintChequeForReceiptOfPaddy();
+            form.Show();
+            Call(form, "btnTokenDataPrapt_Click");
+            Field<ComboBox>(form, "cmbReceiptNo").SelectedValue = no;
+            Call(form, "cmbReceiptNo_SelectionChangeCommitted");
+            Assert.Equal("23690.00", Field<TextBox>(form, "txtChequeAmount").Text);
+            Call(form, "btnBankScroll_Click");
+            form.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित"));
+            Assert.Equal("CHEQUEISSUED", ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0]["FStatus"]);
+        }
+
+        [Fact]
+        public void EditChangesTheWeightOfAReceipt()
+        {
+            string no = Receipt();
+            EditOfReceiptOfPaddyDynamicBags form = new EditOfReceiptOfPaddyDynamicBags();
+            form.paramEditOrParchee = 2;
+            form.Show();
+            Field<TextBox>(form, "txtTokenSearch").Text = no.Substring(no.Length - 5);
+            Call(form, "btnTokenSearch_Click");
+            Assert.Equal("10.00", Field<TextBox>(form, "txtPaddyMota").Text);
+            Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
+            Call(form, "txtPaddyMota_Leave");
+            Field<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;
+            Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
+            Call(form, "btnSaveEdit_Click");
+            form.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
+            DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
+            Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
         }
     }
 }
