@@ -143,8 +143,7 @@ namespace System.Data.OleDb
                 }
                 else if (s[0] == '\'' && s.Length > 1)
                 {
-                    if (Up(Prev(i)) == "LIKE") t[i] = s.Replace('*', '%');
-                    else if (ContextType(i, valueColumn) == 'D') t[i] = Literal(s);
+                    if (ContextType(i, valueColumn) == 'D') t[i] = Literal(s);
                     else if (s == "''" && ContextType(i, valueColumn) == 'N') t[i] = "NULL";
                 }
                 else if (renamed.ContainsKey(s) && Next(i) < t.Count && t[Next(i)] == "(") t[i] = renamed[s];
