@@ -69,6 +69,7 @@ namespace Data
             dtctrl = new DateControl(comnObj);
             wbImp = new webImportdata();
             amtObj = new AmtVerifyStatus(comnObj);
+            inisoc = new IniDistSociety();
         }
 
         private void ProgressCallBackEncrypt(int min, int max, int value)
