@@ -94,7 +94,7 @@ namespace SocietyModule
         frmReceviefromSKDiff skDiff = null;
         DOCancellationFormOld docanObj = null;
         TOCancellationForm tocanObj = null;
-        NewIssueToMillerDynamicGatePass frmIssuedToMillerNew = null;
+        NewIssueToMillerDynamicGatePassSubVariety frmIssuedToMillerNew = null;
         NewIssueToMillerDynamicSubVariety frmIssuedToMillerNewPrev = null;
         NewIssueToBuyer frmIssuedToBuyer = null;
         EditIssueToMiller frmEditIssueToMiller = null;
@@ -362,7 +362,7 @@ namespace SocietyModule
             // the older dynamic form.
             if (GlobalValue.getGatePassPageAllow.Equals("0"))
             {
-                frmIssuedToMillerNew = ShowOrActiveForm(frmIssuedToMillerNew, typeof(NewIssueToMillerDynamicGatePass)) as NewIssueToMillerDynamicGatePass;
+                frmIssuedToMillerNew = ShowOrActiveForm(frmIssuedToMillerNew, typeof(NewIssueToMillerDynamicGatePassSubVariety)) as NewIssueToMillerDynamicGatePassSubVariety;
             }
             else
             {

@@ -96,7 +96,8 @@ INSERT INTO TransportOrder VALUES ('TO0101001', '41020101', '41020101', '4102010
 -- Gate passes for a truck: to a mill against a DO (Kind MILL) or to an SK against a transport order (Kind SK), DONumber the order.
 CREATE TABLE GatePass (TempGatePassID TEXT, GatePassID TEXT, PC_ID TEXT, Kind TEXT, DONumber TEXT, TruckNo TEXT, DriverName TEXT, GatePassDate TEXT);
 INSERT INTO GatePass VALUES ('GP0101001', 'GP/2526/1', '41020101', 'MILL', 'DO0101001', 'CG01AB1234', 'Demo Driver', date('now','localtime')),
-  ('GP0101002', 'GP/2526/2', '41020101', 'SK', 'TO0101001', 'CG01AB5678', 'Doosra Driver', date('now','localtime'));
+  ('GP0101002', 'GP/2526/2', '41020101', 'SK', 'TO0101001', 'CG01AB5678', 'Doosra Driver', date('now','localtime')),
+  ('GP0101003', 'GP/2526/3', '41020101', 'MILL', 'DO0101001', 'CG01AB1234', 'Demo Driver', date('now','localtime'));
 CREATE TABLE SWCGodown (Godown_ID TEXT, GodownName TEXT, District_ID TEXT);
 INSERT INTO SWCGodown VALUES ('G0001', 'Demo SWC Godown', '01');
 CREATE TABLE PDSShop (Shop_ID TEXT, AgencyName TEXT, PC_ID TEXT);

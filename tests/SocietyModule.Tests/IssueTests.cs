@@ -78,6 +78,49 @@ namespace SocietyModule.Tests
             Assert.Equal(0.38, Convert.ToDouble(service.getSelectedMillerIssueNo("41020101", issueNo).Rows[0]["U_MotaWeight"]));
         }
 
+        // With the PC's GatepassPage '0' the menu opens the gate-pass issue screen: an issue on each open gate pass, the
+        // stock panel down by both; a weight over the stock is refused.
+        [Fact]
+        public void IssuesToMillerOnGatePassesAreSaved()
+        {
+            Bought("PaddyMotaW", "1", "11", "10", "3", "25");
+            string page = GlobalValue._GatepassPage;
+            GlobalValue._GatepassPage = "0";
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            try
+            {
+                mdi.Show();
+                Call(mdi, "btnRefresh_Click");
+                double stock = Convert.ToDouble(Field<TextBox>(mdi, "txtMotaPaddy").Text);
+                foreach (string gatePass in new[] { "GP0101001", "GP0101003" })
+                {
+                    Call(mdi, "फटकToolStripMenuItem_Click");
+                    Form f = Field<Form>(mdi, "frmIssuedToMillerNew");
+                    Call(f, "btnNew_Click");
+                    Field<ComboBox>(f, "cmbReceiptNo").SelectedValue = gatePass;
+                    Call(f, "cmbReceiptNo_SelectionChangeCommitted");
+                    Field<ComboBox>(f, "ddlPaddy").SelectedIndex = Field<ComboBox>(f, "cmbMillerRepName").SelectedIndex = 1;
+                    Field<ComboBox>(f, "cmbHamali").SelectedIndex = 2;
+                    Type(f, "txtMotaWt", "4000");
+                    Assert.Contains("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", boxes.Texts);
+                    Type(f, "txtMotaWt", "0.40");
+                    Field<DataGridView>(f, "dataGridViewoldBags").Rows[0].Cells[1].Value = "1";
+                    Field<TextBox>(f, "txtTransporterName").Text = "Demo Transport";
+                    Field<TextBox>(f, "txtTruckOwnerName").Text = "Demo Owner";
+                    Call(f, "btnSave_Click");
+                    Assert.StartsWith("IM", Saved());
+                    boxes.Texts.Clear();
+                }
+                Call(mdi, "btnRefresh_Click");
+                Assert.Equal(stock - 0.8, Convert.ToDouble(Field<TextBox>(mdi, "txtMotaPaddy").Text), 2);
+            }
+            finally
+            {
+                GlobalValue._GatepassPage = page;
+                mdi.Dispose();
+            }
+        }
+
         [Fact]
         public void IssueToBuyerIsSaved()
         {
