@@ -108,3 +108,8 @@ INSERT INTO Stg (Commodity_ID, SQty) VALUES ('01',0), ('02',0), ('03',0), ('27',
 INSERT INTO MSP_Bonus (SNO, PaddyType, M_S_P, Bonus, opration) VALUES ('01','Mota',2369,0,'Insert'), ('02','Patla',2389,0,'Insert'), ('03','Sarna',2389,0,'Insert');
 INSERT INTO Initial (PC_Id, PC_NAME, SocietyCode, SocietyName, SocietyFullName, District_ID, District_Name, VersionNo, ApproxPurchaseQty, AveragePaddy, AvgPaddyMaize, MaizePurchase, MarketPurchase, AadharPurchase, SupervisorName, SupervisorMobileNo, ManagerName) VALUES ('41020101', 'Demo Upaarjan Kendra', '410201', 'Demo Sewa Sahakari Samiti', 'Demo Sewa Sahakari Samiti Maryadit', '01', 'Demo District', '2526.1', 5000, '21', '0', 'NO', 'NO', 'NO', 'Demo Supervisor', '9000000001', 'Demo Manager');
 INSERT INTO PaddyMaster (PaddyType, PaddyName, PaddySubVarietyName) VALUES ('1','मोटा','मोटा'), ('2','मोटा','महामाया'), ('3','पतला','पतला'), ('4','पतला','एच.एम.टी.'), ('5','पतला','आई. आर. 36'), ('6','सरना','सरना');
+-- The places the gunny-bag screens list, with the state service's codes: the district's DMO godown, collection centre, purchase centre and the mill of its DO.
+INSERT INTO DMOGodowns (GodownID, GodownName, DistrictID) VALUES ('G0101', 'Demo DMO Godown', '01');
+INSERT INTO SangrahanKendra (SangraKndraCode, SangraKndrName, District_ID) VALUES ('SK0101', 'Demo Sangrahan Kendra', '01');
+INSERT INTO PurchaseCenter (PurchaseCEnter_Id, PurchaseCenter_Name, Society_Code) VALUES ('41020101', 'Demo Upaarjan Kendra', '410201');
+INSERT INTO Mill (Mill_ID, Mill_Name, District_ID) VALUES ('M0001', 'Demo Rice Mill', '01');

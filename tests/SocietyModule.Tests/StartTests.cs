@@ -97,7 +97,6 @@ namespace SocietyModule.Tests
         public void IssueSentIsShownByTheServiceReportPage()
         {
             SocietyModuleMDI mdi = Start();
-            Sql("INSERT INTO DMOGodowns (GodownID, GodownName) VALUES ('G1', 'Godown 1')");
             GunnyBagsIssueFormCopy issue = new GunnyBagsIssueFormCopy();
             Field<TextBox>(issue, "txtNewBags").Text = "250";
             using (MessageBoxes boxes = new MessageBoxes())
@@ -108,7 +107,7 @@ namespace SocietyModule.Tests
             Call(mdi, "पवतपरटकरToolStripMenuItem3_Click");
             DataTable page = (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
             DataRow row = page.Rows[page.Rows.Count - 1];
-            Assert.Equal("G1", row["ToWhereToIssue"]);
+            Assert.Equal("G0101", row["ToWhereToIssue"]);
             Assert.Equal("250", row["BagNew"]);
             mdi.Dispose();
         }
