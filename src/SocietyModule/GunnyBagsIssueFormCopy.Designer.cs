@@ -96,7 +96,8 @@ namespace SocietyModule
             this.cmbBagsType.Size = new System.Drawing.Size(200, 21);
             this.cmbBagsType.TabIndex = 3;
             this.cmbBagsType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBagsType.Items.AddRange(new object[] { "JUTEBAGS", "JUTEBAGSOLD", "HDPEBAGS", "PDSBAGS", "MILLERBAGS" });
+            this.cmbBagsType.DisplayMember = "BagNameHindi";
+            this.cmbBagsType.ValueMember = "BagID";
             // 
             // label5
             // 

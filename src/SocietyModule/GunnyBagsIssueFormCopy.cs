@@ -28,6 +28,7 @@ namespace SocietyModule
             InitializeComponent();
             for (int i = 0; i < places.GetLength(0); i++)
                 cmbToWhereType.Items.Add(places[i, 1]);
+            cmbBagsType.DataSource = new SocietyWebReference.SocietyService().getSocietyBagsTypeEmpty(GlobalValue.getPCID);
             cmbToWhereType.SelectedIndex = cmbBagsType.SelectedIndex = 0;
             if (millerTitle != null)
             {
@@ -35,7 +36,7 @@ namespace SocietyModule
                 cmbToWhereType.SelectedIndex = 3;
                 toWhereType = "6";
                 cmbToWhereType.Enabled = cmbBagsType.Enabled = txtOldBags.Enabled = false;
-                cmbBagsType.Text = "JUTEBAGS";
+                cmbBagsType.SelectedValue = "1";
             }
         }
 
@@ -84,7 +85,7 @@ namespace SocietyModule
                 chkCommon.MsgInternetConnectivity();
                 return;
             }
-            object[] values = { "", dtpIssueDate.Value.ToString("dd/MM/yyyy"), newBags.ToString(), oldBags.ToString(), (newBags + oldBags).ToString(), toWhereType, cmbToWhere.SelectedValue.ToString(), cmbBagsType.Text, txtTruckNo.Text.Trim(), GlobalValue.getPCID, DateTime.Now.ToString(), "Insert", GlobalValue.getSocietyID, GlobalValue.getDISTID, "", "", CommonTasks.kms, txtDMNumber.Text.Trim() };
+            object[] values = { "", dtpIssueDate.Value.ToString("dd/MM/yyyy"), newBags.ToString(), oldBags.ToString(), (newBags + oldBags).ToString(), toWhereType, cmbToWhere.SelectedValue.ToString(), cmbBagsType.SelectedValue.ToString(), txtTruckNo.Text.Trim(), GlobalValue.getPCID, DateTime.Now.ToString(), "Insert", GlobalValue.getSocietyID, GlobalValue.getDISTID, "", "", CommonTasks.kms, txtDMNumber.Text.Trim() };
             DataTable dt = new DataTable("Society");
             foreach (string c in cols)
                 dt.Columns.Add(c);

@@ -24,12 +24,16 @@ namespace SocietyModule.Tests
             Call(f, combo + "_SelectionChangeCommitted");
         }
 
+        private static double EmptyJute()
+        {
+            return Convert.ToDouble(new SocietyWebReference.SocietyService().getSocietyBagsTypeEmpty("41020101").Select("BagID = '1'")[0]["EmptyBags"]);
+        }
+
+        // Received, then nothing is left to receive: a second fetch shows the service's message.
         [Fact]
         public void GunnyBagsFromDmoGodownRaiseTheStock()
         {
-            SocietyWebReference.SocietyService service = new SocietyWebReference.SocietyService();
-            Func<double> jute = () => Convert.ToDouble(service.getSocietyBagsTypeEmpty("41020101").Select("BagID = '1'")[0]["EmptyBags"]);
-            double before = jute();
+            double before = EmptyJute();
             GunnyBagsReceiptFormCenter f = new GunnyBagsReceiptFormCenter();
             f.Show();
             Call(f, "btnGunnyRecv_Click");
@@ -38,9 +42,27 @@ namespace SocietyModule.Tests
             Field<TextBox>(f, "txtDamageBags").Text = "20";
             Call(f, "txtNewBags_Leave");
             Call(f, "btnSave_Click");
+            Call(f, "btnGunnyRecv_Click");
             f.Close();
             Assert.Contains(boxes.Texts, t => t.Contains("GB0101001  सफलतापूर्वक सुरक्षित हो चुका है"));
-            Assert.Equal(before + 480, jute());
+            Assert.Equal("प्राप्ति हेतु कोई बारदाना शेष नहीं है", boxes.Texts[boxes.Texts.Count - 1]);
+            Assert.Equal(before + 480, EmptyJute());
+        }
+
+        // Issued from the bag kinds the service lists, to a collection centre of the database's masters.
+        [Fact]
+        public void GunnyBagsIssuedToACollectionCentreLowerTheStock()
+        {
+            double before = EmptyJute();
+            GunnyBagsIssueFormCopy f = new GunnyBagsIssueFormCopy();
+            f.Show();
+            Field<ComboBox>(f, "cmbToWhereType").SelectedIndex = 1;
+            Assert.Equal("SK0101", Field<ComboBox>(f, "cmbToWhere").SelectedValue);
+            Field<TextBox>(f, "txtNewBags").Text = "100";
+            Call(f, "btnSave_Click");
+            f.Close();
+            Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित"));
+            Assert.Equal(before - 100, EmptyJute());
         }
 
         [Fact]

@@ -403,9 +403,12 @@ public class SocietyService : WebService
     [WebMethod, SoapDocumentMethod(P + "/getGunnyBagsRecv", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getGunnyBagsRecv(string PC_ID)
     {
-        return Failed("SELECT IFNULL((SELECT r.opration FROM GunnyBagsReceipt r WHERE r.PC_ID = g.PurchaseCenter AND r.GReceiptNo = g.GReceiptNo), g.opration) AS opration, " +
+        var t = Store.Query("SELECT IFNULL((SELECT r.opration FROM GunnyBagsReceipt r WHERE r.PC_ID = g.PurchaseCenter AND r.GReceiptNo = g.GReceiptNo), g.opration) AS opration, " +
             "g.*, g.Truck_no AS TruckNo, b.BagNameHindi AS BagTypeName, p.VersionNo FROM GunnyBagsRecv g JOIN PCLogin p ON p.PC_ID = g.PurchaseCenter " +
             "LEFT JOIN BagType b ON b.PC_ID = g.PurchaseCenter AND b.BagID = g.BagsType WHERE g.PurchaseCenter = @0", PC_ID);
+        // Nothing left to receive (as the screen filters it): FAILED with the message the screen shows.
+        return Reply(t.Select("opration = 'INSERT' AND DMNumber <> 'SEEPAGEBAGS' AND fromWhereType <> '7'").Length > 0 ? t : t.Clone(),
+            "FAILED", "प्राप्ति हेतु कोई बारदाना शेष नहीं है");
     }
 
     [WebMethod, SoapDocumentMethod(P + "/getGunnyBagsIssue", RequestNamespace = P, ResponseNamespace = P)]
