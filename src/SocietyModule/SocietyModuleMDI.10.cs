@@ -218,7 +218,7 @@ namespace SocietyModule
 
         private void toolStripMenuItem58_Click(object sender, EventArgs e)
         {
-            openReport("FARMERVILLAGERPT");
+            openReport("FARMERACKNOWLEDGEMENT");
         }
 
         private void कसनकसचजसनअपनजमनरगहअधयमदलगईहToolStripMenuItem_Click(object sender, EventArgs e)

@@ -16,13 +16,21 @@ const string receipts = "SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 ORDER BY 
     sk = "SELECT * FROM IssueToSK WHERE PC_ID = @0 ORDER BY IssueNo",
     bagsIn = "SELECT * FROM GunnyBagsReceipt WHERE PC_ID = @0 ORDER BY GReceiptNo",
     bagsOut = "SELECT * FROM GunnyBagsIssue WHERE PC_ID = @0 ORDER BY IssueNo",
-    paid = "SELECT * FROM ReceiptPayment WHERE PC_ID = @0";
+    paid = "SELECT * FROM ReceiptPayment WHERE PC_ID = @0",
+    issued = "IFNULL(SUM(CAST(i.P_{0}Weight AS REAL)), 0) AS Issued{0}, IFNULL(SUM(CAST(i.P_{0}Bags AS INTEGER)), 0) AS Issued{0}Bags",
+    // Purchase beside the paddy issued to mills and collection centres (SK), by variety: in all ({0} empty) or a row a day ({0} "Date,").
+    supply = "SELECT {0} COUNT(Receipt) AS Receipts, TOTAL(Mota) AS Mota, TOTAL(Patla) AS Patla, TOTAL(Sarna) AS Sarna, SUM(CAST(NewBags AS INTEGER)) AS NewBags, " +
+        "SUM(CAST(OldBags AS INTEGER)) AS OldBags, TOTAL(MillMota) AS MillMota, TOTAL(MillPatla) AS MillPatla, TOTAL(MillSarna) AS MillSarna, TOTAL(SKMota) AS SKMota, " +
+        "TOTAL(SKPatla) AS SKPatla, TOTAL(SKSarna) AS SKSarna FROM (SELECT date(DateOfReceipt) AS Date, ReceiveNo AS Receipt, PaddyMotaW AS Mota, PaddyPatlaW AS Patla, " +
+        "PaddySarnaW AS Sarna, NewBags, OldBags, 0 AS MillMota, 0 AS MillPatla, 0 AS MillSarna, 0 AS SKMota, 0 AS SKPatla, 0 AS SKSarna FROM ReceiptOfPaddy WHERE PC_ID = @0 " +
+        "UNION ALL SELECT date(DateOfIssue), NULL, 0, 0, 0, 0, 0, P_MotaWeight, P_PatlaWeight, P_SarnaWeight, 0, 0, 0 FROM IssueToMiller WHERE PC_ID = @0 " +
+        "UNION ALL SELECT date(DateOfIssue), NULL, 0, 0, 0, 0, 0, 0, 0, 0, P_MotaWeight, P_PatlaWeight, P_SarnaWeight FROM IssueToSK WHERE PC_ID = @0) {1}";
 
 static readonly Dictionary<string, string> reports = new Dictionary<string, string> {
     { "ROP_PAWATI", receipts }, { "ROPCurrent", receipts }, { "FARMER_PAWATI", receipts },
-    { "AAJTAKDHANKHARIDIREPORT", string.Format(purchase, "", "ReceiptOfPaddy", "") },
+    { "AAJTAKDHANKHARIDIREPORT", string.Format(supply, "", "") },
     { "PURCHASING_REPORT", string.Format(purchase, "date(DateOfReceipt) AS DateOfReceipt,", "ReceiptOfPaddy", "GROUP BY date(DateOfReceipt)") },
-    { "TODAYPURCHASINGSUMMARY", string.Format(purchase, "", "ReceiptOfPaddy", "AND date(DateOfReceipt) = @1") },
+    { "TODAYPURCHASINGSUMMARY", string.Format(supply, "Date,", "GROUP BY Date ORDER BY Date") },
     { "ROP_PAWATI_BEEJ", "SELECT * FROM ReceiptOfPaddyBeej WHERE PC_ID = @0 ORDER BY ReceiveNo" },
     { "PURCHASING_REPORT_BEEJ", string.Format(purchase, "date(DateOfReceipt) AS DateOfReceipt,", "ReceiptOfPaddyBeej", "GROUP BY date(DateOfReceipt)") },
     { "BEEJNIGAMFARMER", "SELECT * FROM Farmer WHERE PC_ID = @0 AND BeejNigam = '1'" },
@@ -38,10 +46,13 @@ static readonly Dictionary<string, string> reports = new Dictionary<string, stri
     { "BARDANAWISEPURCHASE", "SELECT t.BagID, t.BagNameHindi, t.BagType, " + string.Join(", ", new[] { "ReceiptOfPaddy", "IssueToMiller", "IssueToSK", "IssueToBuyer" }
         .Select(d => string.Format(bags, d))) + " FROM BagType t WHERE t.PC_ID = @0 ORDER BY t.BagID" },
     { "SKANTARYUKTKARWAHI", "SELECT * FROM Karwaih WHERE ID = @0 AND Kind = 'ANTARYUKT'" },
+    { "FARMERACKNOWLEDGEMENT", "SELECT a.DocNo, a.SavedAt, a.FarmerCode, f.FarmerName, f.Father_HusbandName, f.vlocationname, f.RakbaOfPaddy FROM FarmerAcknowledgement a " +
+        "LEFT JOIN Farmer f ON f.FarmerCode = a.FarmerCode WHERE a.PC_ID = @0 ORDER BY a.DocNo" },
     { "FARMERVILLAGERPT", "SELECT VLocationCode, vlocationname, COUNT(*) AS Farmers, SUM(CAST(RakbaOfPaddy AS REAL)) AS RakbaOfPaddy FROM Farmer WHERE PC_ID = @0 GROUP BY VLocationCode" },
     { "BRANCHWISEFARMERREPORT", "SELECT BankName, IFSCCode, COUNT(*) AS Farmers FROM Farmer WHERE PC_ID = @0 GROUP BY BankName, IFSCCode" },
     { "LoanDetails", "SELECT FarmerCode, FarmerName, LoanSociety, LoanJilaSahakariBank, DMR_LOAN_AccountNo FROM Farmer WHERE PC_ID = @0" },
-    { "DOREPORT", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 ORDER BY DODate" },
+    { "DOREPORT", "SELECT d.*, " + string.Join(", ", new[] { "Mota", "Patla", "Sarna" }.Select(v => string.Format(issued, v))) +
+        " FROM DeliveryOrder d LEFT JOIN IssueToMiller i ON i.DONumber = d.DO_ID AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @0 GROUP BY d.DO_ID ORDER BY d.DODate" },
     { "DOREPORT_BUYER", "SELECT * FROM BuyerDO WHERE PC_ID = @0 ORDER BY DODate" },
     { "DOCANCELRPT", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
     { "DOCANCEL_PAWATI", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },

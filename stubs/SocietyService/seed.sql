@@ -116,7 +116,7 @@ CREATE TABLE ReceiptOfPaddy (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT, FarmerCod
   PaddyType TEXT, SubPaddyType TEXT, PaddyMotaW TEXT, PaddyPatlaW TEXT, PaddySarnaW TEXT, NewBags TEXT, OldBags TEXT, opration TEXT);
 CREATE TABLE ReceiptOfPaddyBeej AS SELECT * FROM ReceiptOfPaddy;
 CREATE TABLE ReceiptOfPaddyVillage (PC_ID TEXT, SavedAt TEXT, ReceiveNo TEXT, TokenNo TEXT, VillageID TEXT, EnterQty TEXT);
-CREATE TABLE IssueToMiller (PC_ID TEXT, SavedAt TEXT, IssueNo TEXT, DONumber TEXT, TempGatePassID TEXT, P_MotaBags TEXT, P_MotaWeight TEXT,
+CREATE TABLE IssueToMiller (PC_ID TEXT, SavedAt TEXT, IssueNo TEXT, DateOfIssue TEXT, DONumber TEXT, TempGatePassID TEXT, P_MotaBags TEXT, P_MotaWeight TEXT,
   P_PatlaBags TEXT, P_PatlaWeight TEXT, P_SarnaBags TEXT, P_SarnaWeight TEXT, NewBags TEXT, OldBags TEXT);
 CREATE TABLE IssueToSK AS SELECT * FROM IssueToMiller;
 CREATE TABLE IssueToBuyer AS SELECT * FROM IssueToMiller;

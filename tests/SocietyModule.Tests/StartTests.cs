@@ -70,6 +70,44 @@ namespace SocietyModule.Tests
             mdi.Dispose();
         }
 
+        // Paddy bought and issued today to the mill on the DO and to the centre on the TO, and a consent letter: the pages of
+        // the DO report, the date-wise and to-date purchase-supply summaries and the consent letters show them.
+        [Fact]
+        public void FiguresSentAreShownByTheirMenusReportPages()
+        {
+            SocietyModuleMDI mdi = Start();
+            SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
+            Func<string, DataTable> page = handler =>
+            {
+                Call(mdi, handler);
+                return (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
+            };
+            string doReport = "डओकवरदधपरदयधनकसथतToolStripMenuItem1_Click", daily = "summaryReportToolStripMenuItem_Click", total = "totalSummaryReportToolStripMenuItem_Click";
+            (string page, string column, double sent)[] figures = { (doReport, "IssuedMota", 0.4), (doReport, "IssuedMotaBags", 1), (daily, "Mota", 10),
+                (daily, "MillMota", 0.4), (daily, "SKMota", 2), (total, "Mota", 10), (total, "MillMota", 0.4), (total, "SKMota", 2) };
+            Func<double[]> read = () => Array.ConvertAll(figures, f => { DataTable t = page(f.page); return t.Rows.Count == 0 ? 0 : Convert.ToDouble(t.Rows[t.Rows.Count - 1][f.column]); });
+            double[] before = read();
+            string today = DateTime.Today.ToString("dd/MM/yyyy");
+            ws.setReceiptofPaddy_grid(Table("FarmerCode DateOfReceipt PaddyMotaW NewBags", "FC4102010199999", today, "10", "25"), "41020101", null);
+            ws.setIssuetoMiller_Soc_new_Grid(Table("DONumber DateOfIssue P_MotaWeight P_MotaBags", "DO0101001", today, "0.40", "1"), "41020101", null);
+            ws.setIssuetoSangrahanKendra_soc_Grid(Table("DONumber DateOfIssue P_MotaWeight P_MotaBags", "TO0101001", today, "2", "5"), "41020101", null);
+            ws.setFarmerAcknowledgement(Table("FarmerCode", "FC4102010100002"), "41020101");
+            double[] after = read();
+            for (int i = 0; i < figures.Length; i++)
+                Assert.True(Math.Abs(before[i] + figures[i].sent - after[i]) < 0.001, figures[i].page + " " + figures[i].column + ": " + after[i]);
+            Assert.Equal("Sita Bai", page("toolStripMenuItem58_Click").Select("FarmerCode = 'FC4102010100002'")[0]["FarmerName"]);
+            mdi.Dispose();
+        }
+
+        // One row of a table as the screens send it.
+        static DataTable Table(string columns, params string[] values)
+        {
+            DataTable t = new DataTable("Society");
+            foreach (string c in columns.Split(' ')) t.Columns.Add(c);
+            t.Rows.Add(values);
+            return t;
+        }
+
         [Fact]
         public void EveryMenuItemVisibleAtStartOpensWithoutException()
         {
