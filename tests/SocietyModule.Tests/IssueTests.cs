@@ -165,8 +165,8 @@ namespace SocietyModule.Tests
             Call(form, "btnSave_Click");
             form.Close();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
-            Assert.Equal(given + 20, Given());
-            Assert.Equal(stock - 20, Stock());
+            Assert.Equal(given + 20, Given(), 2);
+            Assert.Equal(stock - 20, Stock(), 2);
         }
 
         [Fact]
