@@ -6,13 +6,14 @@ using DataAccess;
 namespace SocietyModule
 {
     /// <summary>
-    /// धान आवक संशोधन / टोकन निरस्त करें: an open token (not yet used for a receipt) gets new
-    /// quantities and date, or is cancelled. Either change is sent to the service (FarmerTokenUpdate).
+    /// धान आवक संशोधन / टोकन निरस्त करें: an open token of today (not yet used for a receipt), as the service
+    /// lists them, gets new quantities and date, or is cancelled. Either change is sent to the service (FarmerTokenUpdate).
     /// </summary>
     public partial class EditPaddyToken : Form
     {
         DbClass db = new DbClass(new Common(DataAccess.DbType.Oledb));
         Data.DOpration chkCommon = new Data.DOpration();
+        SocietyModule.SocietyWebReference.SocietyService socService = new SocietyModule.SocietyWebReference.SocietyService();
         DataTable dtToken;
 
         public EditPaddyToken()
@@ -22,12 +23,16 @@ namespace SocietyModule
 
         private void EditPaddyToken_Load(object sender, EventArgs e)
         {
-            db.DbParameters.Clear();
-            db.Query = "SELECT FarmerToken.TokenNo, FarmerToken.TokenDate, FarmerToken.FarmerCode, FarmerReg.FarmerName, FarmerToken.PaddyMW, FarmerToken.PaddyPW, FarmerToken.PaddySW FROM FarmerToken LEFT JOIN FarmerReg ON FarmerToken.FarmerCode = FarmerReg.FarmerCode WHERE FarmerToken.operation <> 'Deleted' AND FarmerToken.Locked <> '1' ORDER BY FarmerToken.TokenNo";
-            DataSet ds = db.SelectinDataSet();
-            dtToken = ds == null ? null : ds.Tables[0];
+            dtToken = new DataTable();
+            try
+            {
+                dtToken = socService.getSelectedTokenForEdit(GlobalValue.getPCID, DateTime.Today.ToString("MM/dd/yyyy"));
+            }
+            catch (Exception)
+            {
+            }
             cmbTokenNo.DisplayMember = cmbTokenNo.ValueMember = "TokenNo";
-            cmbTokenNo.DataSource = dtToken;
+            cmbTokenNo.DataSource = dtToken.Rows.Count > 0 && dtToken.Rows[0]["FStatus"].ToString().Equals("SUCCESS") ? dtToken : null;
         }
 
         private void cmbTokenNo_SelectedIndexChanged(object sender, EventArgs e)

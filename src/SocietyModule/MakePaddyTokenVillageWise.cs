@@ -6,43 +6,56 @@ using DataAccess;
 namespace SocietyModule
 {
     /// <summary>
-    /// धान आवक टोकन बनाएँ: a token for a farmer of a chosen village to bring paddy on a date. The token
-    /// is sent to the service (FarmerToken), which returns its number, and kept in FarmerToken.
+    /// धान आवक टोकन बनाएँ: a token for a farmer, found at the state by his code, to bring paddy from one of his
+    /// villages on a date. The token and its village rows are sent to the service (FarmerTokenVillageWise), which
+    /// returns its number, and kept in FarmerToken.
     /// </summary>
     public partial class MakePaddyTokenVillageWise : Form
     {
         DbClass db = new DbClass(new Common(DataAccess.DbType.Oledb));
         Data.DOpration chkCommon = new Data.DOpration();
+        SocietyModule.SocietyWebReference.SocietyService socService = new SocietyModule.SocietyWebReference.SocietyService();
+        // The code of the farmer the service found; null until then, so a code typed after the search is not taken.
+        string farmerCode;
 
         public MakePaddyTokenVillageWise()
         {
             InitializeComponent();
         }
 
-        private DataTable select(string query, params string[] values)
+        private void btnFarmerSearch_Click(object sender, EventArgs e)
         {
-            db.DbParameters.Clear();
-            foreach (string v in values)
-                db.DbParameters.Add("?", v);
-            db.Query = query;
-            DataSet ds = db.SelectinDataSet();
-            return ds == null ? null : ds.Tables[0];
-        }
-
-        private void MakePaddyTokenVillageWise_Load(object sender, EventArgs e)
-        {
-            cmbVillage.DisplayMember = "VLocationName";
-            cmbVillage.ValueMember = "VLocationCode";
-            cmbVillage.DataSource = select("SELECT VLocationCode, VLocationName FROM VLocation ORDER BY VLocationName");
-        }
-
-        private void cmbVillage_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (cmbVillage.SelectedValue == null)
+            farmerCode = null;
+            lblFarmerName.Text = "";
+            cmbVillage.DataSource = null;
+            if (!chkCommon.fnChkInternetConn())
+            {
+                chkCommon.MsgInternetConnectivity();
                 return;
-            cmbFarmer.DisplayMember = "FarmerName";
-            cmbFarmer.ValueMember = "FarmerCode";
-            cmbFarmer.DataSource = select("SELECT FarmerCode, FarmerName FROM FarmerReg WHERE VLocationCode = ? ORDER BY FarmerName", cmbVillage.SelectedValue.ToString());
+            }
+            DataTable dtFarmer = new DataTable(), dtVillage = new DataTable();
+            try
+            {
+                dtFarmer = socService.getSelectedFarmerRegInsert(txtFarmerCode.Text, GlobalValue.getPCID);
+                dtVillage = socService.getSelectedFarmerTokenVillageWise(txtFarmerCode.Text);
+            }
+            catch (Exception)
+            {
+            }
+            if (dtFarmer.Rows.Count == 0 || dtVillage.Rows.Count == 0)
+                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर");
+            else if (!dtFarmer.Rows[0]["FStatus"].ToString().Equals("SUCCESS"))
+                MessageBox.Show(dtFarmer.Rows[0]["MSG"].ToString(), "सोसायटी सॉफ्टवेयर");
+            else if (!dtVillage.Rows[0]["FStatus"].ToString().Equals("SUCCESS"))
+                MessageBox.Show(dtVillage.Rows[0]["MSG"].ToString(), "सोसायटी सॉफ्टवेयर");
+            else
+            {
+                farmerCode = dtFarmer.Rows[0]["FarmerCode"].ToString();
+                lblFarmerName.Text = dtFarmer.Rows[0]["FarmerName"] + " / " + dtFarmer.Rows[0]["Father_HusbandName"];
+                cmbVillage.DisplayMember = "VillageName";
+                cmbVillage.ValueMember = "VillageID";
+                cmbVillage.DataSource = dtVillage;
+            }
         }
 
         private void txtQty_KeyPress(object sender, KeyPressEventArgs e)
@@ -53,7 +66,7 @@ namespace SocietyModule
         private void btnSave_Click(object sender, EventArgs e)
         {
             double mota = Common.getNumber(txtMota.Text), patla = Common.getNumber(txtPatla.Text), sarna = Common.getNumber(txtSarna.Text);
-            if (cmbFarmer.SelectedValue == null)
+            if (txtFarmerCode.Text != farmerCode)
             {
                 MessageBox.Show("किसान चुनें ।", "सोसायटी सॉफ्टवेयर");
                 return;
@@ -76,11 +89,20 @@ namespace SocietyModule
             DataTable dt = new DataTable("Society");
             foreach (string c in new string[] { "TokenNo", "TokenDate", "FarmerCode", "VLocationCode", "PaddyMW", "PaddyPW", "PaddySW", "PC_ID", "Locked", "operation", "Datetimestamp" })
                 dt.Columns.Add(c);
-            dt.Rows.Add("", dtpTokenDate.Value.ToString("dd/MM/yyyy"), cmbFarmer.SelectedValue.ToString(), cmbVillage.SelectedValue.ToString(), mota.ToString(), patla.ToString(), sarna.ToString(), GlobalValue.getPCID, "0", "Insert", DateTime.Now.ToString());
+            dt.Rows.Add("", dtpTokenDate.Value.ToString("dd/MM/yyyy"), farmerCode, cmbVillage.SelectedValue.ToString(), mota.ToString(), patla.ToString(), sarna.ToString(), GlobalValue.getPCID, "0", "Insert", DateTime.Now.ToString());
+            // The village rows the receipt screens read back: one a kind of paddy (1 mota, 3 patla, 6 sarna) with its quantity.
+            DataTable dtVillage = new DataTable("SocVillage");
+            foreach (string c in new string[] { "VillageID", "VillageName", "PaddyType", "TokenQty" })
+                dtVillage.Columns.Add(c);
+            double[] qty = { mota, patla, sarna };
+            string[] type = { "1", "3", "6" };
+            for (int i = 0; i < 3; i++)
+                if (qty[i] > 0)
+                    dtVillage.Rows.Add(cmbVillage.SelectedValue.ToString(), cmbVillage.Text, type[i], qty[i].ToString());
             string tokenNo = string.Empty;
             try
             {
-                tokenNo = chkCommon.SelectedwebdbExport("FarmerToken", dt, null);
+                tokenNo = chkCommon.SelectedwebdbExport("FarmerTokenVillageWise", dt, dtVillage);
             }
             catch (Exception)
             {

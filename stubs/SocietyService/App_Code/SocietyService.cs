@@ -480,7 +480,7 @@ public class SocietyService : WebService
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenVillageWise", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenVillageWise(string FarmerCode)
     {
-        return Get("SELECT v.* FROM FarmerTokenVillage v JOIN FarmerToken t ON t.TokenNo = v.TokenNo WHERE t.FarmerCode = @0", FarmerCode);
+        return Get("SELECT VLocationCode AS VillageID, vlocationname AS VillageName FROM Farmer WHERE FarmerCode = @0", FarmerCode);
     }
 
     const string villageRows = "SELECT v.TokenNo, v.VillageID, v.VillageName, v.PaddyType, v.TokenQty, (SELECT IFNULL(SUM(CAST(r.EnterQty AS REAL)), 0) " +
@@ -619,7 +619,13 @@ public class SocietyService : WebService
     }
 
     [WebMethod, SoapDocumentMethod(Q + "/getSelectedTokenForEdit", RequestNamespace = Q, ResponseNamespace = Q)]
-    public DataTable getSelectedTokenForEdit(string PC_ID, string tokendate) { return Get("SELECT * FROM FarmerToken WHERE PC_ID = @0 AND date(TokenDate) = date(@1)", PC_ID, tokendate); }
+    public DataTable getSelectedTokenForEdit(string PC_ID, string tokendate)
+    {
+        // The open tokens of the day (MM/dd/yyyy): not cancelled, no receipt made on them.
+        return Get("SELECT t.*, f.FarmerName FROM FarmerToken t LEFT JOIN Farmer f ON f.FarmerCode = t.FarmerCode WHERE t.PC_ID = @0 AND date(t.TokenDate) = @1 " +
+            "AND IFNULL(t.operation, '') <> 'Deleted' AND t.TokenNo NOT IN (SELECT IFNULL(TokenNo, '') FROM ReceiptOfPaddy)",
+            PC_ID, DateTime.ParseExact(tokendate, "MM/dd/yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd"));
+    }
 
     [WebMethod, SoapDocumentMethod(Q + "/setFarmerTokenUpdate", RequestNamespace = Q, ResponseNamespace = Q)]
     public string setFarmerTokenUpdate(DataTable dt, string PC_ID) { return Change("FarmerToken", "TokenNo", PC_ID, dt, null, null); }

@@ -1,0 +1,54 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+using static SocietyModule.Tests.TestDatabase;
+
+namespace SocietyModule.Tests
+{
+    // The paddy arrival token screens, on the farmers and tokens the service stand-in holds.
+    [Collection("db")]
+    public class TokenTests : IDisposable
+    {
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+        }
+
+        [Fact]
+        public void TokenIsMadeForAFarmerFoundByHisCode()
+        {
+            MakePaddyTokenVillageWise f = new MakePaddyTokenVillageWise();
+            f.Show();
+            Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100002";
+            Call(f, "btnFarmerSearch_Click");
+            Field<TextBox>(f, "txtPatla").Text = "10";
+            Call(f, "btnSave_Click");
+            f.Close();
+            string no = ws.getSelectedFarmerTokenInsert("FC4102010100002", GlobalValue.getPCID).Select("", "TokenNo DESC")[0]["TokenNo"].ToString();
+            DataRow village = ws.getSelectedFarmerTokenVillageWiseReceipt(no).Rows[0];
+            Assert.Equal("1002 3 10", village["VillageID"] + " " + village["PaddyType"] + " " + village["TokenQty"]);
+        }
+
+        [Fact]
+        public void TokenOfTodayGetsNewQuantity()
+        {
+            DataTable dt = new DataTable("Society");
+            foreach (string c in "TokenDate FarmerCode PaddyMW PaddyPW PaddySW operation".Split(' '))
+                dt.Columns.Add(c);
+            dt.Rows.Add(DateTime.Today.ToString("dd/MM/yyyy"), "FC4102010100003", "0", "5", "0", "Insert");
+            string no = ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, null);
+            EditPaddyToken f = new EditPaddyToken();
+            f.Show();
+            Field<ComboBox>(f, "cmbTokenNo").SelectedValue = no;
+            Assert.Equal("5", Field<TextBox>(f, "txtPatla").Text);
+            Field<TextBox>(f, "txtPatla").Text = "7";
+            Call(f, "btnSave_Click");
+            f.Close();
+            Assert.Equal("7", ws.getSelectedFarmerTokenWiseUpdate(no, GlobalValue.getPCID).Rows[0]["PaddyPW"]);
+        }
+    }
+}
