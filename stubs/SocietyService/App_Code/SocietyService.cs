@@ -623,7 +623,7 @@ public class SocietyService : WebService
     {
         // The open tokens of the day (MM/dd/yyyy): not cancelled, no receipt made on them.
         return Get("SELECT t.*, f.FarmerName FROM FarmerToken t LEFT JOIN Farmer f ON f.FarmerCode = t.FarmerCode WHERE t.PC_ID = @0 AND date(t.TokenDate) = @1 " +
-            "AND IFNULL(t.operation, '') <> 'Deleted' AND t.TokenNo NOT IN (SELECT IFNULL(TokenNo, '') FROM ReceiptOfPaddy)",
+            "AND IFNULL(t.operation, '') <> 'Deleted' AND t.TokenNo NOT IN (SELECT IFNULL(TokenNo, '') FROM ReceiptOfPaddy) ORDER BY t.TokenNo",
             PC_ID, DateTime.ParseExact(tokendate, "MM/dd/yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd"));
     }
 
