@@ -23,13 +23,14 @@ namespace SocietyModule.Tests
         {
             MakePaddyTokenVillageWise f = new MakePaddyTokenVillageWise();
             f.Show();
-            Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100002";
+            Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100003";
             Call(f, "btnFarmerSearch_Click");
             Field<TextBox>(f, "txtPatla").Text = "10";
             Call(f, "btnSave_Click");
             f.Close();
-            string no = ws.getSelectedFarmerTokenInsert("FC4102010100002", GlobalValue.getPCID).Select("", "TokenNo DESC")[0]["TokenNo"].ToString();
-            DataRow village = ws.getSelectedFarmerTokenVillageWiseReceipt(no).Rows[0];
+            string saved = boxes.Texts.Find(t => t.Contains("सफलतापूर्वक सुरक्षित"));
+            Assert.True(saved != null, string.Join(" | ", boxes.Texts));
+            DataRow village = ws.getSelectedFarmerTokenVillageWiseReceipt(saved.Split(':')[1].Trim().Split(' ')[0]).Rows[0];
             Assert.Equal("1002 3 10", village["VillageID"] + " " + village["PaddyType"] + " " + village["TokenQty"]);
         }
 
