@@ -124,25 +124,51 @@ namespace SocietyModule.Tests
             Assert.Equal("CHEQUEISSUED", ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0]["FStatus"]);
         }
 
+        // धान प्राप्ति में संशोधन as the main menu opens it for the login's TokenPage ("0": the village-wise screen), the
+        // receipt fetched by its last five digits as a user types them and clicks जानकारी प्राप्त करें.
+        private static Form EditFromMenu(SocietyModuleMDI mdi, string tokenPage, string no)
+        {
+            GlobalValue._TokenPage = tokenPage;
+            Call(mdi, "धनपरपतमसशधनToolStripMenuItem_Click");
+            Form form = Field<Form>(mdi, tokenPage == "0" ? "frmEditROPDynamicBagsCurrent" : "frmEditROPDynamicBags");
+            Assert.False(Field<TextBox>(form, "txtTokenSearch").ReadOnly);
+            Field<TextBox>(form, "txtTokenSearch").Text = no.Substring(no.Length - 5);
+            Field<Button>(form, "btnTokenSearch").PerformClick();
+            return form;
+        }
+
         [Fact]
         public void EditChangesTheWeightOfAReceipt()
         {
             string no = Receipt();
-            EditOfReceiptOfPaddyDynamicBags form = new EditOfReceiptOfPaddyDynamicBags();
-            form.paramEditOrParchee = 2;
-            form.Show();
-            Field<TextBox>(form, "txtTokenSearch").Text = no.Substring(no.Length - 5);
-            Call(form, "btnTokenSearch_Click");
-            Assert.Equal("10.00", Field<TextBox>(form, "txtPaddyMota").Text);
-            Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
-            Call(form, "txtPaddyMota_Leave");
-            Field<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;
-            Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
-            Call(form, "btnSaveEdit_Click");
-            form.Close();
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            mdi.Show();
+            try
+            {
+                Form form = EditFromMenu(mdi, "0", no);
+                Assert.Equal("10.00", Field<TextBox>(form, "txtPaddyMota").Text);
+                Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
+                Call(form, "txtPaddyMota_Leave");
+                Field<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;
+                Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
+                Call(form, "btnSaveEdit_Click");
+            }
+            finally { GlobalValue._TokenPage = "YES"; mdi.Dispose(); }
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
             Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
+        }
+
+        [Fact]
+        public void ReceiptIsCancelledOnTheEditScreen()
+        {
+            string no = Receipt();
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            mdi.Show();
+            Call(EditFromMenu(mdi, "YES", no), "btnDelete_Click");
+            mdi.Dispose();
+            Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक हटा दिया गया"));
+            Assert.Equal("NOTFOUND", ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0]["FStatus"]);
         }
     }
 }
