@@ -154,6 +154,12 @@ namespace SocietyModule.Tests
             Field<TextBox>(f, "txtFCodeSearch").Text = "FC4102010100001";
             Call(f, "btnFarmerSearch_Click");
             Assert.Equal("Ramesh Kumar", Field<TextBox>(f, "txtFarmerName").Text);
+            // 'Paddy sold so far' is the paddy of his receipts.
+            double sold = 0;
+            foreach (System.Data.DataRow r in new SocietyWebReference.SocietyService().getSelectedFarmerReceiptInsert("FC4102010100001", "41020101").Rows)
+                foreach (string w in new[] { "PaddyMotaW", "PaddyPatlaW", "PaddySarnaW" })
+                    sold += r.Table.Columns.Contains(w) ? Convert.ToDouble(r[w]) : 0;
+            Assert.Equal(sold.ToString("0.00"), Field<TextBox>(f, "txtTotalPaddySold").Text);
             Field<CheckBox>(f, "checkBox1").Checked = true;
             Call(f, "btnSave1_Click");
             f.Close();

@@ -23,6 +23,9 @@ namespace SocietyModule.Tests
         {
             MakePaddyTokenVillageWise f = new MakePaddyTokenVillageWise();
             f.Show();
+            Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100004";
+            Call(f, "btnFarmerSearch_Click");
+            Assert.Equal("No record found", boxes.Texts[boxes.Texts.Count - 1]);
             Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100003";
             Call(f, "btnFarmerSearch_Click");
             Field<TextBox>(f, "txtPatla").Text = "10";
@@ -41,15 +44,23 @@ namespace SocietyModule.Tests
             foreach (string c in "TokenDate FarmerCode PaddyMW PaddyPW PaddySW operation".Split(' '))
                 dt.Columns.Add(c);
             dt.Rows.Add(DateTime.Today.ToString("dd/MM/yyyy"), "FC4102010100003", "0", "5", "0", "Insert");
-            string no = ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, null);
+            DataTable village = new DataTable("SocVillage");
+            foreach (string c in "VillageID VillageName PaddyType TokenQty".Split(' '))
+                village.Columns.Add(c);
+            village.Rows.Add("1002", "Doosra Gram", "3", "5");
+            string no = ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, village);
             EditPaddyToken f = new EditPaddyToken();
             f.Show();
             Field<ComboBox>(f, "cmbTokenNo").SelectedValue = no;
             Assert.Equal("5", Field<TextBox>(f, "txtPatla").Text);
+            Field<TextBox>(f, "txtMota").Text = "2";
             Field<TextBox>(f, "txtPatla").Text = "7";
             Call(f, "btnSave_Click");
             f.Close();
             Assert.Equal("7", ws.getSelectedFarmerTokenWiseUpdate(no, GlobalValue.getPCID).Rows[0]["PaddyPW"]);
+            // The token's village rows follow: one a kind, with the new quantities.
+            DataTable rows = ws.getSelectedFarmerTokenVillageWiseReceipt(no);
+            Assert.Equal("1002 1 2, 1002 3 7", string.Join(", ", Array.ConvertAll(rows.Select("", "PaddyType"), r => r["VillageID"] + " " + r["PaddyType"] + " " + r["TokenQty"])));
         }
     }
 }

@@ -439,7 +439,7 @@ public class SocietyService : WebService
     }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerRegInsert", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSelectedFarmerRegInsert(string FarmerCode, string PC_ID) { return Get("SELECT * FROM Farmer WHERE FarmerCode = @0", FarmerCode); }
+    public DataTable getSelectedFarmerRegInsert(string FarmerCode, string PC_ID) { return Get("SELECT * FROM Farmer WHERE FarmerCode = @0 AND IFNULL(Deleted, '') <> '1'", FarmerCode); }
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerRegInsert_ROP", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerRegInsert_ROP(string FarmerCode, string PC_ID) { return Failed("SELECT * FROM Farmer WHERE FarmerCode = @0", FarmerCode); }
@@ -447,8 +447,13 @@ public class SocietyService : WebService
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerRegInsertforACK", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerRegInsertforACK(string FarmerCode, string PC_ID)
     {
-        return Acknowledged(FarmerCode) ? Reply(new DataTable("Farmer"), "FAILED", "किसान का सहमति पत्र पहले ही प्रविष्ट हो चुका है")
-            : Failed("SELECT * FROM Farmer WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID);
+        if (Acknowledged(FarmerCode)) return Reply(new DataTable("Farmer"), "FAILED", "किसान का सहमति पत्र पहले ही प्रविष्ट हो चुका है");
+        // DhanQty: the quintals he has sold so far (his receipts; the cancelled ones are no longer among them).
+        var t = Failed("SELECT * FROM Farmer WHERE FarmerCode = @0 AND PC_ID = @1", FarmerCode, PC_ID);
+        if (t.Columns.Contains("DhanQty"))
+            foreach (DataRow r in t.Rows)
+                r["DhanQty"] = Store.Text(new[] { "PaddyMotaW", "PaddyPatlaW", "PaddySarnaW" }.Sum(w => Total(receipts, w, "FarmerCode = @0", FarmerCode)));
+        return t;
     }
 
     /// <summary>A farmer whose consent not to sell paddy is entered (setFarmerAcknowledgement) gets no new token.</summary>
@@ -483,7 +488,7 @@ public class SocietyService : WebService
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenVillageWise", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenVillageWise(string FarmerCode)
     {
-        return Get("SELECT VLocationCode AS VillageID, vlocationname AS VillageName FROM Farmer WHERE FarmerCode = @0", FarmerCode);
+        return Get("SELECT VLocationCode AS VillageID, vlocationname AS VillageName FROM Farmer WHERE FarmerCode = @0 AND IFNULL(Deleted, '') <> '1'", FarmerCode);
     }
 
     const string villageRows = "SELECT v.TokenNo, v.VillageID, v.VillageName, v.PaddyType, v.TokenQty, (SELECT IFNULL(SUM(CAST(r.EnterQty AS REAL)), 0) " +
@@ -631,7 +636,16 @@ public class SocietyService : WebService
     }
 
     [WebMethod, SoapDocumentMethod(Q + "/setFarmerTokenUpdate", RequestNamespace = Q, ResponseNamespace = Q)]
-    public string setFarmerTokenUpdate(DataTable dt, string PC_ID) { return Change("FarmerToken", "TokenNo", PC_ID, dt, null, null); }
+    public string setFarmerTokenUpdate(DataTable dt, string PC_ID)
+    {
+        // The token's village rows follow the quantities sent: in its village, one a kind (1 mota, 3 patla, 6 sarna), none for a kind set to 0.
+        var v = Store.Query("SELECT VillageID, VillageName, '' AS PaddyType, '' AS TokenQty FROM FarmerTokenVillage WHERE TokenNo = @0 LIMIT 1", First(dt, "TokenNo"));
+        var rows = v.Rows.Count == 0 ? null : v.Clone();
+        string[] kinds = { "1", "3", "6" }, qty = { "PaddyMW", "PaddyPW", "PaddySW" };
+        for (int i = 0; rows != null && i < 3; i++)
+            if (Dec(dt.Rows[0], qty[i]) > 0) rows.Rows.Add(v.Rows[0][0], v.Rows[0][1], kinds[i], First(dt, qty[i]));
+        return Change("FarmerToken", "TokenNo", PC_ID, dt, null, rows);
+    }
 
     [WebMethod, SoapDocumentMethod(Q + "/getStatusofPrevROPPusti", RequestNamespace = Q, ResponseNamespace = Q)]
     public DataTable getStatusofPrevROPPusti(string PC_ID) { return Pending("ROPPUSTI", PC_ID, "FALSE", "TRUE"); }
