@@ -16,7 +16,10 @@ const string receipts = "SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 ORDER BY 
     sk = "SELECT * FROM IssueToSK WHERE PC_ID = @0 ORDER BY IssueNo",
     bagsIn = "SELECT * FROM GunnyBagsReceipt WHERE PC_ID = @0 ORDER BY GReceiptNo",
     bagsOut = "SELECT * FROM GunnyBagsIssue WHERE PC_ID = @0 ORDER BY IssueNo",
-    paid = "SELECT * FROM ReceiptPayment WHERE PC_ID = @0",
+    // Each online payment with its receipt's farmer, account and amount (NetPayment).
+    paid = "SELECT p.ReceiveNo, p.ChequeIssued, date(r.DateOfReceipt) AS DateOfReceipt, r.FarmerCode, f.FarmerName, f.AccountNo, f.BankName, f.IFSCCode, " +
+        "r.NetPayment FROM ReceiptPayment p JOIN ReceiptOfPaddy r ON r.ReceiveNo = p.ReceiveNo AND r.PC_ID = p.PC_ID LEFT JOIN Farmer f ON f.FarmerCode = r.FarmerCode " +
+        "WHERE p.PC_ID = @0 ORDER BY p.ReceiveNo",
     issued = "IFNULL(SUM(CAST(i.P_{0}Weight AS REAL)), 0) AS Issued{0}, IFNULL(SUM(CAST(i.P_{0}Bags AS INTEGER)), 0) AS Issued{0}Bags",
     // Purchase beside the paddy issued to mills and collection centres (SK), by variety: in all ({0} empty) or a row a day ({0} "Date,").
     supply = "SELECT {0} COUNT(Receipt) AS Receipts, TOTAL(Mota) AS Mota, TOTAL(Patla) AS Patla, TOTAL(Sarna) AS Sarna, SUM(CAST(NewBags AS INTEGER)) AS NewBags, " +
@@ -56,12 +59,22 @@ static readonly Dictionary<string, string> reports = new Dictionary<string, stri
     { "DOREPORT_BUYER", "SELECT * FROM BuyerDO WHERE PC_ID = @0 ORDER BY DODate" },
     { "DOCANCELRPT", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
     { "DOCANCEL_PAWATI", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
-    { "TOREPORTDETAILS", "SELECT * FROM TransportOrder WHERE PC_ID = @0 ORDER BY TODate" },
-    { "IM_REPORT", miller }, { "IM_BEFOREWTPAWATI", miller }, { "IM_AFTERWTPAWATI", miller },
-    { "SK_PAWATI", sk }, { "SK_REPORT", sk }, { "SKMILANREPORT", sk }, { "SKMILANBAGSREPORT", sk }, { "SKMILANANTARYUKTREPORT", sk }, { "SKNOTRECEIVED", sk }, { "SKFULLRETURN", sk },
+    { "TOREPORTDETAILS", "SELECT d.*, " + string.Join(", ", new[] { "Mota", "Patla", "Sarna" }.Select(v => string.Format(issued, v))) +
+        " FROM TransportOrder d LEFT JOIN IssueToSK i ON i.DONumber = d.TO_ID AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @0 GROUP BY d.TO_ID ORDER BY d.TODate" },
+    { "IM_REPORT", miller }, { "IM_BEFOREWTPAWATI", miller },
+    // Weighed issues: the after-weighing save (setIssuetoMiller_Soc_Update_AfterWeight22) sends opration 2 and the U_ weights.
+    { "IM_AFTERWTPAWATI", "SELECT IssueNo, DateOfIssue, DONumber, U_MotaWeight, U_PatlaWeight, U_SarnaWeight, * FROM IssueToMiller WHERE PC_ID = @0 AND opration = '2' ORDER BY IssueNo" },
+    { "SK_PAWATI", sk }, { "SK_REPORT", sk }, { "SKMILANREPORT", sk }, { "SKMILANANTARYUKTREPORT", sk }, { "SKNOTRECEIVED", sk },
+    // A row per SK issue and bag kind of its bag rows (IssueToSKBags).
+    { "SKMILANBAGSREPORT", "SELECT i.IssueNo, i.DateOfIssue, i.DONumber, i.P_MotaWeight, i.P_PatlaWeight, i.P_SarnaWeight, i.NewBags, i.OldBags, b.BagID, " +
+        "t.BagNameHindi, t.BagType, IFNULL(SUM(CAST(b.Bags AS INTEGER)), 0) AS Bags FROM IssueToSK i LEFT JOIN IssueToSKBags b ON b.IssueNo = i.IssueNo AND b.PC_ID = i.PC_ID " +
+        "LEFT JOIN BagType t ON t.BagID = b.BagID AND t.PC_ID = i.PC_ID WHERE i.PC_ID = @0 GROUP BY i.IssueNo, b.BagID ORDER BY i.IssueNo, b.BagID" },
+    // The SK return screen (frmReceviefromSKReturn) keeps its returns in the program's own IssuetoSKHistory and sends none: its columns, no rows.
+    { "SKFULLRETURN", "SELECT " + string.Join(", ", ("Issueno DONumber PaddyType R_PaddyMotaW R_PaddyPatlaW R_PaddySarnaW R_BagsMota R_BagsPatla R_BagsSarna R_NewBags " +
+        "R_HDPEBags R_JuteBags R_JuteBagsOld R_PDSBags DateTimeStamp").Split(' ').Select(c => "NULL AS " + c)) + " WHERE 0" },
     { "BARDANARECVRPT", bagsIn }, { "GB_RECVPAWATI", bagsIn },
     { "AMANAK_PAWATI", "SELECT * FROM GunnyBagsRecv WHERE PurchaseCenter = @0 ORDER BY IssueNo" },
-    { "BARDANAISSRPT", bagsOut }, { "GB_ISSUEPAWATI", bagsOut }, { "BARDANAISSUEDMO", bagsOut },
+    { "BARDANAISSRPT", bagsOut }, { "GB_ISSUEPAWATI", bagsOut }, { "BARDANAISSUEDMO", "SELECT * FROM GunnyBagsIssue WHERE PC_ID = @0 AND ToWhereType = '1' ORDER BY IssueNo" },
     { "FARMERPAYMENTISSUED", paid }, { "BANKMILANREPORT", paid },
     { "FARMERPAYMENTNOTISSUED", "SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 AND ReceiveNo NOT IN (SELECT ReceiveNo FROM ReceiptPayment WHERE PC_ID = @0)" },
 };

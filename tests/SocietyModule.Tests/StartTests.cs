@@ -99,6 +99,48 @@ namespace SocietyModule.Tests
             mdi.Dispose();
         }
 
+        // A paid receipt, an issue to the centre with 15 new jute bags, two mill issues (one weighed), gunny issues to the
+        // DMO godown and to the centre: each page lists its own rows, with the figures sent, and no others.
+        [Fact]
+        public void IssuesPaymentsAndBagsSentAreShownByTheirMenusReportPages()
+        {
+            SocietyModuleMDI mdi = Start();
+            SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
+            Func<string, DataTable> page = handler =>
+            {
+                Call(mdi, handler);
+                return (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
+            };
+            string to = "toolStripMenuItem28_Click", today = DateTime.Today.ToString("dd/MM/yyyy");
+            Func<string, double> issued = c => Convert.ToDouble(page(to).Select("TO_ID = 'TO0101001'")[0][c]);
+            double mota = issued("IssuedMota"), bags = issued("IssuedMotaBags");
+            string receipt = ws.setReceiptofPaddy_grid(Table("FarmerCode DateOfReceipt PaddyMotaW NetPayment", "FC4102010100001", today, "20", "47380.00"), "41020101", null);
+            ws.setReceiptPayment(Table("ReceiveNo ChequeIssued", receipt, "OP4102010199999"), "41020101");
+            string sk = ws.setIssuetoSangrahanKendra_soc_Grid(Table("DONumber DateOfIssue P_MotaWeight P_MotaBags", "TO0101001", today, "6", "15"), "41020101", Table("BagID Bags", "1", "15"));
+            string weighed = ws.setIssuetoMiller_Soc_new_Grid(Table("DONumber DateOfIssue P_MotaWeight", "DO0101001", today, "4"), "41020101", null);
+            string unweighed = ws.setIssuetoMiller_Soc_new_Grid(Table("DONumber DateOfIssue P_MotaWeight", "DO0101001", today, "2"), "41020101", null);
+            ws.setIssuetoMiller_Soc_Update_AfterWeight22(Table("IssueNo U_MotaWeight U_PatlaWeight U_SarnaWeight opration", weighed, "3.96", "0", "0", "2"), "41020101");
+            string dmo = ws.setGunnyBagsIssueTable_Soc_Dynamic(Table("ToWhereType ToWhereToIssue BagNew", "1", "G0101", "200"), "41020101");
+            ws.setGunnyBagsIssueTable_Soc_Dynamic(Table("ToWhereType ToWhereToIssue BagNew", "2", "SK0101", "120"), "41020101");
+
+            Assert.Equal("15", page("toolStripMenuItem18_Click").Select("IssueNo = '" + sk + "' AND BagNameHindi = 'New Jute'")[0]["Bags"]);
+            DataTable returns = page("सगरहणकनदरदररवपसधनपरकरयवहकववरणToolStripMenuItem_Click");
+            Assert.True(returns.Rows.Count == 0 && returns.Columns.Contains("R_PaddyMotaW"));
+            Assert.Equal(new[] { mota + 6, bags + 15 }, new[] { issued("IssuedMota"), issued("IssuedMotaBags") });
+            foreach (string handler in new[] { "कसनकऑनलइनभगतनपरदयकजनकरकसनकऑनलइनभगतनपरदयकजनकरToolStripMenuItem_Click", "बकमलनहतदनकरपरटToolStripMenuItem_Click" })
+            {
+                DataRow paid = page(handler).Select("ReceiveNo = '" + receipt + "'")[0];
+                Assert.Equal("Ramesh Kumar 1000200030001 DEMO0000001 47380.00", paid["FarmerName"] + " " + paid["AccountNo"] + " " + paid["IFSCCode"] + " " + paid["NetPayment"]);
+            }
+            DataTable gunny = page("डएमओकजरबरदनकववरणToolStripMenuItem1_Click");
+            Assert.Empty(gunny.Select("ToWhereType <> '1'"));
+            Assert.Single(gunny.Select("IssueNo = '" + dmo + "'"));
+            DataTable afterWeight = page("taulToolStripMenuItem_Click");
+            Assert.Equal("3.96", afterWeight.Select("IssueNo = '" + weighed + "'")[0]["U_MotaWeight"]);
+            Assert.Empty(afterWeight.Select("IssueNo = '" + unweighed + "'"));
+            mdi.Dispose();
+        }
+
         // One row of a table as the screens send it.
         static DataTable Table(string columns, params string[] values)
         {
