@@ -114,7 +114,7 @@ namespace SocietyModule.Tests
             string to = "toolStripMenuItem28_Click", today = DateTime.Today.ToString("dd/MM/yyyy");
             Func<string, double> issued = c => Convert.ToDouble(page(to).Select("TO_ID = 'TO0101001'")[0][c]);
             double mota = issued("IssuedMota"), bags = issued("IssuedMotaBags");
-            string receipt = ws.setReceiptofPaddy_grid(Table("FarmerCode DateOfReceipt PaddyMotaW NetPayment", "FC4102010100001", today, "20", "47380.00"), "41020101", null);
+            string receipt = ws.setReceiptofPaddy_grid(Table("FarmerCode DateOfReceipt PaddyMotaW NetPayment", "FC4102010100002", today, "20", "47380.00"), "41020101", null);
             ws.setReceiptPayment(Table("ReceiveNo ChequeIssued", receipt, "OP4102010199999"), "41020101");
             string sk = ws.setIssuetoSangrahanKendra_soc_Grid(Table("DONumber DateOfIssue P_MotaWeight P_MotaBags", "TO0101001", today, "6", "15"), "41020101", Table("BagID Bags", "1", "15"));
             string weighed = ws.setIssuetoMiller_Soc_new_Grid(Table("DONumber DateOfIssue P_MotaWeight", "DO0101001", today, "4"), "41020101", null);
@@ -130,7 +130,7 @@ namespace SocietyModule.Tests
             foreach (string handler in new[] { "कसनकऑनलइनभगतनपरदयकजनकरकसनकऑनलइनभगतनपरदयकजनकरToolStripMenuItem_Click", "बकमलनहतदनकरपरटToolStripMenuItem_Click" })
             {
                 DataRow paid = page(handler).Select("ReceiveNo = '" + receipt + "'")[0];
-                Assert.Equal("Ramesh Kumar 1000200030001 DEMO0000001 47380.00", paid["FarmerName"] + " " + paid["AccountNo"] + " " + paid["IFSCCode"] + " " + paid["NetPayment"]);
+                Assert.Equal("Sita Bai 1000200030003 DEMO0000001 47380.00", paid["FarmerName"] + " " + paid["AccountNo"] + " " + paid["IFSCCode"] + " " + paid["NetPayment"]);
             }
             DataTable gunny = page("डएमओकजरबरदनकववरणToolStripMenuItem1_Click");
             Assert.Empty(gunny.Select("ToWhereType <> '1'"));
