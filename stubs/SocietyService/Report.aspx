@@ -29,6 +29,10 @@ const string receipts = "SELECT * FROM ReceiptOfPaddy WHERE PC_ID = @0 ORDER BY 
         "UNION ALL SELECT date(DateOfIssue), NULL, 0, 0, 0, 0, 0, P_MotaWeight, P_PatlaWeight, P_SarnaWeight, 0, 0, 0 FROM IssueToMiller WHERE PC_ID = @0 " +
         "UNION ALL SELECT date(DateOfIssue), NULL, 0, 0, 0, 0, 0, 0, 0, 0, P_MotaWeight, P_PatlaWeight, P_SarnaWeight FROM IssueToSK WHERE PC_ID = @0) {1}";
 
+// Each order (DO or TO: {0} its table, {1} the issues on it, {2} its id, {3} its date) with the paddy and bags issued on it.
+static readonly string given = "SELECT d.*, " + string.Join(", ", new[] { "Mota", "Patla", "Sarna" }.Select(v => string.Format(issued, v))) +
+    " FROM {0} d LEFT JOIN {1} i ON i.DONumber = d.{2} AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @0 GROUP BY d.{2} ORDER BY d.{3}";
+
 static readonly Dictionary<string, string> reports = new Dictionary<string, string> {
     { "ROP_PAWATI", receipts }, { "ROPCurrent", receipts }, { "FARMER_PAWATI", receipts },
     { "AAJTAKDHANKHARIDIREPORT", string.Format(supply, "", "") },
@@ -54,13 +58,11 @@ static readonly Dictionary<string, string> reports = new Dictionary<string, stri
     { "FARMERVILLAGERPT", "SELECT VLocationCode, vlocationname, COUNT(*) AS Farmers, SUM(CAST(RakbaOfPaddy AS REAL)) AS RakbaOfPaddy FROM Farmer WHERE PC_ID = @0 GROUP BY VLocationCode" },
     { "BRANCHWISEFARMERREPORT", "SELECT BankName, IFSCCode, COUNT(*) AS Farmers FROM Farmer WHERE PC_ID = @0 GROUP BY BankName, IFSCCode" },
     { "LoanDetails", "SELECT FarmerCode, FarmerName, LoanSociety, LoanJilaSahakariBank, DMR_LOAN_AccountNo FROM Farmer WHERE PC_ID = @0" },
-    { "DOREPORT", "SELECT d.*, " + string.Join(", ", new[] { "Mota", "Patla", "Sarna" }.Select(v => string.Format(issued, v))) +
-        " FROM DeliveryOrder d LEFT JOIN IssueToMiller i ON i.DONumber = d.DO_ID AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @0 GROUP BY d.DO_ID ORDER BY d.DODate" },
+    { "DOREPORT", string.Format(given, "DeliveryOrder", "IssueToMiller", "DO_ID", "DODate") },
     { "DOREPORT_BUYER", "SELECT * FROM BuyerDO WHERE PC_ID = @0 ORDER BY DODate" },
     { "DOCANCELRPT", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
     { "DOCANCEL_PAWATI", "SELECT * FROM DeliveryOrder WHERE PC_ID = @0 AND DOStatus = 'CANCEL'" },
-    { "TOREPORTDETAILS", "SELECT d.*, " + string.Join(", ", new[] { "Mota", "Patla", "Sarna" }.Select(v => string.Format(issued, v))) +
-        " FROM TransportOrder d LEFT JOIN IssueToSK i ON i.DONumber = d.TO_ID AND i.PC_ID = d.PC_ID WHERE d.PC_ID = @0 GROUP BY d.TO_ID ORDER BY d.TODate" },
+    { "TOREPORTDETAILS", string.Format(given, "TransportOrder", "IssueToSK", "TO_ID", "TODate") },
     { "IM_REPORT", miller }, { "IM_BEFOREWTPAWATI", miller },
     // Weighed issues: the after-weighing save (setIssuetoMiller_Soc_Update_AfterWeight22) sends opration 2 and the U_ weights.
     { "IM_AFTERWTPAWATI", "SELECT IssueNo, DateOfIssue, DONumber, U_MotaWeight, U_PatlaWeight, U_SarnaWeight, * FROM IssueToMiller WHERE PC_ID = @0 AND opration = '2' ORDER BY IssueNo" },
