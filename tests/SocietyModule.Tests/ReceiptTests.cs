@@ -51,20 +51,21 @@ namespace SocietyModule.Tests
             return no;
         }
 
-        private static NewReceiptOfPaddyDynamicBags TokenReceipt(string token, string quintals)
+        // kind is Mota, Patla or Sarna; row is the token's village row of that kind.
+        private static NewReceiptOfPaddyDynamicBags TokenReceipt(string token, string quintals, string kind = "Mota", int row = 0)
         {
             NewReceiptOfPaddyDynamicBags f = new NewReceiptOfPaddyDynamicBags();
             f.Show();
             Call(f, "btnNew_Click");
             Field<TextBox>(f, "txtTokenSearch").Text = token;
             Call(f, "btnTokenSearch_Click");
-            Field<RadioButton>(f, "rdMota").Checked = true;
+            Field<RadioButton>(f, "rd" + kind).Checked = true;
             Field<ComboBox>(f, "cmbPaddyType").SelectedIndex = 1;
-            Type(f, "txtPaddyMota", quintals);
-            Type(f, "txtMoisture_Mota", "15");
-            Field<DataGridView>(f, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = Convert.ToDecimal(quintals == "" ? "0" : quintals);
-            Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = Field<TextBox>(f, "txtBagsMota").Text;
-            Field<TextBox>(f, "txtTaulPatrakNo").Text = "TP" + token;
+            Type(f, "txtPaddy" + kind, quintals);
+            Type(f, "txtMoisture_" + kind, "15");
+            Field<DataGridView>(f, "dataGridView1").Rows[row].Cells["colEnterQty"].Value = Convert.ToDecimal(quintals == "" ? "0" : quintals);
+            Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = Field<TextBox>(f, "txtBags" + kind).Text;
+            Field<TextBox>(f, "txtTaulPatrakNo").Text = "TP" + token + kind + quintals;
             Call(f, "btnSave_Click");
             return f;
         }
@@ -80,6 +81,34 @@ namespace SocietyModule.Tests
             Assert.Equal(10.0, Convert.ToDouble(saved["PaddyMotaW"]));
             Assert.Equal(10 * 2369.0, Convert.ToDouble(saved["PaddyMotaRs"]));
             Assert.Equal(before + 25, usedJute());
+        }
+
+        // A token of 4.80 mota + 2 patla is bought in two receipts, one a kind; each kind's sold paddy shows on its own village row, and the token is closed once all is bought.
+        [Fact]
+        public void TokenOfTwoKindsIsBoughtInParts()
+        {
+            DataTable dt = new DataTable("Society");
+            foreach (string c in "TokenDate FarmerCode PaddyMW PaddyPW PaddySW operation".Split(' '))
+                dt.Columns.Add(c);
+            dt.Rows.Add(DateTime.Today.ToString("dd/MM/yyyy"), "FC4102010100003", "4.80", "2", "0", "Insert");
+            DataTable village = new DataTable("SocVillage");
+            foreach (string c in "VillageID VillageName PaddyType TokenQty".Split(' '))
+                village.Columns.Add(c);
+            village.Rows.Add("1002", "Doosra Gram", "1", "4.80");
+            village.Rows.Add("1002", "Doosra Gram", "3", "2");
+            string token = ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, village), shortNo = token.Substring(token.Length - 5);
+            TokenReceipt(shortNo, "4.80").Close();
+            DataTable rows = ws.getSelectedFarmerTokenVillageWiseReceipt(token);
+            Assert.Equal("1 4.8, 3 0", string.Join(", ", Array.ConvertAll(rows.Select("", "PaddyType"), r => r["PaddyType"] + " " + r["PaddySold"])));
+            TokenReceipt(shortNo, "2.00", "Patla", 1).Close();
+            Assert.Equal(2, boxes.Texts.FindAll(t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है")).Count);
+            NewReceiptOfPaddyDynamicBags f = new NewReceiptOfPaddyDynamicBags();
+            f.Show();
+            Call(f, "btnNew_Click");
+            Field<TextBox>(f, "txtTokenSearch").Text = shortNo;
+            Call(f, "btnTokenSearch_Click");
+            f.Close();
+            Assert.Contains("पूर्ण धान की खरीदी", boxes.Texts[boxes.Texts.Count - 1]);
         }
 
         [Fact]

@@ -491,8 +491,11 @@ public class SocietyService : WebService
         return Get("SELECT VLocationCode AS VillageID, vlocationname AS VillageName FROM Farmer WHERE FarmerCode = @0 AND IFNULL(Deleted, '') <> '1'", FarmerCode);
     }
 
+    // A receipt's village quantities are sold on the row of its own kind: PaddyMotaW is kind 1, PaddyPatlaW 3, PaddySarnaW 6.
     const string villageRows = "SELECT v.TokenNo, v.VillageID, v.VillageName, v.PaddyType, v.TokenQty, (SELECT IFNULL(SUM(CAST(r.EnterQty AS REAL)), 0) " +
-        "FROM ReceiptOfPaddyVillage r WHERE r.TokenNo = v.TokenNo AND r.VillageID = v.VillageID) AS PaddySold FROM FarmerTokenVillage v WHERE v.TokenNo = @0";
+        "FROM ReceiptOfPaddyVillage r JOIN ReceiptOfPaddy p ON p.ReceiveNo = r.ReceiveNo AND p.PC_ID = r.PC_ID WHERE r.TokenNo = v.TokenNo AND r.VillageID = v.VillageID " +
+        "AND CAST(CASE CAST(v.PaddyType AS INTEGER) WHEN 1 THEN p.PaddyMotaW WHEN 3 THEN p.PaddyPatlaW WHEN 6 THEN p.PaddySarnaW END AS REAL) > 0) AS PaddySold " +
+        "FROM FarmerTokenVillage v WHERE v.TokenNo = @0";
 
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenVillageWiseReceipt", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenVillageWiseReceipt(string TokenNo) { return Store.Query(villageRows, TokenNo); }
@@ -650,7 +653,9 @@ public class SocietyService : WebService
     [WebMethod, SoapDocumentMethod(Q + "/getStatusofPrevROPPusti", RequestNamespace = Q, ResponseNamespace = Q)]
     public DataTable getStatusofPrevROPPusti(string PC_ID) { return Pending("ROPPUSTI", PC_ID, "FALSE", "TRUE"); }
 
-    const string tokenRows = "SELECT t.*, CASE WHEN EXISTS (SELECT 1 FROM {0} r WHERE r.TokenNo = t.TokenNo) THEN 'COMPLETE' " +
+    // A token is COMPLETE once the paddy of the receipts on it reaches its three weights.
+    const string tokenRows = "SELECT t.*, CASE WHEN (SELECT ROUND(IFNULL(SUM(IFNULL(r.PaddyMotaW, 0) + IFNULL(r.PaddyPatlaW, 0) + IFNULL(r.PaddySarnaW, 0)), 0), 3) FROM {0} r " +
+        "WHERE r.TokenNo = t.TokenNo AND r.PC_ID = t.PC_ID) >= ROUND(IFNULL(t.PaddyMW, 0) + IFNULL(t.PaddyPW, 0) + IFNULL(t.PaddySW, 0), 3) THEN 'COMPLETE' " +
         "WHEN date(t.TokenDate) <> date('now', 'localtime') THEN 'DATE' ELSE 'SUCCESS' END AS FStatus FROM FarmerToken t WHERE t.TokenNo = @0 AND t.PC_ID = @1 " +
         "AND IFNULL(t.operation, '') <> 'Deleted'";
 
