@@ -87,16 +87,7 @@ namespace SocietyModule.Tests
         [Fact]
         public void TokenOfTwoKindsIsBoughtInParts()
         {
-            DataTable dt = new DataTable("Society");
-            foreach (string c in "TokenDate FarmerCode PaddyMW PaddyPW PaddySW operation".Split(' '))
-                dt.Columns.Add(c);
-            dt.Rows.Add(DateTime.Today.ToString("dd/MM/yyyy"), "FC4102010100003", "4.80", "2", "0", "Insert");
-            DataTable village = new DataTable("SocVillage");
-            foreach (string c in "VillageID VillageName PaddyType TokenQty".Split(' '))
-                village.Columns.Add(c);
-            village.Rows.Add("1002", "Doosra Gram", "1", "4.80");
-            village.Rows.Add("1002", "Doosra Gram", "3", "2");
-            string token = ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, village), shortNo = token.Substring(token.Length - 5);
+            string token = VillageToken(ws, "FC4102010100003", "4.80", "2"), shortNo = token.Substring(token.Length - 5);
             TokenReceipt(shortNo, "4.80").Close();
             DataTable rows = ws.getSelectedFarmerTokenVillageWiseReceipt(token);
             Assert.Equal("1 4.8, 3 0", string.Join(", ", Array.ConvertAll(rows.Select("", "PaddyType"), r => r["PaddyType"] + " " + r["PaddySold"])));

@@ -92,6 +92,21 @@ namespace SocietyModule.Tests
             return rows;
         }
 
+        // A token of today for a farmer of Doosra Gram (1002), sent as the village-wise token screen sends it: one village row a kind.
+        public static string VillageToken(SocietyWebReference.SocietyService ws, string farmer, string mota, string patla)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable("Society");
+            foreach (string c in "TokenDate FarmerCode PaddyMW PaddyPW PaddySW operation".Split(' '))
+                dt.Columns.Add(c);
+            dt.Rows.Add(DateTime.Today.ToString("dd/MM/yyyy"), farmer, mota, patla, "0", "Insert");
+            System.Data.DataTable village = new System.Data.DataTable("SocVillage");
+            foreach (string c in "VillageID VillageName PaddyType TokenQty".Split(' '))
+                village.Columns.Add(c);
+            if (mota != "0") village.Rows.Add("1002", "Doosra Gram", "1", mota);
+            if (patla != "0") village.Rows.Add("1002", "Doosra Gram", "3", patla);
+            return ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, village);
+        }
+
         // Types into a box and leaves it.
         public static void Type(Form f, string box, string text)
         {

@@ -40,15 +40,7 @@ namespace SocietyModule.Tests
         [Fact]
         public void TokenOfTodayGetsNewQuantity()
         {
-            DataTable dt = new DataTable("Society");
-            foreach (string c in "TokenDate FarmerCode PaddyMW PaddyPW PaddySW operation".Split(' '))
-                dt.Columns.Add(c);
-            dt.Rows.Add(DateTime.Today.ToString("dd/MM/yyyy"), "FC4102010100003", "0", "5", "0", "Insert");
-            DataTable village = new DataTable("SocVillage");
-            foreach (string c in "VillageID VillageName PaddyType TokenQty".Split(' '))
-                village.Columns.Add(c);
-            village.Rows.Add("1002", "Doosra Gram", "3", "5");
-            string no = ws.setFarmerTokenVillageWise(dt, GlobalValue.getPCID, village);
+            string no = VillageToken(ws, "FC4102010100003", "0", "5");
             EditPaddyToken f = new EditPaddyToken();
             f.Show();
             Field<ComboBox>(f, "cmbTokenNo").SelectedValue = no;
