@@ -70,6 +70,13 @@ namespace SocietyModule.Tests
             mdi.Dispose();
         }
 
+        // The table of the report page a main-menu handler opens.
+        private static DataTable ReportPage(SocietyModuleMDI mdi, string handler)
+        {
+            Call(mdi, handler);
+            return (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
+        }
+
         // Paddy bought and issued today to the mill on the DO and to the centre on the TO, and a consent letter: the pages of
         // the DO report, the date-wise and to-date purchase-supply summaries and the consent letters show them.
         [Fact]
@@ -77,11 +84,7 @@ namespace SocietyModule.Tests
         {
             SocietyModuleMDI mdi = Start();
             SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
-            Func<string, DataTable> page = handler =>
-            {
-                Call(mdi, handler);
-                return (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
-            };
+            Func<string, DataTable> page = handler => ReportPage(mdi, handler);
             string doReport = "डओकवरदधपरदयधनकसथतToolStripMenuItem1_Click", daily = "summaryReportToolStripMenuItem_Click", total = "totalSummaryReportToolStripMenuItem_Click";
             (string page, string column, double sent)[] figures = { (doReport, "IssuedMota", 0.4), (doReport, "IssuedMotaBags", 1), (daily, "Mota", 10),
                 (daily, "MillMota", 0.4), (daily, "SKMota", 2), (total, "Mota", 10), (total, "MillMota", 0.4), (total, "SKMota", 2) };
@@ -106,11 +109,7 @@ namespace SocietyModule.Tests
         {
             SocietyModuleMDI mdi = Start();
             SocietyWebReference.SocietyService ws = new SocietyWebReference.SocietyService();
-            Func<string, DataTable> page = handler =>
-            {
-                Call(mdi, handler);
-                return (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
-            };
+            Func<string, DataTable> page = handler => ReportPage(mdi, handler);
             string to = "toolStripMenuItem28_Click", today = DateTime.Today.ToString("dd/MM/yyyy");
             Func<string, double> issued = c => Convert.ToDouble(page(to).Select("TO_ID = 'TO0101001'")[0][c]);
             double mota = issued("IssuedMota"), bags = issued("IssuedMotaBags");
@@ -184,8 +183,7 @@ namespace SocietyModule.Tests
                 Call(issue, "btnSave_Click");
                 Assert.Contains("सफलतापूर्वक", boxes.Texts[0]);
             }
-            Call(mdi, "पवतपरटकरToolStripMenuItem3_Click");
-            DataTable page = (DataTable)Field<DataGridView>(Field<object>(mdi, "webReportObj"), "dataGridView1").DataSource;
+            DataTable page = ReportPage(mdi, "पवतपरटकरToolStripMenuItem3_Click");
             DataRow row = page.Rows[page.Rows.Count - 1];
             Assert.Equal("G0101", row["ToWhereToIssue"]);
             Assert.Equal("250", row["BagNew"]);
