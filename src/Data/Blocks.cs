@@ -187,6 +187,7 @@ namespace Data
 					str = temp1;
 					i++;
 				}
+				query = "";
 				for (int j = 0; j < arr.Length; j++) {
 				if (arr[j].Equals("ID"))
 								query = query + arr[j] + " = ?,";
@@ -203,17 +204,28 @@ namespace Data
 				if (arr[j].Equals("Tahsil_ID"))
 								query = query + arr[j] + " = ?,";
 				}
+				if (query.Length == 0)
+								return 0;
 				query = query.Substring(0, query.Length - 1);
 				string A = "update Blocks set " + query + " where District_ID = ?";
 
 				               db.DbParameters.Clear();
+				for (int j = 0; j < arr.Length; j++) {
+				if (arr[j].Equals("ID"))
 				db.DbParameters.Add("@ID",ID);
+				if (arr[j].Equals("District_ID"))
 				db.DbParameters.Add("@District_ID",District_ID);
+				if (arr[j].Equals("SubDivision_ID"))
 				db.DbParameters.Add("@SubDivision_ID",SubDivision_ID);
+				if (arr[j].Equals("Block_ID"))
 				db.DbParameters.Add("@Block_ID",Block_ID);
+				if (arr[j].Equals("Block_Name"))
 				db.DbParameters.Add("@Block_Name",Block_Name);
+				if (arr[j].Equals("Block_Name_En"))
 				db.DbParameters.Add("@Block_Name_En",Block_Name_En);
+				if (arr[j].Equals("Tahsil_ID"))
 				db.DbParameters.Add("@Tahsil_ID",Tahsil_ID);
+				}
 				db.DbParameters.Add("@District_ID",District_ID);
 				
 				 db.Query=A;
