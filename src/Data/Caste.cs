@@ -202,24 +202,27 @@ namespace Data
 					str = temp1;
 					i++;
 				}
+				query = "";
+				               db.DbParameters.Clear();
 				for (int j = 0; j < arr.Length; j++) {
-				if (arr[j].Equals("CasteCode"))
+				if (arr[j].Equals("CasteCode")) {
 								query = query + arr[j] + " = ?,";
-				if (arr[j].Equals("CasteName"))
+								db.DbParameters.Add("@CasteCode",CasteCode); }
+				if (arr[j].Equals("CasteName")) {
 								query = query + arr[j] + " = ?,";
-				if (arr[j].Equals("SubCasteCode"))
+								db.DbParameters.Add("@CasteName",CasteName); }
+				if (arr[j].Equals("SubCasteCode")) {
 								query = query + arr[j] + " = ?,";
-				if (arr[j].Equals("SubCaste"))
+								db.DbParameters.Add("@SubCasteCode",SubCasteCode); }
+				if (arr[j].Equals("SubCaste")) {
 								query = query + arr[j] + " = ?,";
+								db.DbParameters.Add("@SubCaste",SubCaste); }
 				}
+				if (query.Length == 0)
+								return 0;
 				query = query.Substring(0, query.Length - 1);
 				string A = "update Caste set " + query + " where SubCasteCode = ?";
 
-				               db.DbParameters.Clear();
-				db.DbParameters.Add("@CasteCode",CasteCode);
-				db.DbParameters.Add("@CasteName",CasteName);
-				db.DbParameters.Add("@SubCasteCode",SubCasteCode);
-				db.DbParameters.Add("@SubCaste",SubCaste);
 				db.DbParameters.Add("@SubCasteCode",SubCasteCode);
 				
 				 db.Query=A;
