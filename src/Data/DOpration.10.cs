@@ -545,9 +545,10 @@ namespace Data
             try
             {
                 GunnyBagsReceipt objGunnyBagsReceipt;
-                // The delete runs even when dtWebImport is null or empty, which leaves the table
-                // empty. If the delete fails, that is ignored and the existing rows stay, so the
+                // The delete runs only when dtWebImport has rows; a null or empty table leaves the
+                // existing rows in place. If the delete fails, that is ignored and the existing rows stay, so the
                 // found check below then keeps those rows from being inserted again.
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     OleDbCommand objComm = (OleDbCommand)comnObj.Connection.CreateCommand();
