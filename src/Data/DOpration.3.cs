@@ -798,11 +798,14 @@ namespace Data
                 try
                 {
                     // The acknowledgement result becomes field, which gates the MaizeOnlinePayment
-                    // update below. Any exception leaves field at its previous value.
+                    // update below. An exception is shown and ends the export here.
                     field = objService.setFarmerAcknowledgement(d, pcId);
                 }
                 catch (Exception ex)
-                { }
+                {
+                    MessageBox.Show("Operation failed !! " + ex.Message);
+                    return;
+                }
                 da = new OleDbDataAdapter("Select * from IssuetoSKHistory", comnObj.Connection);
                 d.Clear();
                 d.Columns.Clear();
