@@ -306,22 +306,22 @@ namespace Data
             {
                 string sourcePath = path + CommonTasks.databaseName;
 
-                // Copies to a fixed path at the root of C:. If that copy throws, the whole backup
+                // Copies to backupdb.mdb in the user's temp folder. If that copy throws, the whole backup
                 // stops before the save dialog opens. The final copy at 279 reads from sourcePath,
                 // not from this file.
-                File.Copy(sourcePath, "C:\\backupdb.mdb", true);
+                File.Copy(sourcePath, Path.Combine(Path.GetTempPath(), "backupdb.mdb"), true);
 
                 SaveFileDialog svfd = new SaveFileDialog();
                 // Default name is the centre id followed by month and day, for example pcId "1234"
                 // on the 5th of March gives "12340305.mdb".
                 svfd.FileName = pcId + System.DateTime.Now.ToString("MMdd") + ".mdb";
-                // Cancelling returns here, and the copy at C:\backupdb.mdb is left in place.
+                // Cancelling returns here, and the temp copy backupdb.mdb is left in place.
                 if (svfd.ShowDialog() == DialogResult.Cancel) return;
                 string targetPath = svfd.FileName;
                 if (File.Exists(targetPath)) File.Delete(targetPath);
                
                 File.Copy(sourcePath, targetPath, true);
-                File.Delete("C:\\backupdb.mdb");
+                File.Delete(Path.Combine(Path.GetTempPath(), "backupdb.mdb"));
 
                 MessageBox.Show("  बैकअप सफलतापूर्वक प्राप्त हो गया है ।।");
             }
