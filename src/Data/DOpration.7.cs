@@ -19,9 +19,9 @@ namespace Data
 		private void ImportSKReturn(OleDbConnection cn)
 		{
 
-			// In an OleDb LIKE pattern the wildcard is %, so 'RS*' matches only the literal text
-			// RS*; this filter therefore keeps almost every row.
-			string strsql="select * from ReceivedBySKReturn where ReceiveNo not like 'RS*'";
+			// In an OleDb LIKE pattern the wildcard is %, so 'RS%' leaves out every receive number
+			// that starts with RS.
+			string strsql="select * from ReceivedBySKReturn where ReceiveNo not like 'RS%'";
 			DataSet ds = new DataSet();
 			OleDbDataAdapter cmd= new OleDbDataAdapter(strsql,cn);
 			cmd.Fill(ds);
