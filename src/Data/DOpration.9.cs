@@ -97,7 +97,7 @@ namespace Data
             DataRow dr = ds.Tables[0].Rows[0];
             DateTime downloadDate = Convert.ToDateTime(dr["DownloadDate"].ToString());
             DateTime currentDate = DateTime.Now;
-            bool flag = true;
+            bool flag = false;
             // The window runs from DownloadDate up to three days after it, e.g. a DownloadDate of
             // the 10th covers the 10th through the 13th at the same time of day.
             if (currentDate >= downloadDate && currentDate <= downloadDate.AddDays(3))
@@ -220,7 +220,7 @@ namespace Data
                         {
                             dirInfo.Refresh();
 
-                            System.IO.File.Create(str + "\\Backup3\\3.txt");
+                            System.IO.File.Create(str + "\\Backup3\\3.txt").Close();
                             // The file name is pcId plus month and day, so a second backup on the
                             // same day into the same slot overwrites the first.
                             System.IO.File.Copy(srcfile1, str + "\\Backup3\\" + this.pcId + System.DateTime.Now.ToString("MMdd") + ".mdb", true);
@@ -230,7 +230,7 @@ namespace Data
 
                         dirInfo.Refresh();
 
-                        System.IO.File.Create(str + "\\Backup" + i.ToString() + "\\" + i.ToString() + ".txt");
+                        System.IO.File.Create(str + "\\Backup" + i.ToString() + "\\" + i.ToString() + ".txt").Close();
                         System.IO.File.Copy(srcfile1, str + "\\Backup" + i.ToString() + "\\" + this.pcId + System.DateTime.Now.ToString("MMdd") + ".mdb", true);
 
                         System.IO.File.Delete(str + "\\Backup" + Convert.ToString(i + 1) + "\\" + Convert.ToString(i + 1) + ".txt");
@@ -366,8 +366,8 @@ namespace Data
         }
         /// <summary>
         /// Produces a compacted, password-protected daily backup in the Backups folder. The live
-        /// file is first copied to C:\tempdb.mdb, so the compact reads a copy and never the open
-        /// database.
+        /// file is first copied to tempdb.mdb in the user's temp folder, so the compact reads a
+        /// copy and never the open database.
         /// </summary>
         public void automaticLatestBackup()
         {
@@ -375,7 +375,7 @@ namespace Data
             try
             {
                 string srcfile1 = this.path + CommonTasks.databaseName;
-                System.IO.File.Copy(srcfile1, "C:\\tempdb.mdb", true);
+                System.IO.File.Copy(srcfile1, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tempdb.mdb"), true);
 
                 if (!System.IO.Directory.Exists(path + "Backups\\")) System.IO.Directory.CreateDirectory(path + "Backups\\");
                 string b = path  + "Backups\\" + pcId + System.DateTime.Now.ToString("MMdd") + ".mdb";
@@ -388,12 +388,12 @@ namespace Data
 
                 // The ConnectionString app setting must end just before the password value, since
                 // the password and ";Data Source=" are appended directly to it.
-                string origConnectionString = System.Configuration.ConfigurationSettings.AppSettings["ConnectionString"] + pswd.MyPassword + ";Data Source=C:\\tempdb.mdb";
+                string origConnectionString = System.Configuration.ConfigurationSettings.AppSettings["ConnectionString"] + pswd.MyPassword + ";Data Source=" + System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tempdb.mdb");
                 CompactAccessDB(origConnectionString, "tempdb.mdb", pswd.MyPassword, b);
 
-                // Only reached on success; if the compact throws, C:\tempdb.mdb is left behind and
+                // Only reached on success; if the compact throws, the temp tempdb.mdb is left behind and
                 // is overwritten by the copy on the next run.
-                System.IO.File.Delete("C:\\tempdb.mdb");
+                System.IO.File.Delete(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tempdb.mdb"));
 
             }
             catch (Exception e)
