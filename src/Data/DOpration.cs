@@ -90,45 +90,45 @@ namespace Data
 
             try
             {
-                // Each export has its own try/catch, so a failure in one table is swallowed and
-                // the remaining exports still run. A partly filled exchange database is therefore
-                // possible, and nothing records which table failed.
-                try { exportIssueToMiller(fdt, tdt); } catch (Exception) { }
-                try { exportIssueToSK(fdt, tdt); } catch (Exception) { }
-                try { exportIssueToSWC(fdt, tdt); } catch (Exception) { }
-                try { exportReceiptOfPaddy(fdt, tdt); } catch (Exception) { }
-                try { exportReceiptOfMaize(fdt, tdt); } catch (Exception) { }
-                try { expFarmerToken(fdt, tdt); } catch (Exception) { }
-                try { expMaizeFarmerToken(fdt, tdt); } catch (Exception) { }
-                try { exportChequeDelivery(fdt, tdt); } catch (Exception) { }
-                try { exportMaizeOnlinePayment(fdt, tdt); } catch (Exception) { }
-                try { exportIssueOfGunnyBags(fdt,tdt); } catch (Exception) { }
-                try { exportReceiptOfGunnyBags(); } catch (Exception) { }
-                try { exportDODetails(); } catch (Exception) { }
-                try { exportTransporterDODetails(); } catch (Exception) { }
-                try { EnterVersion_Details(); } catch (Exception) { }
-                try { exportUpdatedFarmerDetailsLoan(); } catch (Exception) { }
-                try { exportDeletedFarmerDetails(); } catch (Exception) { }
-                try { exportInitialTable(); } catch (Exception) { }
-                try { expSocietyDetails(); } catch (Exception) { }
+                // Each export has its own try/catch, so a failure in one table does not stop the
+                // remaining exports. The first failure is kept and rethrown once they have all run.
+                Exception expErr = null;
+                try { exportIssueToMiller(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportIssueToSK(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportIssueToSWC(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportReceiptOfPaddy(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportReceiptOfMaize(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expFarmerToken(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expMaizeFarmerToken(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportChequeDelivery(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportMaizeOnlinePayment(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportIssueOfGunnyBags(fdt,tdt); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportReceiptOfGunnyBags(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportDODetails(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportTransporterDODetails(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { EnterVersion_Details(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportUpdatedFarmerDetailsLoan(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportDeletedFarmerDetails(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { exportInitialTable(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expSocietyDetails(); } catch (Exception e) { expErr = expErr ?? e; }
 
-                try { expGunnyBagsRemaining(); } catch (Exception) { }
-                try { expSourceFarmerLoan(fdt, tdt); } catch (Exception) { }
+                try { expGunnyBagsRemaining(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expSourceFarmerLoan(fdt, tdt); } catch (Exception e) { expErr = expErr ?? e; }
 
-                try { expReceviedAmt(); } catch (Exception) { }
-                try { expExpenditureDebitAmt(); } catch (Exception) { }
-                try { expPaddyVoucherEntry(); } catch (Exception) { }
-                try { expAmtVerifyStatus(); } catch (Exception) { }
-                try { expDateControl(); } catch (Exception) { }
-                try { expPCStatus(); } catch { }
-                try { expROPBagsHistory(); } catch (Exception) { }
+                try { expReceviedAmt(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expExpenditureDebitAmt(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expPaddyVoucherEntry(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expAmtVerifyStatus(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expDateControl(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expPCStatus(); } catch (Exception e) { expErr = expErr ?? e; }
+                try { expROPBagsHistory(); } catch (Exception e) { expErr = expErr ?? e; }
 
-                try { expissSKHistory(); } catch (Exception) { }
+                try { expissSKHistory(); } catch (Exception e) { expErr = expErr ?? e; }
+                if (expErr != null) throw expErr;
                 try
                 {
-                    // The 'Success' row is written even when every export above failed, because
-                    // those failures never reach the outer catch. The timestamp is inserted as
-                    // text in the current culture's format.
+                    // The 'Success' row is written only when every export above succeeded. The
+                    // timestamp is inserted as text in the current culture's format.
                     string qry = "insert into  RunnersLog (Process,DateTimeStamp,Description) values('EnU','" + DateTime.Now.ToString() + "','Success')";
                     OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                     int i = cmd.ExecuteNonQuery();
@@ -138,8 +138,8 @@ namespace Data
             }
             catch (Exception ex)
             {
-                // This catch only sees exceptions thrown outside the per-export try blocks, such
-                // as from the connection setup above.
+                // This catch sees the first export failure rethrown above, as well as exceptions
+                // thrown outside the per-export try blocks.
                 try
                 {
                     // The exception text is cut to its first 150 characters before logging. A
@@ -157,8 +157,7 @@ namespace Data
                 }
                 catch (Exception) { }
                 MessageBox.Show(ex + " डाटा भेजने का कार्य सफलतापूर्वक नहीं हो पाया है | कृपया पुनः प्रयास करें | ", "सोसायटी सॉफ्टवेयर ");
-                // x is set to 1 only on this outer failure path, so it stays at its earlier value
-                // when individual exports fail silently.
+                // x is set to 1 only on this outer failure path, which any export failure reaches.
                 x = 1;
             }
             // The exchange connection is closed after either path, but only if execution gets here
