@@ -78,7 +78,8 @@ namespace Data
 
               }
           }
-          ds.Dispose();
+          if (ds != null)
+              ds.Dispose();
 
 
 
@@ -216,6 +217,7 @@ namespace Data
         {
             
 
+            query = null;
         int i = 0;
             int index;
             int first = 0;
@@ -306,30 +308,63 @@ namespace Data
 
                 if (result[e].Equals("BeejNigamEndDate"))
                     query = query + result[e] + " = @BeejNigamEndDate" + ",";
+
+                if (result[e].Equals("MaizeStartDate"))
+                    query = query + result[e] + " = @MaizeStartDate" + ",";
+
+                if (result[e].Equals("MaizeEndDate"))
+                    query = query + result[e] + " = @MaizeEndDate" + ",";
             }
 
+            if (query == null)
+                return 0;
               query = query.Substring(0,query.Length - 1);
 
             String query2 = "update DateControl set " + query + " where StartDate =@StartDate";
 
             db.DbParameters.Clear();
 
-            db.DbParameters.Add("@StartDate", this.StartDate);
-            db.DbParameters.Add("@EndDate", this.EndDate);
-            db.DbParameters.Add("@DownloadDate", this.DownloadDate);
-            db.DbParameters.Add("@DateLastConfirmed", this.DateLastConfirmed);
-            db.DbParameters.Add("@ParcheeDate", this.ParcheeDate);
-            db.DbParameters.Add("@ParcheeValidDate", this.ParcheeValidDate);
-            db.DbParameters.Add("@LinkingEndDate", this.LinkingEndDate);
-            db.DbParameters.Add("@BardanaDateLastConfirmed", this.BardanaDateLastConfirmed);
-            db.DbParameters.Add("@FarmerPanjiyanStartDate", this.FarmerPanjiyanStartDate);
-            db.DbParameters.Add("@FarmerPanjiyanValidDate", this.FarmerPanjiyanValidDate);
-            db.DbParameters.Add("@PatwariStartDate", this.PatwariStartDate);
-            db.DbParameters.Add("@PatwariEndDate", this.PatwariEndDate);
-            db.DbParameters.Add("@NewPanjiyanValidDate", this.NewPanjiyanValidDate);
-            db.DbParameters.Add("@FarmerEndDownloadDate", this.FarmerEndDownloadDate);
-            db.DbParameters.Add("@BeejNigamStartDate", this.BeejNigamStartDate);
-            db.DbParameters.Add("@BeejNigamEndDate", this.BeejNigamEndDate);
+            for (int e = 0; e < result.Length; e++)
+            {
+                if (result[e].Equals("StartDate"))
+                    db.DbParameters.Add("@StartDate", this.StartDate);
+                if (result[e].Equals("EndDate"))
+                    db.DbParameters.Add("@EndDate", this.EndDate);
+                if (result[e].Equals("DownloadDate"))
+                    db.DbParameters.Add("@DownloadDate", this.DownloadDate);
+                if (result[e].Equals("DateLastConfirmed"))
+                    db.DbParameters.Add("@DateLastConfirmed", this.DateLastConfirmed);
+                if (result[e].Equals("ParcheeDate"))
+                    db.DbParameters.Add("@ParcheeDate", this.ParcheeDate);
+                if (result[e].Equals("ParcheeValidDate"))
+                    db.DbParameters.Add("@ParcheeValidDate", this.ParcheeValidDate);
+                if (result[e].Equals("LinkingEndDate"))
+                    db.DbParameters.Add("@LinkingEndDate", this.LinkingEndDate);
+                if (result[e].Equals("BardanaDateLastConfirmed"))
+                    db.DbParameters.Add("@BardanaDateLastConfirmed", this.BardanaDateLastConfirmed);
+                if (result[e].Equals("FarmerPanjiyanStartDate"))
+                    db.DbParameters.Add("@FarmerPanjiyanStartDate", this.FarmerPanjiyanStartDate);
+                if (result[e].Equals("FarmerPanjiyanValidDate"))
+                    db.DbParameters.Add("@FarmerPanjiyanValidDate", this.FarmerPanjiyanValidDate);
+                if (result[e].Equals("PatwariStartDate"))
+                    db.DbParameters.Add("@PatwariStartDate", this.PatwariStartDate);
+                if (result[e].Equals("PatwariEndDate"))
+                    db.DbParameters.Add("@PatwariEndDate", this.PatwariEndDate);
+                if (result[e].Equals("NewPanjiyanValidDate"))
+                    db.DbParameters.Add("@NewPanjiyanValidDate", this.NewPanjiyanValidDate);
+                if (result[e].Equals("FarmerEndDownloadDate"))
+                    db.DbParameters.Add("@FarmerEndDownloadDate", this.FarmerEndDownloadDate);
+                if (result[e].Equals("BeejNigamStartDate"))
+                    db.DbParameters.Add("@BeejNigamStartDate", this.BeejNigamStartDate);
+                if (result[e].Equals("BeejNigamEndDate"))
+                    db.DbParameters.Add("@BeejNigamEndDate", this.BeejNigamEndDate);
+                if (result[e].Equals("MaizeStartDate"))
+                    db.DbParameters.Add("@MaizeStartDate", this.MaizeStartDate);
+                if (result[e].Equals("MaizeEndDate"))
+                    db.DbParameters.Add("@MaizeEndDate", this.MaizeEndDate);
+            }
+            if (Array.IndexOf(result, "StartDate") < 0)
+                db.DbParameters.Add("@StartDate", this.StartDate);
 
             db.Query = query2;
             return db.ExecuteNonQuery();
