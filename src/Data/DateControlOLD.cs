@@ -70,7 +70,8 @@ namespace Data
 
               }
           }
-          ds.Dispose();
+          if (ds != null)
+              ds.Dispose();
 
 
 
@@ -233,6 +234,7 @@ namespace Data
                 k++;
             }
 
+            query = "";
             for (int e = 0; e < result.Length; e++)
             {
                 if (result[e].Equals("StartDate"))
