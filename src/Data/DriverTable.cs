@@ -65,7 +65,7 @@ namespace Data
 
 	}
 			}
-			ds.Dispose();
+			if(ds!=null) ds.Dispose();
 	}
 		
 		
@@ -210,23 +210,25 @@ namespace Data
 				count++;
 			}
 			
+			query="";
+			db.DbParameters.Clear();
 			for (int i=0; i<fieldArray.Length;i++)
 			{	
 	
-				if (fieldArray[i].Equals("Driver_ID"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Driver_Name"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Transporter_ID"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Truck_No"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("TruckOwnerName"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Lisence_No"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Lisence_Place"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Lisence_Year"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("User_ID"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("DateTimeStamp"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Opration"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("Locked"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("SocietyCode"))query=query+fieldArray[i]+" = ?,";
-				if (fieldArray[i].Equals("District_ID"))query=query+fieldArray[i]+" = ?,";
+				if (fieldArray[i].Equals("Driver_ID")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Driver_ID",Driver_ID);}
+				if (fieldArray[i].Equals("Driver_Name")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Driver_Name",Driver_Name);}
+				if (fieldArray[i].Equals("Transporter_ID")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Transporter_ID",Transporter_ID);}
+				if (fieldArray[i].Equals("Truck_No")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Truck_No",Truck_No);}
+				if (fieldArray[i].Equals("TruckOwnerName")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@TruckOwnerName",TruckOwnerName);}
+				if (fieldArray[i].Equals("Lisence_No")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Lisence_No",Lisence_No);}
+				if (fieldArray[i].Equals("Lisence_Place")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Lisence_Place",Lisence_Place);}
+				if (fieldArray[i].Equals("Lisence_Year")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Lisence_Year",Lisence_Year);}
+				if (fieldArray[i].Equals("User_ID")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@User_ID",User_ID);}
+				if (fieldArray[i].Equals("DateTimeStamp")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);}
+				if (fieldArray[i].Equals("Opration")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Opration",Opration);}
+				if (fieldArray[i].Equals("Locked")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@Locked",Locked);}
+				if (fieldArray[i].Equals("SocietyCode")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@SocietyCode",SocietyCode);}
+				if (fieldArray[i].Equals("District_ID")){query=query+fieldArray[i]+" = ?,";db.DbParameters.Add("@District_ID",District_ID);}
 
 			}
 
@@ -234,21 +236,6 @@ namespace Data
 		
 			str1 = "update DriverTable set "+query+" where Driver_ID = ?";
 
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@Driver_ID",Driver_ID);
-			db.DbParameters.Add("@Driver_Name",Driver_Name);
-			db.DbParameters.Add("@Transporter_ID",Transporter_ID);
-			db.DbParameters.Add("@Truck_No",Truck_No);
-			db.DbParameters.Add("@TruckOwnerName",TruckOwnerName);
-			db.DbParameters.Add("@Lisence_No",Lisence_No);
-			db.DbParameters.Add("@Lisence_Place",Lisence_Place);
-			db.DbParameters.Add("@Lisence_Year",Lisence_Year);
-			db.DbParameters.Add("@User_ID",User_ID);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-			db.DbParameters.Add("@Opration",Opration);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@SocietyCode",SocietyCode);
-			db.DbParameters.Add("@District_ID",District_ID);
 			db.DbParameters.Add("@Driver_ID",Driver_ID);
 
 			db.Query = str1;
