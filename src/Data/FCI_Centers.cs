@@ -45,7 +45,7 @@ namespace Data
 
 	}
 			}
-			ds.Dispose();
+			if(ds!=null) ds.Dispose();
 	}
 		
 		
@@ -183,6 +183,7 @@ namespace Data
 				count++;
 			}
 			
+			query="";
 			for (int i=0; i<fieldArray.Length;i++)
 			{	
 	
@@ -193,15 +194,19 @@ namespace Data
 
 			}
 
+			if (query.Length==0) return 0;
 			query=query.Substring(0,query.Length-1);
 		
 			str1 = "update FCI_Centers set "+query+" where FCI_Code = ?";
 
 			db.DbParameters.Clear();
-			db.DbParameters.Add("@District_ID",District_ID);
-			db.DbParameters.Add("@Block_ID",Block_ID);
-			db.DbParameters.Add("@FCI_Code",FCI_Code);
-			db.DbParameters.Add("@FCI_Name",FCI_Name);
+			for (int j=0; j<fieldArray.Length;j++)
+			{
+				if (fieldArray[j].Equals("District_ID"))db.DbParameters.Add("@District_ID",District_ID);
+				if (fieldArray[j].Equals("Block_ID"))db.DbParameters.Add("@Block_ID",Block_ID);
+				if (fieldArray[j].Equals("FCI_Code"))db.DbParameters.Add("@FCI_Code",FCI_Code);
+				if (fieldArray[j].Equals("FCI_Name"))db.DbParameters.Add("@FCI_Name",FCI_Name);
+			}
 			db.DbParameters.Add("@FCI_Code",FCI_Code);
 
 			db.Query = str1;
