@@ -1038,6 +1038,7 @@ public int updateOnly(string str)
 				str=tempstring1;
 				count2++;
 			}
+		query="";
 		for(int ii=0;ii<columndata.Length;ii++)
 		{
 			
