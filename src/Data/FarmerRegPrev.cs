@@ -279,6 +279,7 @@ namespace Data
                 cont = cont + 1;
 
             }
+            query = "";
             for(int g=0;g<fields.Length;g++)
             {
                 if (fields[g].Equals("District"))
