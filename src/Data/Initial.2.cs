@@ -278,9 +278,12 @@ namespace Data
                 if (refvalue[indexi].Equals("IFSCLinkingCode"))
                     query = query + refvalue[indexi] + " = @IFSCLinkingCode,";
             }
+            if (string.IsNullOrEmpty(query))
+                return 0;
             query = query.Substring(0, query.Length - 1);
 
             String SQLCommand = "update Initial set " + query + " where PC_Id =@PC_Id";
+            query = "";
             db.DbParameters.Clear();
             db.DbParameters.Add("@District_ID", District_ID);
             db.DbParameters.Add("@District_Name", District_Name);
@@ -638,9 +641,12 @@ namespace Data
                     query = query + refvalue[indexi] + " = @LinkingBranch,";
              
             }
+            if (string.IsNullOrEmpty(query))
+                return 0;
             query = query.Substring(0, query.Length - 1);
 
             String SQLCommand = "update Initial set " + query + " where PC_Id =@PC_Id";
+            query = "";
             db.DbParameters.Clear();
             db.DbParameters.Add("@District_ID", District_ID);
             db.DbParameters.Add("@District_Name", District_Name);
