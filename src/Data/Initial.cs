@@ -139,7 +139,7 @@ namespace Data
 
 				}    
 			}
-			ds.Dispose();
+			if(ds != null) ds.Dispose();
 		}
 		
 		/// <summary>
@@ -409,11 +409,12 @@ namespace Data
 
 			//to get the feild names in the string "str"
 
+			query = "";
 			for(int i = 0; i < data.Length; i++)
 			{
 			
-				// Text is appended to the public query field. This method does not clear it first,
-				// so whatever query holds on entry ends up at the front of the SET list.
+				// Text is appended to the public query field, which is cleared just before this loop,
+				// so only the names passed in this call make up the SET list.
 				if(data[i].Equals("District_ID")) query = query + data[i] + " = @District_ID,";
 
 				if(data[i].Equals("District_Name")) query = query + data[i] + " = @District_Name,";
@@ -619,7 +620,7 @@ namespace Data
 				}
 
 			}          
-			ds.Dispose();      
+			if(ds != null) ds.Dispose();      
 		}
 		
 		
