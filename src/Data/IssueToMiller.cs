@@ -303,6 +303,7 @@ namespace Data
 				str = temp2;
 				j = j + 1;
 			}
+			query = "";
 			for (i = 0; i < query1.Length; i++)
 			{
 				if (query1[i].Equals("IssueNo"))
