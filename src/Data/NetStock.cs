@@ -51,8 +51,8 @@ namespace Data
                     Locked = row["Locked"].ToString();
                     Transferred = row["Transferred"].ToString();
                    }
+                ds.Dispose();
             }
-            ds.Dispose();
         }
         public DataSet select(string where)
         {
@@ -169,6 +169,7 @@ namespace Data
                 str = vl3;
                 ind++;
             }
+            query = "";
             for (int i = 0; i < fldcnt.Length; i++)
             {
                 if (fldcnt[i].Equals("Commodity_ID")) query = query + fldcnt[i] + " = @Commodity_ID,";
