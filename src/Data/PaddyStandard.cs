@@ -53,8 +53,8 @@ namespace Data
                     Operation = row["Operation"].ToString();
                     Locked = row["Locked"].ToString();
                    }
+                ds.Dispose();
             }
-            ds.Dispose();
         }
         public DataSet select(string where)
         {
@@ -173,6 +173,7 @@ namespace Data
                 str = vl3;
                 ind++;
             }
+            query = "";
             for (int i = 0; i < fldcnt.Length; i++)
             {
                 if (fldcnt[i].Equals("InspectDate")) query = query + fldcnt[i] + " = @InspectDate,";
