@@ -62,7 +62,7 @@ namespace Data
                     InternetUpload = row["InternetUpload"].ToString();
                    }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
         public DataSet select(string where)
         {
@@ -189,6 +189,7 @@ namespace Data
                 str = vl3;
                 ind++;
             }
+            query = "";
             for (int i = 0; i < fldcnt.Length; i++)
             {
                 if (fldcnt[i].Equals("ParcheeNo")) query = query + fldcnt[i] + " = @ParcheeNo,";
