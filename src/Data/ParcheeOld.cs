@@ -185,6 +185,7 @@ namespace Data
                 str = vl3;
                 ind++;
             }
+            query = "";
             for (int i = 0; i < fldcnt.Length; i++)
             {
                 if (fldcnt[i].Equals("ParcheeNo")) query = query + fldcnt[i] + " = @ParcheeNo,";
