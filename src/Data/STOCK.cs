@@ -102,7 +102,7 @@ namespace Data
         {
             found = false;
 
-            string str = "SELECT * FROM STOCK" + where;
+            string str = "SELECT * FROM STOCK " + where;
 
             db.DbParameters.Clear();
             db.Query = str;
@@ -178,6 +178,7 @@ namespace Data
                 str = s2;
                 j = j + 1;
             }
+            query = "";
             for (int p = 0; p < a.Length; p++)
             {
                 if (a[p].Equals("Commodity_ID"))
@@ -201,13 +202,23 @@ namespace Data
             str = str + " where Commodity_ID = ?";
 
             db.DbParameters.Clear();
-            db.DbParameters.Add("@Commodity_ID",Commodity_ID);
-            db.DbParameters.Add("@Commodity_Name",Commodity_Name);
-            db.DbParameters.Add("@CurrentStock",CurrentStock);
-            db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-            db.DbParameters.Add("@User_ID",User_ID);
-            db.DbParameters.Add("@Opration",Opration);
-            db.DbParameters.Add("@Transferred",Transferred);
+            for (int p = 0; p < a.Length; p++)
+            {
+                if (a[p].Equals("Commodity_ID"))
+                    db.DbParameters.Add("@Commodity_ID",Commodity_ID);
+                if (a[p].Equals("Commodity_Name"))
+                    db.DbParameters.Add("@Commodity_Name",Commodity_Name);
+                if (a[p].Equals("CurrentStock"))
+                    db.DbParameters.Add("@CurrentStock",CurrentStock);
+                if (a[p].Equals("DateTimeStamp"))
+                    db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
+                if (a[p].Equals("User_ID"))
+                    db.DbParameters.Add("@User_ID",User_ID);
+                if (a[p].Equals("Opration"))
+                    db.DbParameters.Add("@Opration",Opration);
+                if (a[p].Equals("Transferred"))
+                    db.DbParameters.Add("@Transferred",Transferred);
+            }
             db.DbParameters.Add("@Commodity_ID",Commodity_ID);
 
             db.Query = str;
