@@ -162,6 +162,7 @@ namespace Data
            str = where;
            k++;
        }
+       query = "";
        for(int i =0;i<arr.Length;i++)
        {
            if (arr[i].Equals("Commodity_ID"))
@@ -173,6 +174,8 @@ namespace Data
            if (arr[i].Equals("DateTimeStamp"))
                query = query + arr[i] + " = @DateTimeStamp,";
        }
+       if (query.Length == 0)
+           return 0;
        query = query.Substring(0, query.Length - 1);
        string strQuery = "update Shortage set " + query + " where Commodity_ID =@Commodity_ID";
        db.DbParameters.Clear();
