@@ -68,14 +68,14 @@ namespace Data
         public void selectBranchNameExist()
         {
             found = false;
-            string sqlString = "SELECT distinct BranchName FROM Society where BranchName=@BranchName order by BranchName "
-  + "union  SELECT  'सी.ओ.डी' as BranchName FROM Initial order by BranchName  "
-  + "union  SELECT  'सुंदरनगर' as BranchName FROM Initial order by BranchName  "
-  + "union  SELECT  'सदरबाजार' as BranchName FROM Initial order by BranchName  "
-  + "union  SELECT  'चौबेकालोनी' as BranchName FROM Initial order by BranchName  "
-  + "union  SELECT  'न्यू मंडी' as BranchName FROM Initial order by BranchName  "
-  + "union  SELECT  'NO' as BranchName FROM Initial order by BranchName  "
-  + "union  SELECT  'रामसागर पारा' as BranchName FROM Initial order by BranchName ";
+            string sqlString = "SELECT BranchName FROM (SELECT distinct BranchName FROM Society "
+  + "union  SELECT  'सी.ओ.डी' as BranchName FROM Initial  "
+  + "union  SELECT  'सुंदरनगर' as BranchName FROM Initial  "
+  + "union  SELECT  'सदरबाजार' as BranchName FROM Initial  "
+  + "union  SELECT  'चौबेकालोनी' as BranchName FROM Initial  "
+  + "union  SELECT  'न्यू मंडी' as BranchName FROM Initial  "
+  + "union  SELECT  'NO' as BranchName FROM Initial  "
+  + "union  SELECT  'रामसागर पारा' as BranchName FROM Initial ) AS b where BranchName=@BranchName order by BranchName ";
             db.DbParameters.Clear();
             db.DbParameters.Add("@BranchName", BranchName);
             db.Query = sqlString;
@@ -90,9 +90,8 @@ namespace Data
 
                     BranchName = r1["BranchName"].ToString();
                 }
+                dr.Dispose();
             }
-
-            dr.Dispose();
         }
         public DataSet selectAny(string selectstatement)
         {
@@ -213,39 +212,29 @@ namespace Data
 
 
 
+            query = "";
+            db.DbParameters.Clear();
             for (int i = 0; i < myarray.Length; i++)
             {
-                if (myarray[i].Equals("Society_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Society_Name")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("District_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("SangrahanKendraCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("BankCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("AccNo")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("BranchName")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Address")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Capacity")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Telephone")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Incharge")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("ID")) query += myarray[i] + " = ?,";
+                if (myarray[i].Equals("Society_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Society_Id", Society_Id); }
+                if (myarray[i].Equals("Society_Name")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Society_Name", Society_Name); }
+                if (myarray[i].Equals("District_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@District_Id", District_Id); }
+                if (myarray[i].Equals("SangrahanKendraCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@SangrahanKendraCode", SangrahanKendraCode); }
+                if (myarray[i].Equals("BankCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@BankCode", BankCode); }
+                if (myarray[i].Equals("AccNo")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@AccNo", AccNo); }
+                if (myarray[i].Equals("BranchName")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@BranchName", BranchName); }
+                if (myarray[i].Equals("Address")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Address", Address); }
+                if (myarray[i].Equals("Capacity")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Capacity", Capacity); }
+                if (myarray[i].Equals("Telephone")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Telephone", Telephone); }
+                if (myarray[i].Equals("Incharge")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Incharge", Incharge); }
+                if (myarray[i].Equals("ID")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@ID", ID); }
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1); ;
 
             string sqlStr = "update Society set " + query + " where Society_Id = ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@Society_Id", Society_Id);
-            db.DbParameters.Add("@Society_Name", Society_Name);
-            db.DbParameters.Add("@District_Id", District_Id);
-            db.DbParameters.Add("@SangrahanKendraCode", SangrahanKendraCode);
-            db.DbParameters.Add("@BankCode", BankCode);
-            db.DbParameters.Add("@AccNo", AccNo);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@Address", Address);
-            db.DbParameters.Add("@Capacity", Capacity);
-            db.DbParameters.Add("@Telephone", Telephone);
-            db.DbParameters.Add("@Incharge", Incharge);
-            db.DbParameters.Add("@ID", ID);
             db.DbParameters.Add("@Society_Id", Society_Id);
             db.Query = sqlStr;
             return db.ExecuteNonQuery();
