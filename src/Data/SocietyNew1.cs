@@ -59,7 +59,7 @@ namespace Data
                 }
             }
 
-            dr.Dispose();
+            if (dr != null) dr.Dispose();
         }
 
         public DataSet selectAny(string selectstatement)
@@ -167,35 +167,26 @@ namespace Data
 
 
 
+            query = "";
+            db.DbParameters.Clear();
             for (int i = 0; i < myarray.Length; i++)
             {
-                if (myarray[i].Equals("SocietyCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("SocietyName")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("SangrahanKendraCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("BankCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Address")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("VillageCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("DistrictCode")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Capacity")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Incharge")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("ID")) query += myarray[i] + " = ?,";
+                if (myarray[i].Equals("SocietyCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (myarray[i].Equals("SocietyName")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@SocietyName", SocietyName); }
+                if (myarray[i].Equals("SangrahanKendraCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@SangrahanKendraCode", SangrahanKendraCode); }
+                if (myarray[i].Equals("BankCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@BankCode", BankCode); }
+                if (myarray[i].Equals("Address")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Address", Address); }
+                if (myarray[i].Equals("VillageCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@VillageCode", VillageCode); }
+                if (myarray[i].Equals("DistrictCode")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@DistrictCode", DistrictCode); }
+                if (myarray[i].Equals("Capacity")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Capacity", Capacity); }
+                if (myarray[i].Equals("Incharge")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Incharge", Incharge); }
+                if (myarray[i].Equals("ID")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@ID", ID); }
 
             }
 
             query = query.Substring(0, query.Length - 1); ;
 
             string sqlStr = "update SocietyNew1 set " + query + " where SocietyCode = ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@SocietyName", SocietyName);
-            db.DbParameters.Add("@SangrahanKendraCode", SangrahanKendraCode);
-            db.DbParameters.Add("@BankCode", BankCode);
-            db.DbParameters.Add("@Address", Address);
-            db.DbParameters.Add("@VillageCode", VillageCode);
-            db.DbParameters.Add("@DistrictCode", DistrictCode);
-            db.DbParameters.Add("@Capacity", Capacity);
-            db.DbParameters.Add("@Incharge", Incharge);
-            db.DbParameters.Add("@ID", ID);
             db.DbParameters.Add("@SocietyCode", SocietyCode);
             db.Query = sqlStr;
             return db.ExecuteNonQuery();
