@@ -70,7 +70,7 @@ namespace Data
                 }
             }
 
-            dr.Dispose();
+            if (dr != null) dr.Dispose();
         }
         public void selectBlock()
         {
@@ -102,7 +102,7 @@ namespace Data
                 }
             }
 
-            dr.Dispose();
+            if (dr != null) dr.Dispose();
         }
 
         public DataSet selectAny(string selectstatement)
@@ -248,37 +248,27 @@ namespace Data
 
 
 
+            query = "";
+            db.DbParameters.Clear();
             for (int i = 0; i < myarray.Length; i++)
             {
-                if (myarray[i].Equals("Society_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("District_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Block_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Panchayat_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("vlocation")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("GraminShari")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("NNN_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("Ward_Id")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("ID")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("vlocationname")) query += myarray[i] + " = ?,";
-                if (myarray[i].Equals("vulocation")) query += myarray[i] + " = ?,";
+                if (myarray[i].Equals("Society_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Society_Id", Society_Id); }
+                if (myarray[i].Equals("District_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@District_Id", District_Id); }
+                if (myarray[i].Equals("Block_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Block_Id", Block_Id); }
+                if (myarray[i].Equals("Panchayat_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Panchayat_Id", Panchayat_Id); }
+                if (myarray[i].Equals("vlocation")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@vlocation", vlocation); }
+                if (myarray[i].Equals("GraminShari")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@GraminShari", GraminShari); }
+                if (myarray[i].Equals("NNN_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@NNN_Id", NNN_Id); }
+                if (myarray[i].Equals("Ward_Id")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@Ward_Id", Ward_Id); }
+                if (myarray[i].Equals("ID")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@ID", ID); }
+                if (myarray[i].Equals("vlocationname")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@vlocationname", vlocationname); }
+                if (myarray[i].Equals("vulocation")) { query += myarray[i] + " = ?,"; db.DbParameters.Add("@vulocation", vulocation); }
 
             }
 
             query = query.Substring(0, query.Length - 1); ;
 
             string sqlStr = "update Society_Details set " + query + " where vulocation = ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@Society_Id", Society_Id);
-            db.DbParameters.Add("@District_Id", District_Id);
-            db.DbParameters.Add("@Block_Id", Block_Id);
-            db.DbParameters.Add("@Panchayat_Id", Panchayat_Id);
-            db.DbParameters.Add("@vlocation", vlocation);
-            db.DbParameters.Add("@GraminShari", GraminShari);
-            db.DbParameters.Add("@NNN_Id", NNN_Id);
-            db.DbParameters.Add("@Ward_Id", Ward_Id);
-            db.DbParameters.Add("@ID", ID);
-            db.DbParameters.Add("@vlocationname", vlocationname);
-            db.DbParameters.Add("@vulocation", vulocation);
             db.DbParameters.Add("@vulocation", vulocation);
             db.Query = sqlStr;
             return db.ExecuteNonQuery();
