@@ -158,6 +158,7 @@ namespace Data
            str = where;
            k++;
        }
+       query = "";
        for (int i = 0; i < arr.Length; i++)
        {
            if (arr[i].Equals("Commodity_ID"))
