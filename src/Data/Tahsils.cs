@@ -52,7 +52,8 @@ namespace Data
                     Disttahsil = dr["Disttahsil"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null)
+                ds.Dispose();
 
         }
 
@@ -103,7 +104,7 @@ namespace Data
 
         public int update()
         {
-            string str = " update Tahsils set ID=@ID,District_ID=@District_ID,SubDivision_ID=@SubDivision_ID,Tahsil_ID=@Tahsil_ID,Tahsil_Name=@Tahsil_Name,Disttahsil=@Disttahsil where District_ID =@District_ID";
+            string str = " update Tahsils set ID=@ID,District_ID=@District_ID,SubDivision_ID=@SubDivision_ID,Tahsil_ID=@Tahsil_ID,Tahsil_Name=@Tahsil_Name,Disttahsil=@Disttahsil where ID =@ID";
 
             db.DbParameters.Clear();
             db.DbParameters.Add("@ID",ID);
@@ -148,6 +149,7 @@ namespace Data
                 str = s2;
                 j = j + 1;
             }
+            query = "";
             for (int p = 0; p < a.Length; p++)
             {
                 if (a[p].Equals("ID"))
@@ -166,7 +168,7 @@ namespace Data
             }
             query = query.Substring(0, (query.Length) - 1);
             str = " update Tahsils set " + query;
-            str = str + " where District_ID =@District_ID";
+            str = str + " where ID =@ID";
 
             db.DbParameters.Clear();
             db.DbParameters.Add("@ID",ID);
@@ -183,10 +185,10 @@ namespace Data
 
         public int delete()
         {
-            string str = " delete from Tahsils where District_ID =@District_ID";
+            string str = " delete from Tahsils where ID =@ID";
 
             db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID",District_ID);
+            db.DbParameters.Add("@ID",ID);
 
             db.Query = str;
 
