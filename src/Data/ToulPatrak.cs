@@ -214,6 +214,7 @@ namespace Data
            str = where;
            k++;
        }
+       query = "";
        for (int i = 0; i < arr.Length; i++)
        {
            if (arr[i].Equals("ToulPatrakNo"))
