@@ -182,6 +182,7 @@ namespace Data
                 str = s2;
                 j = j + 1;
             }
+            query = "";
             for (int p = 0; p < a.Length; p++)
             {
                 if (a[p].Equals("Transporter_ID"))
@@ -207,14 +208,25 @@ namespace Data
             str = str + " where Transporter_ID = ?";
 
             db.DbParameters.Clear();
-            db.DbParameters.Add("@Transporter_ID",Transporter_ID);
-            db.DbParameters.Add("@Transporter_Name",Transporter_Name);
-            db.DbParameters.Add("@User_ID",User_ID);
-            db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-            db.DbParameters.Add("@Opration",Opration);
-            db.DbParameters.Add("@Locked",Locked);
-            db.DbParameters.Add("@SocietyCode",SocietyCode);
-            db.DbParameters.Add("@District_ID",District_ID);
+            for (int p = 0; p < a.Length; p++)
+            {
+                if (a[p].Equals("Transporter_ID"))
+                    db.DbParameters.Add("@Transporter_ID",Transporter_ID);
+                if (a[p].Equals("Transporter_Name"))
+                    db.DbParameters.Add("@Transporter_Name",Transporter_Name);
+                if (a[p].Equals("User_ID"))
+                    db.DbParameters.Add("@User_ID",User_ID);
+                if (a[p].Equals("DateTimeStamp"))
+                    db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
+                if (a[p].Equals("Opration"))
+                    db.DbParameters.Add("@Opration",Opration);
+                if (a[p].Equals("Locked"))
+                    db.DbParameters.Add("@Locked",Locked);
+                if (a[p].Equals("SocietyCode"))
+                    db.DbParameters.Add("@SocietyCode",SocietyCode);
+                if (a[p].Equals("District_ID"))
+                    db.DbParameters.Add("@District_ID",District_ID);
+            }
             db.DbParameters.Add("@Transporter_ID",Transporter_ID);
 
             db.Query = str;
