@@ -190,6 +190,7 @@ namespace Data
 				str = getfieldstring;
 				j++;
 			}
+			query = "";
 			for(int i=0;i< fields.Length;i++)
 			{
 				if(fields[i].Equals("SocietyCode"))
@@ -205,10 +206,17 @@ namespace Data
 			string s;
 			s = "update VLocation set " + query + " where VLocationCode = ?" ;
             db.DbParameters.Clear();
-            		db.DbParameters.Add("@SocietyCode", SocietyCode);
-            		db.DbParameters.Add("@VLocationCode", VLocationCode);
-            		db.DbParameters.Add("@VLocationName", VLocationName);
-            		db.DbParameters.Add("@GraminShahari", GraminShahari);
+			for(int k=0;k< fields.Length;k++)
+			{
+            		if(fields[k].Equals("SocietyCode"))
+            			db.DbParameters.Add("@SocietyCode", SocietyCode);
+            		if(fields[k].Equals("VLocationCode"))
+            			db.DbParameters.Add("@VLocationCode", VLocationCode);
+            		if(fields[k].Equals("VLocationName"))
+            			db.DbParameters.Add("@VLocationName", VLocationName);
+            		if(fields[k].Equals("GraminShahari"))
+            			db.DbParameters.Add("@GraminShahari", GraminShahari);
+			}
             		db.DbParameters.Add("@VLocationCode", VLocationCode);
 
 			db.Query = s;
