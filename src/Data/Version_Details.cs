@@ -186,6 +186,7 @@ namespace Data
            str = where;
            k++;
        }
+       query = "";
        for (int i = 0; i < arr.Length; i++)
        {
            if (arr[i].Equals("Id"))
