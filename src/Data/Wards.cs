@@ -63,8 +63,8 @@ namespace Data
 					Ward_No = row["Ward_No"].ToString();
 					Ward_Name = row["Ward_Name"].ToString();
 				}
+				new_ds.Dispose();	
 			}
-			new_ds.Dispose();	
 		} //select()
 
 		/// <summary>
@@ -200,40 +200,59 @@ namespace Data
 				str = getfieldstring;
 				j++;
 			}
+			query = "";
+			db.DbParameters.Clear();
 			for(int i=0;i< fields.Length;i++)
 			{
 				if(fields[i].Equals("CCode"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@CCode", CCode);
+				}
 				if(fields[i].Equals("Dist_ID"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@Dist_ID", Dist_ID);
+				}
 				if(fields[i].Equals("NNN_ID"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@NNN_ID", NNN_ID);
+				}
 				if(fields[i].Equals("Tah_ID"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@Tah_ID", Tah_ID);
+				}
 				if(fields[i].Equals("RI_ID"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@RI_ID", RI_ID);
+				}
 				if(fields[i].Equals("Ptw_Halka_ID"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@Ptw_Halka_ID", Ptw_Halka_ID);
+				}
 				if(fields[i].Equals("Vlocation"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@Vlocation", Vlocation);
+				}
 				if(fields[i].Equals("Ward_No"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@Ward_No", Ward_No);
+				}
 				if(fields[i].Equals("Ward_Name"))
+				{
 					query = query + fields[i] + " = ?,";
+					db.DbParameters.Add("@Ward_Name", Ward_Name);
+				}
 			}
 			query = query.Substring(0,query.Length -1);
 			string s;
 			s = "update Wards set " + query + " where CCode = ?" ;
-            db.DbParameters.Clear();
-            		db.DbParameters.Add("@CCode", CCode);
-            		db.DbParameters.Add("@Dist_ID", Dist_ID);
-            		db.DbParameters.Add("@NNN_ID", NNN_ID);
-            		db.DbParameters.Add("@Tah_ID", Tah_ID);
-            		db.DbParameters.Add("@RI_ID", RI_ID);
-            		db.DbParameters.Add("@Ptw_Halka_ID", Ptw_Halka_ID);
-            		db.DbParameters.Add("@Vlocation", Vlocation);
-            		db.DbParameters.Add("@Ward_No", Ward_No);
-            		db.DbParameters.Add("@Ward_Name", Ward_Name);
             		db.DbParameters.Add("@CCode", CCode);
 
 			db.Query = s;
