@@ -361,9 +361,9 @@ namespace ReportLibrary
 					{
 						throw new Exception("Report logo image not found.");
 					}
-					if (iReportLogoHeight > iReportTitleHeight)
+					if (iReportLogoHeight > TitleHeight)
 					{
-						iReportLogoHeight = iReportTitleHeight;
+						iReportLogoHeight = TitleHeight;
 					}
 					imgRect = new RectangleF(CWidth, CHeight, iReportLogoWidth, iReportLogoHeight);
 					e.Graphics.DrawImage(imReportLogo, imgRect);
@@ -465,7 +465,10 @@ namespace ReportLibrary
 						{
 							StrFormat.LineAlignment = StringAlignment.Near;
 							StrFormat.Alignment = saReportNumericAlignment;
-							ColTot[n] += Convert.ToDecimal(Row.ItemArray[n]);
+							if (ColTot[n] != decimal.MinusOne)
+							{
+								ColTot[n] += Convert.ToDecimal(Row.ItemArray[n]);
+							}
 						}
 						else{
 							StrFormat.LineAlignment = StringAlignment.Near;
