@@ -117,6 +117,7 @@ public class SocietyControl
             // Single quotes in sId are doubled because the condition is placed in the SQL as
             // literal text. A null sId matches Society_Id = ''.
             DataSet dsDetails = sDet.select("Society_Id = '" + (sId ?? "").Replace("'", "''") + "'");
+            var srcConnection = sDet.db.Connection;
             try
             {
                 for (int i = 0; i < dsDetails.Tables[0].Rows.Count; i++)
@@ -132,7 +133,7 @@ public class SocietyControl
                     {
                         // The same vulocation is read again from the source before inserting, so
                         // the insert uses the fields of that source row.
-                        sDet.db.Connection = cmnSource.Connection;
+                        sDet.db.Connection = srcConnection;
                         sDet.vulocation = row["vulocation"].ToString();
                         sDet.select();
                         sDet.db.Connection = cmnDest.Connection;
@@ -142,6 +143,11 @@ public class SocietyControl
             }
             catch
             {
+                throw;
+            }
+            finally
+            {
+                sDet.db.Connection = srcConnection;
             }
         }
     }
