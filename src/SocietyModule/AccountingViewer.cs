@@ -118,15 +118,14 @@ namespace SocietyModule
                 // read as Mota, Patla and Sarna, so that ID order must match that grade order.
                 String sqlString = "select Commodity_ID,Commodity_Name,CurrentStock from STOCK order by Commodity_ID";
                DataSet ds1 = srtg.selectAny(sqlString);
-               // Needs at least three rows: with one or two, Rows[1] or Rows[2] throws
-               // IndexOutOfRangeException. If this query returns no rows, the three stock fields
-               // keep their earlier values.
+               // With one or two rows, a grade whose row is missing is read as zero. If this
+               // query returns no rows, the three stock fields keep their earlier values.
                if (ds1 != null && ds1.Tables[0].Rows.Count > 0)
                {
                    
                        stgMota = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds1.Tables[0].Rows[0]["CurrentStock"].ToString()));
-                       stgPatla = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds1.Tables[0].Rows[1]["CurrentStock"].ToString()));
-                       stgSarna = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds1.Tables[0].Rows[2]["CurrentStock"].ToString()));
+                       stgPatla = ds1.Tables[0].Rows.Count > 1 ? Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds1.Tables[0].Rows[1]["CurrentStock"].ToString())) : 0;
+                       stgSarna = ds1.Tables[0].Rows.Count > 2 ? Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds1.Tables[0].Rows[2]["CurrentStock"].ToString())) : 0;
                        
                 }
             }
