@@ -159,7 +159,7 @@ namespace SocietyModule
                                 // The last-year file exists but holds no farmers for this village.
                                 // The whole add is abandoned here and the village is not attached
                                 // either.
-                                if (!mdbContainsFarmersOfSelectedVillage(ddVillage.SelectedValue.ToString()))
+                                if (!mdbContainsFarmersOfSelectedVillage(typeRuralUrban == "R" ? ddVillage.SelectedValue.ToString() : cmbDistricts.SelectedValue.ToString() + Convert.ToInt32(ddBlocks.SelectedValue).ToString("000") + Convert.ToInt32(ddVillage.SelectedValue).ToString("0000")))
                                 {
                                     MessageBox.Show("  चयनित गाँव के उपार्जन केन्द्र द्वारा पिछले खरीफ वर्ष के उपार्जन का विवरण सम्बन्धी डाटाबेस " + CommonTasks.lastYearDB.databaseName + " उपलब्ध नहीं है । कृपया फाइल को एप्लिकेशन फोल्डर में स्थापित कर गाँव को उपार्जन केन्द्र में पुनः जोड़ें । ", " सोसायटी सॉफ्टवेयर  ");
                                     mdbSelected = false;
@@ -459,10 +459,9 @@ namespace SocietyModule
             {
                 string villageSelectQuery = "select * from villages where vlocation='" + vLocationCode + "' ";
                 DataSet dsVillage = villageObj.selectAny(villageSelectQuery);
-                if (dsVillage != null)
+                if (dsVillage != null && dsVillage.Tables[0].Rows.Count > 0)
                 {
-                    // Precondition: vLocationCode matches at least one village row. Rows[0] throws
-                    // on an empty table.
+                    // A code with no village row (the placeholder -1) adds nothing.
                     DataRow villageRow = dsVillage.Tables[0].Rows[0];
                     socDetailObj.Society_Id = iniSocObj.soccode;
                     socDetailObj.District_Id = villageRow["District_ID"].ToString();
@@ -488,7 +487,7 @@ namespace SocietyModule
             {
                 string wardSelectQuery = "select * from Wards where Dist_ID='" + cmbDistricts.SelectedValue.ToString() + "' and NNN_ID='" + ddBlocks.SelectedValue.ToString() + "' and Ward_No='" + ddVillage.SelectedValue.ToString() + "' ";
                 DataSet dsWard = wardObj.selectAny(wardSelectQuery);
-                if (dsWard != null)
+                if (dsWard != null && dsWard.Tables[0].Rows.Count > 0)
                 {
                     DataRow wardRow = dsWard.Tables[0].Rows[0];
                     socDetailObj.Society_Id = iniSocObj.soccode;
