@@ -152,7 +152,7 @@ namespace SocietyModule
                 currentParams.Add(paramDiscreteValue);
                 paramField1.ApplyCurrentValues(currentParams);
 
-                paramDiscreteValue.Value = BagsIssue.ToString();
+                paramDiscreteValue.Value = (BagsIssue ?? "").ToString();
                 paramDefs = lobjrpt.DataDefinition.ParameterFields;
                 CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition paramField = paramDefs["BagsIssue"];
                 currentParams = paramField.CurrentValues;
