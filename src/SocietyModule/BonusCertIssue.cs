@@ -127,7 +127,7 @@ namespace SocietyModule
 
         private void btnIssueBonusCert_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("  क्या चयनित प्राप्ति क्रमांक के लिये बोनस प्रमाण पत्र हस्ताक्ष्रर करके किसान को प्रदाय कर दिया गया है ? ", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (cmbRecptNo.SelectedItem != null && MessageBox.Show("  क्या चयनित प्राप्ति क्रमांक के लिये बोनस प्रमाण पत्र हस्ताक्ष्रर करके किसान को प्रदाय कर दिया गया है ? ", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 string query = "update BonusPayment set BonusCertificateIssued='Y' where ReceiptNo='" + cmbRecptNo.SelectedItem.ToString().Replace("'", "''") + "'";
                 DataSet ds = bonpaymentObj.selectAny(query);
