@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
 using Data;
@@ -86,7 +87,7 @@ namespace SocietyModule
             // Only farmers with non-deleted receipts of positive total weight on or before the
             // procurement cut-off are listed, and codes starting with MF are left out. The #
             // delimiters are the Access date-literal syntax.
-            string selectStr = "SELECT distinct r.FarmerCode,trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) as FName from ReceiptOfPaddy r,FarmerReg f where r.DateOfReceipt<=#" + CommonTasks.lastDateOfProcurement.ToString("dd/MM/yyyy") + "# and r.FarmerCode=f.FarmerCode and (r.PaddyMotaW+r.PaddyPatlaW+r.PaddySarnaW)>0" +
+            string selectStr = "SELECT distinct r.FarmerCode,trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) as FName from ReceiptOfPaddy r,FarmerReg f where r.DateOfReceipt<=#" + CommonTasks.lastDateOfProcurement.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "# and r.FarmerCode=f.FarmerCode and (r.PaddyMotaW+r.PaddyPatlaW+r.PaddySarnaW)>0" +
                 " and f.VLocationCode='" + sqlText(cmbVillageName.SelectedValue.ToString()) + "' and r.opration <> 'DELETED' and r.FarmerCode not like 'MF%' order by trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) ";
             DataSet ds = socDetObj.selectAny(selectStr);
             DataRow drFarmer = ds.Tables[0].NewRow();           
@@ -283,7 +284,7 @@ namespace SocietyModule
                 // pur_centercode eight characters long, so the digits start at index 10. For
                 // example, if the last id ends in 00041, the next id ends in 00042.
                 string lastCheqID = drFocus["chequeid"].ToString().Substring(10, 5);
-                int lastNum = Convert.ToInt16(lastCheqID);
+                int lastNum = Convert.ToInt32(lastCheqID);
                 int nextNum = lastNum + 1;
                 bonusCheqObj.ChequeId = "BC" + iniObj.pur_centercode + nextNum.ToString("00000");
 
