@@ -220,9 +220,9 @@ namespace SocietyModule
         public DateTime getExtendedStartDate()
         {
             DateTime ret = new DateTime();
-            // Convert.ToDateTime uses the current culture. This day-first text parses only where
-            // the culture reads day first, and throws under month-first cultures.
-            ret=Convert.ToDateTime("20/05/2020");
+            // The day-first text is parsed with a fixed format, so it reads the same under any
+            // culture.
+            ret=DateTime.ParseExact("20/05/2020", "dd/MM/yyyy", CultureInfo.InvariantCulture);
             return ret;
         }
 
@@ -233,7 +233,7 @@ namespace SocietyModule
         public DateTime getExtendedEndDate()
         {
             DateTime ret = new DateTime();
-                ret=Convert.ToDateTime("22/05/2020");
+                ret=DateTime.ParseExact("22/05/2020", "dd/MM/yyyy", CultureInfo.InvariantCulture);
             return ret;
         }
 
@@ -431,9 +431,9 @@ namespace SocietyModule
         public DateTime getBeejNigamStartDate()
         {
             DateTime retLinkED = new DateTime();
-            // A fixed date rather than one read from DateControl. It is parsed under the current
-            // culture, like the extended dates.
-            retLinkED = Convert.ToDateTime("01/03/2020");
+            // A fixed date rather than one read from DateControl. It is parsed as day-first text,
+            // like the extended dates.
+            retLinkED = DateTime.ParseExact("01/03/2020", "dd/MM/yyyy", CultureInfo.InvariantCulture);
             return retLinkED;
         }
 
@@ -444,7 +444,7 @@ namespace SocietyModule
         public DateTime getBeejNigamEndDate()
         {
             DateTime retLinkED = new DateTime();
-            retLinkED = Convert.ToDateTime("31/05/2020");
+            retLinkED = DateTime.ParseExact("31/05/2020", "dd/MM/yyyy", CultureInfo.InvariantCulture);
             return retLinkED;
         }
         /// <summary>
@@ -1433,10 +1433,10 @@ namespace SocietyModule
             double RCVBagsNew = 0, RCVBagsOld = 0, RCVHDPEBags = 0, RCVJuteBags = 0, RCVJuteBagsOld = 0, RCVPDSBags = 0, RCVMillOwnBags = 0;
             double RCV1213 = 0, RCV1314 = 0, RCV1415 = 0, RCV1516 = 0, RCV1617 = 0;
             double MZBagsNew = 0, MZHDPEBags = 0, MZJuteBags = 0, MZJuteBagsOld = 0, MZPDSBags = 0;
-            double GBRBagsNew = 0, GBRBagsOld = 0, GBRHDPE = 0, GBRJute = 0, GBRJuteOld2019 = 0, GBRPDS = 0, GBRSeepage = 0, GBRMiller = 0;
+            double GBRBagsNew = 0, GBRBagsOld = 0, GBRHDPE = 0, GBRJute = 0, GBRJuteOld2019 = 0, GBRPDS = 0, GBRSeepage = 0, GBRMiller = 0, GBRBagsOldTotal = 0;
             double GBRJute2016 = 0, GBRJute2017 = 0, GBRJuteOld2018 = 0, GBRJute2019 = 0, GBRJute2020 = 0;
             double SEEP2016 = 0, SEEP2017 = 0, SEEP2018 = 0, SEEP2019 = 0, SEEP2020 = 0, SEEPJuteOld2019 = 0, SEEPPDS = 0;
-            double GBIBagsNew = 0, GBIBagsOld = 0, GBIHDPE = 0, GBIJute = 0, GBIJuteOld2019 = 0, GBIMiller = 0, GBIPDS = 0;
+            double GBIBagsNew = 0, GBIBagsOld = 0, GBIHDPE = 0, GBIJute = 0, GBIJuteOld2019 = 0, GBIMiller = 0, GBIPDS = 0, GBIBagsOldTotal = 0;
             double GBIJute2016 = 0, GBIJute2017 = 0, GBIJuteOld2018 = 0, GBIJute2019 = 0, GBIJute2020 = 0;
             double ROPBAGSH = 0, ROPBAGSJ = 0, ROPBAGSJO = 0, ROPBAGSP = 0, ROPBAGSMILO = 0, ROPBAGS1213 = 0, ROPBAGS1314 = 0, ROPBAGS1415 = 0, ROPBAGS1516 = 0, ROPBAGS1617 = 0;
             double BagsNew = 0, BagsOld = 0, HDPEBAGS = 0, JUTEBAGS = 0, JUTEBAGSOLD = 0, PDSBAGS = 0, MILLERBAGS = 0;
@@ -1721,11 +1721,12 @@ namespace SocietyModule
                 GBRBagsNew = Convert.ToDouble((dr["BagNew"].ToString() == "" ? "0" : dr["BagNew"].ToString()));
 
                 GBRBagsOld = Convert.ToDouble((dr["BagOld"].ToString() == "" ? "0" : dr["BagOld"].ToString()));
+                GBRBagsOldTotal = GBRBagsOld;
             }
             dr.Close();
 
-            // Each of the receipt queries below sets GBRBagsOld again. The value that reaches the
-            // BagsOld formula is the one from the last of them, the SEEPAGEBAGS query.
+            // Each of the receipt queries below sets GBRBagsOld again. The BagsOld formula uses
+            // the total saved from the query above instead.
             cmdinnerjoin.CommandText = "SELECT Sum(BagNew) as BagNew, sum (BagOld) as BagOld FROM GunnyBagsReceipt where opration not in('Deleted','INSERT') and BagsType='HDPEBAGS' ";
             dr = cmdinnerjoin.ExecuteReader();
             while (dr.Read())
@@ -1879,14 +1880,15 @@ namespace SocietyModule
             }
             dr.Close();
 
-            // Each issue-table query sets GBIBagsOld again. The last one, PDSBAGS, is what BagsOld
-            // uses.
+            // Each issue-table query sets GBIBagsOld again. BagsOld uses the total saved from the
+            // first one.
             cmdinnerjoin.CommandText = "SELECT Sum(BagNew) as BagNew, sum (BagOld) as BagOld FROM GunnyBagsIssueTable where opration <> 'Deleted' ";
             dr = cmdinnerjoin.ExecuteReader();
             while (dr.Read())
             {
                 GBIBagsNew = Convert.ToDouble((dr["BagNew"].ToString() == "" ? "0" : dr["BagNew"].ToString()));
                 GBIBagsOld = Convert.ToDouble((dr["BagOld"].ToString() == "" ? "0" : dr["BagOld"].ToString()));
+                GBIBagsOldTotal = GBIBagsOld;
             }
             dr.Close();
 
@@ -1995,9 +1997,9 @@ namespace SocietyModule
             dr.Close();
 
 
-            // New bags on hand = received minus bags used on paddy (excluding maize and old bags),
+            // New bags on hand = received minus bags used on paddy and maize (excluding old bags),
             // minus issued, minus seepage.
-            BagsNew = GBRBagsNew - (RCVBagsNew - MZBagsNew - RCVBagsOld) - GBIBagsNew - GBRSeepage;
+            BagsNew = GBRBagsNew - (RCVBagsNew + MZBagsNew - RCVBagsOld) - GBIBagsNew - GBRSeepage;
             // A positive remainder below half a bag becomes 0. Negative results are kept.
             BagsNew = (BagsNew < .5 && BagsNew > 0) ? 0 : BagsNew;
             // Convert.ToInt32 rounds halves to even, and the next line then pushes halves up.
@@ -2104,8 +2106,8 @@ namespace SocietyModule
             MZPDSUSED = (MZPDSUSED < .5 && MZPDSUSED > 0) ? 0 : MZPDSUSED;
             int zMaizePDSUsed = Convert.ToInt32(MZPDSUSED);
             if (MZPDSUSED >= zMaizePDSUsed + 0.5) zMaizePDSUsed = zMaizePDSUsed + 1;
-            // Uses the last GBRBagsOld and GBIBagsOld values read above.
-            BagsOld = GBRBagsOld - (RCVBagsOld + GBIBagsOld);
+            // Uses the total old-bag receipts and issues saved from the first queries above.
+            BagsOld = GBRBagsOldTotal - (RCVBagsOld + GBIBagsOldTotal);
             BagsOld = (BagsOld < .5 && BagsOld > 0) ? 0 : BagsOld;
             int zOld = Convert.ToInt32(BagsOld);
             if (BagsOld >= zOld + 0.5) zOld = zOld + 1;
