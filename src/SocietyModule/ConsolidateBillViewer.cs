@@ -319,15 +319,14 @@ namespace SocietyModule
                 DataSet ds2s = skobj.selectAny(mainQ);
                 DataRow dr2s = ds2s.Tables[0].Rows[0];
 
-                // These conversions have no empty check. If a column sums to null, for example
-                // when ReceivedBySK has rows but every weight in that column is null, Convert
-                // throws InvalidCastException on DBNull. All ReceivedBySK rows count here, with no
-                // opration filter.
-                this.issueToSKMota = Convert.ToDouble(dr2s["Sum Of P_MotaWeight"]);
-                this.issueToSKPatla = Convert.ToDouble(dr2s["Sum Of P_PatlaWeight"]);
-                this.issueToSKSarna = Convert.ToDouble(dr2s["Sum Of P_SarnaWeight"]);
-                this.issueToSKTotal = Convert.ToDouble(dr2s["TotalSKWT"]);
-                this.IssueToBagFullSK = Convert.ToInt64(dr2s["FullBagsToSk"]);
+                // A column that sums to null, for example when ReceivedBySK has rows but every
+                // weight in that column is null, becomes 0 through the empty check. All
+                // ReceivedBySK rows count here, with no opration filter.
+                this.issueToSKMota = ((dr2s["Sum Of P_MotaWeight"].ToString() == "") || (dr2s["Sum Of P_MotaWeight"].ToString() == null)) ? 0 : Convert.ToDouble(dr2s["Sum Of P_MotaWeight"]);
+                this.issueToSKPatla = ((dr2s["Sum Of P_PatlaWeight"].ToString() == "") || (dr2s["Sum Of P_PatlaWeight"].ToString() == null)) ? 0 : Convert.ToDouble(dr2s["Sum Of P_PatlaWeight"]);
+                this.issueToSKSarna = ((dr2s["Sum Of P_SarnaWeight"].ToString() == "") || (dr2s["Sum Of P_SarnaWeight"].ToString() == null)) ? 0 : Convert.ToDouble(dr2s["Sum Of P_SarnaWeight"]);
+                this.issueToSKTotal = ((dr2s["TotalSKWT"].ToString() == "") || (dr2s["TotalSKWT"].ToString() == null)) ? 0 : Convert.ToDouble(dr2s["TotalSKWT"]);
+                this.IssueToBagFullSK = ((dr2s["FullBagsToSk"].ToString() == "") || (dr2s["FullBagsToSk"].ToString() == null)) ? 0 : Convert.ToInt64(dr2s["FullBagsToSk"]);
             }
             else
             {
@@ -348,12 +347,12 @@ namespace SocietyModule
                 DataSet ds3s = fciobj.selectAny(mainQ);
                 DataRow dr3s = ds3s.Tables[0].Rows[0];
 
-                // Same rule as the SK totals. A null sum makes Convert throw, and no opration
+                // Same rule as the SK totals. A null sum becomes 0, and no opration
                 // filter applies, so every DistinctReceiveByFC row counts.
-                this.issueToFCIMota = Convert.ToDouble(dr3s["Sum Of P_MotaWeight"]);
-                this.issueToFCIPatla = Convert.ToDouble(dr3s["Sum Of P_PatlaWeight"]);
-                this.issueToFCISarna = Convert.ToDouble(dr3s["Sum Of P_SarnaWeight"]);
-                this.IssueToBagFullFCI = Convert.ToInt64(dr3s["FullBagsToFCI"]);
+                this.issueToFCIMota = ((dr3s["Sum Of P_MotaWeight"].ToString() == "") || (dr3s["Sum Of P_MotaWeight"].ToString() == null)) ? 0 : Convert.ToDouble(dr3s["Sum Of P_MotaWeight"]);
+                this.issueToFCIPatla = ((dr3s["Sum Of P_PatlaWeight"].ToString() == "") || (dr3s["Sum Of P_PatlaWeight"].ToString() == null)) ? 0 : Convert.ToDouble(dr3s["Sum Of P_PatlaWeight"]);
+                this.issueToFCISarna = ((dr3s["Sum Of P_SarnaWeight"].ToString() == "") || (dr3s["Sum Of P_SarnaWeight"].ToString() == null)) ? 0 : Convert.ToDouble(dr3s["Sum Of P_SarnaWeight"]);
+                this.IssueToBagFullFCI = ((dr3s["FullBagsToFCI"].ToString() == "") || (dr3s["FullBagsToFCI"].ToString() == null)) ? 0 : Convert.ToInt64(dr3s["FullBagsToFCI"]);
             }
             else
             {
