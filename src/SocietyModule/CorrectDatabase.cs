@@ -37,7 +37,7 @@ namespace SocietyModule
                 int inserted = 0;
                 inserted = insertRecordsFromFarmerReg1Table();
                 // The run goes on only when the number of inserted rows equals the number of
-                // distinct short codes. Otherwise it ends with no message.
+                // distinct short codes. Otherwise it ends with a message.
                 if (inserted == ct)
                 {
                     if (getZeroProblemRecordsInFarmerReg() > 0)
@@ -67,6 +67,8 @@ namespace SocietyModule
 
                     MessageBox.Show("Done");
                 }
+                else
+                    MessageBox.Show("Some farmer codes in ReceiptOfPaddy could not be matched in the district farmers table. Inserted: " + inserted + " of " + ct);
             }
             else
                 MessageBox.Show("No need of correction");
@@ -212,7 +214,7 @@ namespace SocietyModule
             System.Data.OleDb.OleDbCommand cmd = (System.Data.OleDb.OleDbCommand)comnObj.Connection.CreateCommand();
             // The join limits the copy to farmers with non-15-character receipt codes. DISTINCT
             // stops one farmer from being inserted once per receipt.
-            string cmdText = "INSERT INTO FarmerReg ( District, Society, FarmerCode, FarmerName, Sex, Father_HusbandName, Relation, Caste, SubCaste, CreditBookNo, TotalRakba, RakbaOfPaddy, Loan, UserID, DateTimeStamp, Opration, Locked, Transferred, VLocationCode ) SELECT DISTINCT FarmerReg1.District, FarmerReg1.Society, FarmerReg1.FarmerCode, FarmerReg1.FarmerName, FarmerReg1.Sex, FarmerReg1.Father_HusbandName, FarmerReg1.Relation, FarmerReg1.Caste, FarmerReg1.SubCaste, FarmerReg1.CreditBookNo, FarmerReg1.TotalRakba, FarmerReg1.RakbaOfPaddy, FarmerReg1.Loan, FarmerReg1.UserID, FarmerReg1.DateTimeStamp, FarmerReg1.Opration, FarmerReg1.Locked, FarmerReg1.Transferred, FarmerReg1.VLocationCode FROM FarmerReg1, ReceiptOfPaddy WHERE FarmerReg1.FarmerCode=ReceiptOfPaddy.FarmerCode And LEN(ReceiptOfPaddy.FarmerCode)<>15 ";
+            string cmdText = "INSERT INTO FarmerReg ( District, Society, FarmerCode, FarmerName, Sex, Father_HusbandName, Relation, Caste, SubCaste, CreditBookNo, TotalRakba, RakbaOfPaddy, Loan, UserID, DateTimeStamp, Opration, Locked, Transferred, VLocationCode ) SELECT DISTINCT FarmerReg1.District, FarmerReg1.Society, FarmerReg1.FarmerCode, FarmerReg1.FarmerName, FarmerReg1.Sex, FarmerReg1.Father_HusbandName, FarmerReg1.Relation, FarmerReg1.Caste, FarmerReg1.SubCaste, FarmerReg1.CreditBookNo, FarmerReg1.TotalRakba, FarmerReg1.RakbaOfPaddy, FarmerReg1.Loan, FarmerReg1.UserID, FarmerReg1.DateTimeStamp, FarmerReg1.Opration, FarmerReg1.Locked, FarmerReg1.Transferred, FarmerReg1.VLocationCode FROM FarmerReg1, ReceiptOfPaddy WHERE FarmerReg1.FarmerCode=ReceiptOfPaddy.FarmerCode And LEN(ReceiptOfPaddy.FarmerCode)<>15 And FarmerReg1.FarmerCode NOT IN (SELECT FarmerCode FROM FarmerReg) ";
             cmd.CommandText = cmdText;
             updations = cmd.ExecuteNonQuery();
 
@@ -227,13 +229,13 @@ namespace SocietyModule
         {
             int updations = 0;
             System.Data.OleDb.OleDbCommand cmd = (System.Data.OleDb.OleDbCommand)comnObj.Connection.CreateCommand();
-            // Every code whose length is not 15 gets exactly one '0', so only a 14-character code
-            // ends up 15 long. Locked keeps the change date.
+            // Only a 14-character code gets one '0', so it ends up 15 long. Locked keeps the
+            // change date.
             string cmdText = "UPDATE FarmerReg " +
                 "SET FarmerCode = FarmerCode+'0'," +
                 "Locked='Changed:" + DateTime.Now.Date.ToString("dd/MM/yyyy") + "'," +
                  "Transferred=FarmerCode" +
-                " WHERE LEN(FarmerCode)<>15";
+                " WHERE LEN(FarmerCode)=14";
 
             cmd.CommandText = cmdText;
             updations = cmd.ExecuteNonQuery();
@@ -248,7 +250,7 @@ namespace SocietyModule
             int updations = 0;
             System.Data.OleDb.OleDbCommand cmd = (System.Data.OleDb.OleDbCommand)comnObj.Connection.CreateCommand();
             // The same rule as for FarmerReg keeps receipt codes matching the padded farmer codes.
-            string cmdText = "UPDATE ReceiptOfPaddy SET FarmerCode = FarmerCode+'0' WHERE LEN(FarmerCode)<>15";
+            string cmdText = "UPDATE ReceiptOfPaddy SET FarmerCode = FarmerCode+'0' WHERE LEN(FarmerCode)=14";
             cmd.CommandText = cmdText;
             updations = cmd.ExecuteNonQuery();
             return updations;
