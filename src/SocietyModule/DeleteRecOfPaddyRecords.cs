@@ -574,7 +574,7 @@ namespace SocietyModule
             int result = 0;
             try
             {
-                DataSet dsBP = bonPayObj.selectAll(" where RecieptNo='" + escapeQuotes(recptNo) + "' ");
+                DataSet dsBP = bonPayObj.selectAll(" where ReceiptNo='" + escapeQuotes(recptNo) + "' ");
                 int i = dsBP.Tables[0].Rows.Count;
                 // With no linked bonus rows, 1 is returned so the receipt can still be removed.
                 if (i > 0)
