@@ -865,9 +865,14 @@ namespace SocietyModule
 
                             }
 
-                            // The checks run in this order: an outdated client first, then a
-                            // finalized centre. Data is loaded only after both pass.
-                            if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
+                            // The checks run in this order: a failed fetch first, then an outdated
+                            // client, then a finalized centre. Data is loaded only after all pass.
+                            if (dtPCStatus.Rows.Count == 0 || dtDeliveryOrder.Rows.Count == 0 || dtStockAvbl.Rows.Count == 0)
+                            {
+                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                txtDOSearch.Focus();
+                            }
+                            else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                             {
                                 MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | ");
 
