@@ -17,9 +17,10 @@ namespace SocietyModule
             string filterExpression1 = "BagType='NEW'";
             if (dtIssueofpaddyBags != null && dtIssueofpaddyBags.Rows.Count > 0)
             {
-                // CopyToDataTable throws when the filter matches no rows, so the table must hold
-                // at least one NEW row here and one OLD row below.
-                DataTable dataTable1 = dtIssueofpaddyBags.Select(filterExpression1).CopyToDataTable();
+                // CopyToDataTable throws when the filter matches no rows, so an empty selection
+                // uses an empty copy of the table's schema here and below.
+                DataRow[] rows1 = dtIssueofpaddyBags.Select(filterExpression1);
+                DataTable dataTable1 = rows1.Length > 0 ? rows1.CopyToDataTable() : dtIssueofpaddyBags.Clone();
                 for (int index = 0; index < dataTable1.Rows.Count; ++index)
                 {
                     if (dataTable1.Rows[index]["BagType"].ToString() == "NEW")
@@ -39,7 +40,8 @@ namespace SocietyModule
                 }
 
                 string filterExpression2 = "BagType='OLD'";
-                DataTable dataTable2 = dtIssueofpaddyBags.Select(filterExpression2).CopyToDataTable();
+                DataRow[] rows2 = dtIssueofpaddyBags.Select(filterExpression2);
+                DataTable dataTable2 = rows2.Length > 0 ? rows2.CopyToDataTable() : dtIssueofpaddyBags.Clone();
                 for (int index = 0; index < dataTable2.Rows.Count; ++index)
                 {
                     if (dataTable2.Rows[index]["BagType"].ToString() == "OLD")
