@@ -89,10 +89,10 @@ namespace SocietyModule
 
         private void calculateNewBags()
         {
-            // All three bag boxes must hold whole numbers within Int16 range. An empty box throws
-            // here. clearText sets them to "0" for that reason.
-            txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text)
-                                               + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text));
+            // All three bag boxes must hold whole numbers within Int16 range. An empty box counts
+            // as 0 here.
+            txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text))
+                                               + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)));
             // Old bags are reset whenever a bag count changes, so an old-bag deduction is never
             // applied twice on top of a new total.
             txtOldBags.Text = "0";
@@ -154,12 +154,17 @@ namespace SocietyModule
 
         private void txtOldBags_Leave(object sender, EventArgs e)
         {
-            // Leaving old bags subtracts them from the new-bag count once. An empty box is stored
-            // as 0 and deducts nothing.
+            // Leaving old bags sets the new-bag count to the bag-box total less the old bags, and
+            // the half split is recomputed. An empty box is stored as 0 and deducts nothing.
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+            {
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text))
+                                                   + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text))
+                                                   - Convert.ToInt16(txtOldBags.Text));
+                calculateoddevenbags();
+            }
         }
 
         #endregion Events
