@@ -151,8 +151,8 @@ namespace SocietyModule
 					MessageBox.Show("दिया जा रहे बारदानों का विवरण उपयोग हुए कुल बारदानों की संख्या से कम हैं । कृपया बारदानों का विवरण की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
 				} else {
 				
-					// code for updating Final stock pds bags if > 0
-					if (Convert.ToDecimal(txtPDSBags.Text) > 0) {
+					// code for updating Final stock pds bags if increased over the saved count
+					if (Convert.ToInt32(txtPDSBags.Text) > PrevPDSBAGS) {
 						// Only the increase over the saved PDS count is tested. For example, 12
 						// now against 8 saved gives 4.
 						newBagsdifference = Convert.ToInt32(txtPDSBags.Text) - PrevPDSBAGS;
@@ -197,16 +197,18 @@ namespace SocietyModule
 						MessageBox.Show("  यह खरीदी पर्ची द्वारा की गई हैं तथा खरीदी जा रही धान की मात्रा आवक पर्ची पर दी गई अनुमानित मात्रा से बहुत ज्यादा अधिक हैं | सही मात्रा प्रविष्ट करें       ", " सोसायटी साफ्टवेयर ");
 					} else {
 						// The record is saved only with a valid taul patrak number. The form is
-						// cleared in either case.
+						// cleared only after the record is saved.
 						if (validateTaulPatrakNo(txtTaulPatrakNo.Text)) {
 							editRecord(cmbReceiptNo.SelectedValue.ToString());
+							if (editSaved) {
+								clearText();
+								cmbReceiptNo.Text = "--चुनिये--";
+								btnSaveEdit.Enabled = false;
+							}
 						} else {
 							MessageBox.Show(taulPatrakMesg, " सोसायटी साफ्टवेयर ");
 							txtTaulPatrakNo.Focus();
 						}
-						clearText();
-						cmbReceiptNo.Text = "--चुनिये--";
-						btnSaveEdit.Enabled = false;
 					}
 				}
 			}
@@ -254,10 +256,12 @@ namespace SocietyModule
 
 			private void btnSaveParchee_Click(Object eventSender, EventArgs eventArgs)
 		{
-			// The button is disabled before validation, so a failed loan check leaves it disabled.
+			// The button is disabled before validation and enabled again when the loan check fails.
 			btnSaveParchee.Enabled = false;
-			if (!validateLoanRecovery()) // validation for Amount against Credit
+			if (!validateLoanRecovery()) { // validation for Amount against Credit
+				btnSaveParchee.Enabled = true;
 				return;
+			}
 			
 			
 			validateGunnyBagsCount();
@@ -267,6 +271,11 @@ namespace SocietyModule
 			calculateNewBags(); // code to calculate total new bags
 			
 			editRecord(cmbReceiptNo.SelectedValue.ToString());
+			// Nothing was saved: the form is kept so the entry can be corrected.
+			if (!editSaved) {
+				btnSaveParchee.Enabled = true;
+				return;
+			}
 			clearText();
 			cmbReceiptNo.Text = "--चुनिये--";
 			btnNew.Enabled = true;
@@ -387,9 +396,13 @@ namespace SocietyModule
 			return flag;
 		}
 
+		// set by editRecord when the record has been written
+		private bool editSaved;
+
 		//code for :- To edit a record
 		private void editRecord(string receiptNo)
 		{
+			editSaved = false;
 			// The receipt must be chosen, and both the quantity and the bag counts must be above
 			// zero, before any limit is checked.
 			if (!(cmbReceiptNo.Text == "--चुनिये--")) {
@@ -440,6 +453,7 @@ namespace SocietyModule
 							// selectAny runs the update statement here; the returned set is not
 							// used.
 							DataSet dses = recptObj.selectAny(sqlStmt);
+							editSaved = true;
 							srcFarmerLoanObj.ReceiveNo = receiptNo;
 							srcFarmerLoanObj.select();
 							// A new loan recovery row is inserted only when some recovery amount
