@@ -64,7 +64,7 @@ namespace SocietyModule
             if (txtMoisture_Mota.Text == "") txtMoisture_Mota.Text = "0.00";
             else
             {
-                m = Convert.ToDouble(txtMoisture_Mota.Text);
+                double.TryParse(txtMoisture_Mota.Text, out m);
                 txtMoisture_Mota.Text = Convert.ToString(m.ToString("0.00"));
             }
             if (m > 17)
@@ -79,7 +79,7 @@ namespace SocietyModule
             if (txtMoisture_Patla.Text == "") txtMoisture_Patla.Text = "0.00";
             else
             {
-                m = Convert.ToDouble(txtMoisture_Patla.Text);
+                double.TryParse(txtMoisture_Patla.Text, out m);
                 txtMoisture_Patla.Text = Convert.ToString(m.ToString("0.00"));
             }
             if (m > 17)
@@ -94,7 +94,7 @@ namespace SocietyModule
             if (txtMoisture_Sarna.Text == "") txtMoisture_Sarna.Text = "0.00";
             else
             {
-                m = Convert.ToDouble(txtMoisture_Sarna.Text);
+                double.TryParse(txtMoisture_Sarna.Text, out m);
                 txtMoisture_Sarna.Text = Convert.ToString(m.ToString("0.00"));
             }
             if (m > 17)
