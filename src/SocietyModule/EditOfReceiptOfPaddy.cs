@@ -228,9 +228,8 @@ namespace SocietyModule
                 DataRow dr = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1];  //obtains the last row from cheque table
                 string chId = dr["chequeid"].ToString();  //gets the last cheque id
                 // Assumes every chequeid is a 6 character prefix followed by a number that fits in
-                // Int16. An id of 6 characters or fewer makes Substring throw, and a number above
-                // 32767 overflows.
-                int chNo = Convert.ToInt16(chId.Substring(6)); //skips the first 6 characters
+                // Int32. An id of 6 characters or fewer makes Substring throw.
+                int chNo = Convert.ToInt32(chId.Substring(6)); //skips the first 6 characters
                 int newChNo = chNo + 1;
                 // The new number is padded to 5 digits, so last id + 1 = 42 becomes "00042". A
                 // number of 100000 or more gives 6 digits, and the ids no longer sort in order as
@@ -561,9 +560,9 @@ namespace SocietyModule
                     else
                     {
                       
-                        // An empty box is set to "0.00", but the amount and bag boxes for that
-                        // grade keep their old values and are still counted in the total.
-                        if (txtPaddyMota.Text == "") txtPaddyMota.Text = "0.00";
+                        // An empty box is set to "0.00", and the amount and bag boxes for that
+                        // grade are set to zero.
+                        if (txtPaddyMota.Text == "") { txtPaddyMota.Text = "0.00"; txtAmountMota.Text = "0.00"; txtBagsMota.Text = "0"; }
                             else 
                             {
                                 p = Convert.ToDouble(txtPaddyMota.Text);
@@ -616,7 +615,7 @@ namespace SocietyModule
                 }
                 else
                {
-                     if (txtPaddyPatla.Text == "") txtPaddyPatla.Text = "0.00";
+                     if (txtPaddyPatla.Text == "") { txtPaddyPatla.Text = "0.00"; txtAmountPatla.Text = "0.00"; txtBagsPatla.Text = "0"; }
                             else 
                             {
                                 p = Convert.ToDouble(txtPaddyPatla.Text);
@@ -643,7 +642,7 @@ namespace SocietyModule
                 }
                 else
                 {                                
-                            if (txtPaddySarna.Text == "") txtPaddySarna.Text = "0.00";
+                            if (txtPaddySarna.Text == "") { txtPaddySarna.Text = "0.00"; txtAmountSarna.Text = "0.00"; txtBagsSarna.Text = "0"; }
                             else 
                             {
                                 p = Convert.ToDouble(txtPaddySarna.Text);
