@@ -367,8 +367,10 @@ namespace SocietyModule
             // recalculated.
             if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
-                // This runs before the comparisons below, which read txtTotalTokenShesh and
-                // paddyQty.
+                // calculateTotalPaddyQuantity parses this box, so an empty box is first set to
+                // 0.00. That call runs before the comparisons below, which read
+                // txtTotalTokenShesh and paddyQty.
+                if (txtPaddyMota.Text == "") txtPaddyMota.Text = "0.00";
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 if (Convert.ToDouble(txtPaddyMota.Text) > Convert.ToDouble(txtTotalTokenShesh.Text))
                 {
@@ -445,6 +447,7 @@ namespace SocietyModule
             double z = 0;
             if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
+                if (txtPaddyPatla.Text == "") txtPaddyPatla.Text = "0.00";
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 if (Convert.ToDouble(txtPaddyPatla.Text) > Convert.ToDouble(txtTotalTokenShesh.Text))
                 {
@@ -492,6 +495,7 @@ namespace SocietyModule
             double z = 0.0;
             if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
+                if (txtPaddySarna.Text == "") txtPaddySarna.Text = "0.00";
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 if (Convert.ToDouble(txtPaddySarna.Text) > Convert.ToDouble(txtTotalTokenShesh.Text))
                 {
@@ -583,8 +587,8 @@ namespace SocietyModule
                 string z = dr["chequeid"].ToString();
                 // The serial is read from character 6 onward, which assumes a six-character
                 // society prefix on the stored ID. For example, a suffix of "00042" gives 42, and
-                // the next number ends in "00043". A serial above the Int16 range throws.
-                int z1 = Convert.ToInt16(z.Substring(6));
+                // the next number ends in "00043".
+                int z1 = Convert.ToInt32(z.Substring(6));
                 int z11 = z1 + 1;
                 chequeObj.ChequeNo = GlobalValue.getSocietyID + z11.ToString("00000");
             }
@@ -614,13 +618,16 @@ namespace SocietyModule
                 // Net payment is computed first and then overwritten with zero if the recovery is
                 // capped to the total below.
                 calNetPayment();
-                // The second limit is that recovery may not exceed the purchase total. If it does,
-                // it is set equal to the total, leaving nothing to pay.
-                if (Convert.ToDouble(txtAmountAgainstCredit.Text) > Convert.ToDouble(txtTotalAmount.Text))
+                // The second limit is that the society and bank recoveries together may not exceed
+                // the purchase total. If they do, the bank recovery is kept within the total, the
+                // society recovery takes the remainder, and nothing is left to pay.
+                if (Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text) > Convert.ToDouble(txtTotalAmount.Text))
                 {
                     MessageBox.Show("वसूली की राशि कुल राशि से ज्यादा नहीं हो सकती । ",
                             "सोसायटी सॉफ्टवेयर ");
-                    txtAmountAgainstCredit.Text = txtTotalAmount.Text;
+                    double bankRecovery = Math.Min(Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text), Convert.ToDouble(txtTotalAmount.Text));
+                    txtAmountAgainstJilaSahakariBankCredit.Text = bankRecovery.ToString("0.00");
+                    txtAmountAgainstCredit.Text = (Convert.ToDouble(txtTotalAmount.Text) - bankRecovery).ToString("0.00");
                     txtNetPayment.Text = "0.00";
                 }
                 txtFarmerMobNo.Focus();
