@@ -138,15 +138,18 @@ namespace SocietyModule
             txtOBags.Text = Convert.ToString(caloldbags + oddbag);
         }
         /// <summary>
-        /// Leaving the box subtracts the old bags from txtNewBags each time it has a value. Leaving
-        /// twice without an edit subtracts twice. Both values must fit in Int16.
+        /// Leaving the box after an edit subtracts the old bags from txtNewBags once; leaving it
+        /// again without an edit changes nothing. Both values must fit in Int16.
         /// </summary>
         private void txtOldBags_Leave(object sender, EventArgs e)
         {
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
-            else
+            else if (txtOldBags.Modified)
+            {
                 txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtOldBags.Modified = false;
+            }
         }
         /// <summary>
         /// Resets every field to its blank or zero form and empties both bag grids. The receipt
@@ -410,9 +413,9 @@ namespace SocietyModule
 
             if (dtReceiptofpaddyBags != null && dtReceiptofpaddyBags.Rows.Count > 0)
             {
-                // CopyToDataTable throws when Select matches no rows. A table with only OLD or
-                // only NEW bags stops here.
-                DataTable getNewBags = dtReceiptofpaddyBags.Select(selcmdNewBags).CopyToDataTable<DataRow>();
+                // CopyToDataTable throws when Select matches no rows, so an empty selection
+                // uses an empty copy of the table's columns instead.
+                DataTable getNewBags = dtReceiptofpaddyBags.Select(selcmdNewBags).Length > 0 ? dtReceiptofpaddyBags.Select(selcmdNewBags).CopyToDataTable<DataRow>() : dtReceiptofpaddyBags.Clone();
                 for (int i = 0; i < getNewBags.Rows.Count; i++)
                 {
                     if (getNewBags.Rows[i]["BagType"].ToString() == "NEW")
@@ -434,7 +437,7 @@ namespace SocietyModule
                 }
 
                 string selcmdOldBags = @"BagType='OLD'";
-                DataTable getOldBags = dtReceiptofpaddyBags.Select(selcmdOldBags).CopyToDataTable<DataRow>();
+                DataTable getOldBags = dtReceiptofpaddyBags.Select(selcmdOldBags).Length > 0 ? dtReceiptofpaddyBags.Select(selcmdOldBags).CopyToDataTable<DataRow>() : dtReceiptofpaddyBags.Clone();
                 for (int i = 0; i < getOldBags.Rows.Count; i++)
                 {
                     if (getOldBags.Rows[i]["BagType"].ToString() == "OLD")
@@ -601,9 +604,9 @@ namespace SocietyModule
             srcFarmerLoanObj.InternetUpload = "";
         }
         /// <summary>
-        /// Returns false only when the weighed total of the three paddy types exceeds the approved
-        /// quantity rounded to 2 places. If no slip is found, the approved quantity is 0, so any
-        /// positive weight fails.
+        /// Returns false when the weighed total of the three paddy types exceeds the approved
+        /// quantity rounded to 2 places, or when the check throws. If no slip is found, the
+        /// approved quantity is 0, so any positive weight fails.
         /// </summary>
         public bool chkPaddyQty(string parcheeNo)
         {
@@ -634,7 +637,9 @@ namespace SocietyModule
                     flag = false;
             }
             catch(Exception)
-            { }
+            {
+                flag = false;
+            }
             return flag;
         }
         public bool chkBonusCheqPrintedOfFarmer()
