@@ -556,16 +556,18 @@ namespace SocietyModule
                     // taulPatrakMesg is expected to be set by validateTaulPatrakNo.
                     if (validateTaulPatrakNo(txtTaulPatrakNo.Text))
                     {
-                        editRecord(cmbReceiptNo.SelectedValue.ToString());
+                        if (!editRecord(cmbReceiptNo.SelectedValue.ToString()))
+                            return;
                     }
                     else
                     {
                         MessageBox.Show(taulPatrakMesg, " सोसायटी साफ्टवेयर ");
                         txtTaulPatrakNo.Focus();
+                        return;
                     }
 
-                    // The form is reset and token search is re-enabled after both outcomes of the
-                    // taul patrak check.
+                    // The form is reset and token search is re-enabled only after the taul patrak
+                    // number is accepted and editRecord has not kept the entry for another try.
                     clearText();
                     cmbReceiptNo.Text = "--चुनिये--";
                     txtTokenSearch.Text = "";
@@ -880,7 +882,8 @@ namespace SocietyModule
 
             //Actual Receipt of Paddy
 
-            editRecord(cmbReceiptNo.SelectedValue.ToString());
+            if (!editRecord(cmbReceiptNo.SelectedValue.ToString()))
+                return;
 
             //clear the text fields after complete operation
             clearText();
