@@ -26,6 +26,7 @@ namespace SocietyModule
         public void getAvgPaddyInVillage()
         {
             MinavgPaddyPerHectare = 0;
+            VillageAvgPaddy = 0;
             string query = "";
             Data.VillageProductionStatus objVPS = new Data.VillageProductionStatus(cCommon);
             objVPS.vlocation = cmbFarmerVillage.SelectedValue.ToString();
@@ -54,8 +55,7 @@ namespace SocietyModule
                 }
                 // The per-hectare ceiling is the lower of the global average and this village's
                 // average. Example: global 20, village 18 gives 18; if the village row is missing,
-                // VillageAvgPaddy keeps its previous value, so a stale figure can carry over from
-                // an earlier village.
+                // VillageAvgPaddy stays 0, so the ceiling is 0.
                 MinavgPaddyPerHectare = DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) < VillageAvgPaddy ? DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) : VillageAvgPaddy;
             }
             else
@@ -88,9 +88,10 @@ namespace SocietyModule
         /// Checks run in order: receipt chosen, total weight above 0, total bags above 0, the two
         /// rakba limits, then a net payment not between 0 and 1. The first failure shows a message
         /// and stops. All text boxes must hold numbers, because Convert throws on empty or
-        /// non-numeric text.
+        /// non-numeric text. Returns false only when a confirmed change is not sent because an
+        /// upload table is empty, so the caller keeps the entry; every other path returns true.
         /// </summary>
-        private void editRecord(String receiptNo)
+        private bool editRecord(String receiptNo)
         {
             if (cmbReceiptNo.Text != "--चुनिये--")
             {
@@ -106,12 +107,12 @@ namespace SocietyModule
                         if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                         {
                             MessageBox.Show("खरीदे जा रहे धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");
-                            return;
+                            return true;
                         }
                         if (!comparePaddySellingWithActualRakba())
                         {
                             MessageBox.Show("दिये जा रहे धान की मात्रा किसान के कुल खरीदी योग्य धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
-                            return;
+                            return true;
                         }
 
                         // Exactly 0 is allowed, for example when loan recovery takes the whole
@@ -119,7 +120,7 @@ namespace SocietyModule
                         if ((Convert.ToDouble(txtNetPayment.Text)) > 0 && (Convert.ToDouble(txtNetPayment.Text)) < 1)
                         {
                             MessageBox.Show(" शुद्ध भुगतान राशि की प्रवष्टि 1 रूपए से कम की नहीं की जा सकती |अतः 1 रुपये या इससे ज्यादा की प्रविष्टि करें  | ", "सोसायटी सॉफ्टवेयर");
-                            return;
+                            return true;
                         }
 
                         if (MessageBox.Show("कृपया सुरक्षित करने से पहले धान खरीदी सम्बन्धित जानकारियों की जॉंच कर सुनिश्चित कर लें | सही के लिये Yes और गलत के लिये No पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -138,9 +139,9 @@ namespace SocietyModule
 
                             if (chkCommon.fnChkInternetConn())
                             {
-                                // All three tables must have rows, or nothing is sent and no
-                                // message is shown. Only the first cell of dtReceiptNo is passed,
-                                // and it must hold a DataTable.
+                                // All three tables must have rows, or nothing is sent, a failure
+                                // message is shown and the entry is kept for another try. Only the
+                                // first cell of dtReceiptNo is passed, and it must hold a DataTable.
                                 if (dt != null && dt.Rows.Count > 0 && dtReceiptNo != null && dtReceiptNo.Rows.Count > 0 && dtVillageToken.Rows.Count > 0)
                                 {
                                     string strmsg = string.Empty;
@@ -173,13 +174,22 @@ namespace SocietyModule
                                         regAccess.setDTKey(DateTime.Now);
                                     }
                                 }
+                                else
+                                {
+                                    MessageBox.Show(" चयनित किसान से धान की प्राप्ति सफलतापूर्वक सुरक्षित नही हो पाया है । ", "सोसायटी सॉफ्टवेयर");
+                                    if (paramEditOrParchee == 1)
+                                        btnSaveParchee.Enabled = true;
+                                    else
+                                        btnSaveEdit.Enabled = true;
+                                    return false;
+                                }
                             }
                             else
                             {
                                 chkCommon.MsgInternetConnectivity();
                                 // With no connection, the method returns before controls are
-                                // reset, so the form stays editable and the entry can be retried.
-                                return;
+                                // reset; the caller still clears the form.
+                                return true;
                             }
                             disableControls();
                             btnSaveEdit.Enabled = true;
@@ -198,6 +208,7 @@ namespace SocietyModule
             }
             else
                 MessageBox.Show("प्राप्ति क्रमांक चुनिये |", "सोसायटी सॉफ्टवेयर ");
+            return true;
         }
 
         /// <summary>
