@@ -142,9 +142,10 @@ namespace SocietyModule
             else
             {
                 // Any other value is read as a fraction written "0.NN", and characters 2 and 3
-                // give the percentage, so "0.75" shows 75%. "0.100" is matched separately above
-                // because its percentage has three digits.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prNew.Substring(2, 2) + "%";
+                // give the percentage, so "0.75" shows 75%. A shorter value is padded with zeros,
+                // so "0.5" shows 50%. "0.100" is matched separately above because its percentage
+                // has three digits.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prNew.PadRight(4, '0').Substring(2, 2) + "%";
 
             }
             if (prOld.Equals("0.100"))
@@ -157,7 +158,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prOld.Substring(2, 2) + "% ";
+                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prOld.PadRight(4, '0').Substring(2, 2) + "% ";
             }
         }
 
@@ -321,7 +322,9 @@ namespace SocietyModule
                                 }
                                 catch (Exception ex)
                                 {
-
+                                    MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                    txtTokenSearch.Focus();
+                                    return;
                                 }
 
                                 // The Version and Finalize statuses stop the load before any
@@ -337,7 +340,7 @@ namespace SocietyModule
                                     return;
                                 }
 
-                                else if (dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtReceiptofpaddyAll.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && !dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && !dtFarmer.Rows[0]["FStatus"].ToString().Equals("FAILED") && dtReceiptofpaddyBags.Rows.Count > 0 && dtVillageWiseToken.Rows.Count > 0)
+                                else if (dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtReceiptofpaddyAll.Rows.Count > 0 && dtReceiptofpaddyAll.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtFarmerToken.Rows.Count > 0 && !dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtFarmer.Rows.Count > 0 && !dtFarmer.Rows[0]["FStatus"].ToString().Equals("FAILED") && dtReceiptofpaddyBags.Rows.Count > 0 && dtVillageWiseToken.Rows.Count > 0)
                                 {
                                     loadUncommittedReceiptNumbers();
                                     clearText();
