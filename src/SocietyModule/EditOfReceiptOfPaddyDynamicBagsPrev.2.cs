@@ -352,13 +352,13 @@ namespace SocietyModule
             // placeholder entry.
             if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
+                // calculateTotalPaddyQuantity and the balance check parse the box, so an empty
+                // box is first set to 0.00.
+                if (txtPaddyMota.Text == "") txtPaddyMota.Text = "0.00";
                 // This must run before the land-area check below, because that check reads the
                 // paddyQty total this call produces.
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 double amountAgainstRakba = 0;
-                // The balance check parses the box before the empty-text branch further down runs.
-                // An empty or non-numeric entry throws FormatException here, so the later ""
-                // branch is only reached if the box already holds a number.
                 if (Convert.ToDouble(txtPaddyMota.Text) > Convert.ToDouble(txtTotalTokenShesh.Text))
                 {
                     MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के टोकन में प्राप्ति हेतु शेष धान से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
@@ -435,6 +435,7 @@ namespace SocietyModule
             
             if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
+                if (txtPaddyPatla.Text == "") txtPaddyPatla.Text = "0.00";
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 double amountAgainstRakba = 0;
                 if (Convert.ToDouble(txtPaddyPatla.Text) > Convert.ToDouble(txtTotalTokenShesh.Text))
@@ -481,6 +482,7 @@ namespace SocietyModule
             
             if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
+                if (txtPaddySarna.Text == "") txtPaddySarna.Text = "0.00";
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 double amountAgainstRakba = 0;
                 if (Convert.ToDouble(txtPaddySarna.Text) > Convert.ToDouble(txtTotalTokenShesh.Text))
@@ -587,8 +589,8 @@ namespace SocietyModule
                 DataRow dr = dsCheqDetail.Tables[0].Rows[dsCheqDetail.Tables[0].Rows.Count - 1]; // select last DTL_ID
                 string chequeID = dr["chequeid"].ToString();
                 // The sequence number is read from character 6 onward of the last cheque id,
-                // sorted by chequeid. Int16 limits it to 32767.
-                int chqID = Convert.ToInt16(chequeID.Substring(6));
+                // sorted by chequeid.
+                int chqID = Convert.ToInt32(chequeID.Substring(6));
                 int nextSetOfDTLID = chqID + 1;
                 // The next cheque number is the society id followed by the sequence, padded to
                 // five digits. For example, 41 becomes "00042".
@@ -615,14 +617,16 @@ namespace SocietyModule
             else
             {
                 calNetPayment();
-                // Recovery larger than the total amount is capped at the total, and the net
-                // payment is forced to zero. A zero net payment later marks the receipt as paid
-                // entirely by loan.
-                if ((Convert.ToDouble(txtAmountAgainstCredit.Text)) > Convert.ToDouble(txtTotalAmount.Text))
+                // Combined recovery larger than the total amount is capped at the total, and the
+                // net payment is forced to zero. A zero net payment later marks the receipt as
+                // paid entirely by loan.
+                if ((Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)) > Convert.ToDouble(txtTotalAmount.Text))
                 {
                     MessageBox.Show("वसूली की राशि कुल राशि से ज्यादा नहीं हो सकती । ", "सोसायटी सॉफ्टवेयर ");
-                    // Only the society recovery box is capped. The bank recovery is left as it is.
-                    txtAmountAgainstCredit.Text = txtTotalAmount.Text;
+                    // The bank recovery is kept within the total and the society recovery takes the remainder.
+                    double bankRecovery = Math.Min(Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text), Convert.ToDouble(txtTotalAmount.Text));
+                    txtAmountAgainstJilaSahakariBankCredit.Text = bankRecovery.ToString("0.00");
+                    txtAmountAgainstCredit.Text = (Convert.ToDouble(txtTotalAmount.Text) - bankRecovery).ToString("0.00");
                     txtNetPayment.Text = "0.00";
                 }
                 txtFarmerMobNo.Focus();
