@@ -173,11 +173,12 @@ namespace SocietyModule
         {
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
-            else
+            else if (txtOldBags.Modified)
             {
                 // Int16 parsing limits both boxes to 32767. When the old-bag box is left empty, it
                 // is set to "0" and txtNewBags is not changed.
                 txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtOldBags.Modified = false;
             }
         }
 
@@ -524,9 +525,10 @@ namespace SocietyModule
 
             if (dtReceiptofpaddyBags != null && dtReceiptofpaddyBags.Rows.Count > 0)
             {
-                // CopyToDataTable throws when no rows match, so the bag table must contain at
-                // least one NEW row and at least one OLD row.
-                DataTable dtNew = dtReceiptofpaddyBags.Select(wherebagsclause).CopyToDataTable();
+                // CopyToDataTable throws when no rows match, so an empty match uses an empty
+                // copy of the bag table's columns instead.
+                DataRow[] newRows = dtReceiptofpaddyBags.Select(wherebagsclause);
+                DataTable dtNew = newRows.Length > 0 ? newRows.CopyToDataTable() : dtReceiptofpaddyBags.Clone();
                 for (int r = 0; r < dtNew.Rows.Count; ++r)
                 {
                     if (dtNew.Rows[r]["BagType"].ToString() == "NEW")
@@ -548,7 +550,8 @@ namespace SocietyModule
                     }
                 }
                 wherebagsclause = "BagType='OLD'";
-                DataTable dtOld = dtReceiptofpaddyBags.Select(wherebagsclause).CopyToDataTable();
+                DataRow[] oldRows = dtReceiptofpaddyBags.Select(wherebagsclause);
+                DataTable dtOld = oldRows.Length > 0 ? oldRows.CopyToDataTable() : dtReceiptofpaddyBags.Clone();
                 for (int s = 0; s < dtOld.Rows.Count; ++s)
                 {
                     if (dtOld.Rows[s]["BagType"].ToString() == "OLD")
@@ -752,8 +755,8 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// Returns false only when the entered Mota + Patla + Sarna quantity exceeds the approved
-        /// quantity on the parchee.
+        /// Returns false when the entered Mota + Patla + Sarna quantity exceeds the approved
+        /// quantity on the parchee, or when the check throws.
         /// </summary>
         public bool chkPaddyQty(string parcheeNo)
         {
@@ -792,6 +795,7 @@ namespace SocietyModule
             }
             catch (Exception)
             {
+                validate = false;
             }
             return validate;
         }
