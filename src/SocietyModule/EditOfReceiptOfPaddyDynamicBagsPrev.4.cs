@@ -413,10 +413,11 @@ namespace SocietyModule
                         {
                             MessageBox.Show(taulPatrakMesg, " सोसायटी साफ्टवेयर ");
                             txtTaulPatrakNo.Focus();
+                            return;
                         }
 
-                        // The form is cleared even when the tonnage sheet number fails validation
-                        // and editRecord is skipped, so the entered edit is lost in that case.
+                        // The form is cleared only after the tonnage sheet number passes validation
+                        // and editRecord has run.
                         clearText();
                         cmbReceiptNo.Text = "--चुनिये--";
                         txtTokenSearch.Text="";
@@ -722,6 +723,7 @@ namespace SocietyModule
         public void getAvgPaddyInVillage()
         {
             MinavgPaddyPerHectare = 0;
+            VillageAvgPaddy = 0;
             string query = "";
             Data.VillageProductionStatus villP = new Data.VillageProductionStatus(cCommon);
             villP.vlocation = cmbFarmerVillage.SelectedValue.ToString();
@@ -746,7 +748,7 @@ namespace SocietyModule
                     VillageRakbaofPaddy = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(tempDt["RakbaOfPaddy"].ToString()));
                 }
                 // The smaller of the configured average and the village average is used. If no
-                // village row was read, VillageAvgPaddy keeps its previous value.
+                // village row was read, VillageAvgPaddy stays 0, so the ceiling is 0.
                 MinavgPaddyPerHectare = DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) < VillageAvgPaddy ? DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) : VillageAvgPaddy;
             }
             else
