@@ -119,16 +119,16 @@ namespace SocietyModule
                                     // Version and Finalize are checked before the combined success
                                     // test. Either one stops the load even when all the other
                                     // calls succeeded.
-                                    if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
+                                    if (dtPCStatus.Rows.Count > 0 && dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                                     {
                                         MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | ");
 
                                     }
-                                    else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Finalize"))
+                                    else if (dtPCStatus.Rows.Count > 0 && dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Finalize"))
                                     {
                                         MessageBox.Show("आपका उपार्जन केंद्र को  फाइनलाईज किया जा चुका है, अत: डाटा प्राप्त नहीं किया जा सकता है | ");
                                     }
-                                    else if (dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtReceiptofpaddyAll.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && !dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && !dtFarmer.Rows[0]["FStatus"].ToString().Equals("FAILED") && dtReceiptofpaddyBags.Rows.Count > 0)
+                                    else if (dtPCStatus.Rows.Count > 0 && dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtReceiptofpaddyAll.Rows.Count > 0 && dtReceiptofpaddyAll.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtFarmerToken.Rows.Count > 0 && !dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtFarmer.Rows.Count > 0 && !dtFarmer.Rows[0]["FStatus"].ToString().Equals("FAILED") && dtReceiptofpaddyBags.Rows.Count > 0)
                                     {
 
                                         // The receipt list, cleared fields and bag headers are set
