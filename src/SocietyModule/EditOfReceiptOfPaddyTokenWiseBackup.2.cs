@@ -53,8 +53,8 @@ namespace SocietyModule
                 System.Data.DataRow drcheqids = dschequeids.Tables[0].Rows[dschequeids.Tables[0].Rows.Count - 1];
                 string checkIDTemp = drcheqids["chequeid"].ToString();
                 // Assumes the first six characters of chequeid are the society-code prefix. An id
-                // shorter than six characters throws, and a counter above 32767 overflows Int16.
-                int checkID = Convert.ToInt16(checkIDTemp.Substring(6));
+                // shorter than six characters throws.
+                int checkID = Convert.ToInt32(checkIDTemp.Substring(6));
                 int checkID1 = checkID + 1;
                 chequeObj.ChequeNo = iniSocObj.soccode + checkID1.ToString("00000");
             }
@@ -136,8 +136,8 @@ namespace SocietyModule
         private void calculateNewBags()
         {
             // Runs on every TextChanged, including while a box is briefly empty during typing or
-            // clearing. Convert.ToInt16("") then throws FormatException.
-            txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text));
+            // clearing. An empty box counts as 0.
+            txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)));
             txtOldBags.Text = "0";
             calculateoddevenbags();
         }
@@ -200,11 +200,14 @@ namespace SocietyModule
         private void txtOldBags_Leave(object sender, System.EventArgs e)
         {
             // An empty old-bag entry becomes "0", and nothing is subtracted in that case. Each
-            // non-empty leave subtracts again from the current txtNewBags, so leaving the box
-            // twice takes the old bags off twice.
+            // non-empty leave rebuilds txtNewBags from the variety bag boxes minus old bags, and
+            // the half split is recomputed.
             if (txtOldBags.Text == "") txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+            {
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)) - Convert.ToInt16(txtOldBags.Text));
+                calculateoddevenbags();
+            }
         }
         /// <summary>
         /// Resets every field to its neutral value. Numeric boxes get "0" or "0.00" and never "",
