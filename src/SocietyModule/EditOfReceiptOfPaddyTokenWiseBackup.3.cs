@@ -197,7 +197,7 @@ namespace SocietyModule
                     // (either stock kind) could cover the same increase. The stock check is reused
                     // here only as an availability test, and a true result stops the save so the
                     // officer uses those bags first.
-                    if (Convert.ToDecimal(txtPDSBags.Text) > 0)
+                    if (Convert.ToDecimal(txtPDSBags.Text) > 0 && Convert.ToInt32(txtPDSBags.Text) - PrevPDSBAGS > 0)
                     {
                         diffnumofbags = Convert.ToInt32(txtPDSBags.Text) - PrevPDSBAGS;
                         // Here a true result from the stock check means enough once-used jute bags
@@ -254,16 +254,19 @@ namespace SocietyModule
                     }
                     else
                     {
-                        // If the weighing-sheet number is rejected, the record is not saved, but
-                        // the form is still cleared and the save button disabled.
+                        // If the weighing-sheet number is rejected, or editRecord saves nothing,
+                        // the form is kept so the entry can be corrected.
                         if (validateTaulPatrakNo(txtTaulPatrakNo.Text))
                         {
                             editRecord(cmbReceiptNo.SelectedValue.ToString());
+                            if (!editSaved)
+                                return;
                         }
                         else
                         {
                             MessageBox.Show(taulPatrakMesg, " सोसायटी साफ्टवेयर ");
                             txtTaulPatrakNo.Focus();
+                            return;
                         }
 
                         clearText();
@@ -343,7 +346,10 @@ namespace SocietyModule
             btnSaveParchee.Enabled = false;
 
             if (!validateLoanRecovery())
+            {
+                btnSaveParchee.Enabled = true;
                 return;
+            }
 
             validateGunnyBagsCount();
 
@@ -356,6 +362,13 @@ namespace SocietyModule
             calculateNewBags();
 
             editRecord(cmbReceiptNo.SelectedValue.ToString());
+
+            // Nothing was saved: the form is kept so the entry can be corrected.
+            if (!editSaved)
+            {
+                btnSaveParchee.Enabled = true;
+                return;
+            }
 
             clearText();
 
@@ -535,12 +548,16 @@ namespace SocietyModule
         }
 
 
+        // set by editRecord when the record has been written
+        private bool editSaved;
+
         /// <summary>
         /// The checks run in this order: a receipt is selected, some quantity is entered, bags are
         /// entered, both rakba limits pass, and the officer confirms.
         /// </summary>
         private void editRecord(string receiptNo)
         {
+            editSaved = false;
             if (cmbReceiptNo.Text != "--चुनिये--")
             {
                 if (Convert.ToSingle(txtPaddyMota.Text) + Convert.ToSingle(txtPaddyPatla.Text) + Convert.ToSingle(txtPaddySarna.Text) > 0)
@@ -627,6 +644,7 @@ namespace SocietyModule
                             // The UPDATE statement is run through selectAny. The returned DataSet
                             // is not used.
                             System.Data.DataSet _ds1 = recptObj.selectAny(sqlString);
+                            editSaved = true;
 
                             srcFarmerLoanObj.ReceiveNo = receiptNo;
                             srcFarmerLoanObj.select();
