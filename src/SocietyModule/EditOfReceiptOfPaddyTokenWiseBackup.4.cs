@@ -696,10 +696,10 @@ namespace SocietyModule
             {
                 System.Data.DataSet ds;
                 // A weighing slip number must be non-empty and must not be used by any other
-                // receipt. The current receipt is left out of the check, so saving it again with
+                // receipt that is not deleted. The current receipt is left out of the check, so saving it again with
                 // the same number passes. The message is returned through taulPatrakMesg, not
                 // shown here.
-                ds = recptObj.select(" TaulPatrakNo='" + taulPatrakNo.Replace("'", "''") + "' and ReceiveNo <>'" + cmbReceiptNo.SelectedValue.ToString().Replace("'", "''") + "' ");
+                ds = recptObj.select(" TaulPatrakNo='" + taulPatrakNo.Replace("'", "''") + "' and ReceiveNo <>'" + cmbReceiptNo.SelectedValue.ToString().Replace("'", "''") + "' and opration <> 'DELETED' ");
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     taulPatrakMesg = " यह तौल पत्रक क्रमांक पहले ही किसी प्राप्ति के लिये प्रविष्ट हो चुका है । कृपया सही तौल पत्रक क्रमांक डालें । ";
