@@ -7,7 +7,7 @@ namespace SocietyModule
         private void txtMoisture_Mota_Leave(object sender, System.EventArgs e)
         {
             double nm = 0;
-            if (txtMoisture_Mota.Text == "") txtMoisture_Mota.Text = "0.00"; else { nm = Convert.ToDouble(txtMoisture_Mota.Text); txtMoisture_Mota.Text = Convert.ToString(nm.ToString("0.00")); }
+            if (txtMoisture_Mota.Text == "" || !double.TryParse(txtMoisture_Mota.Text, out nm)) txtMoisture_Mota.Text = "0.00"; else { txtMoisture_Mota.Text = Convert.ToString(nm.ToString("0.00")); }
 
             if (nm > 17)
             {
@@ -17,7 +17,7 @@ namespace SocietyModule
         private void txtMoisture_Patla_Leave(object sender, System.EventArgs e)
         {
             double nm = 0;
-            if (txtMoisture_Patla.Text == "") txtMoisture_Patla.Text = "0.00"; else { nm = Convert.ToDouble(txtMoisture_Patla.Text); txtMoisture_Patla.Text = Convert.ToString(nm.ToString("0.00")); }
+            if (txtMoisture_Patla.Text == "" || !double.TryParse(txtMoisture_Patla.Text, out nm)) txtMoisture_Patla.Text = "0.00"; else { txtMoisture_Patla.Text = Convert.ToString(nm.ToString("0.00")); }
 
             if (nm > 17)
             {
@@ -28,7 +28,7 @@ namespace SocietyModule
         private void txtMoisture_Sarna_Leave(object sender, System.EventArgs e)
         {
             double nm = 0;
-            if (txtMoisture_Sarna.Text == "") txtMoisture_Sarna.Text = "0.00"; else { nm = Convert.ToDouble(txtMoisture_Sarna.Text); txtMoisture_Sarna.Text = Convert.ToString(nm.ToString("0.00")); }
+            if (txtMoisture_Sarna.Text == "" || !double.TryParse(txtMoisture_Sarna.Text, out nm)) txtMoisture_Sarna.Text = "0.00"; else { txtMoisture_Sarna.Text = Convert.ToString(nm.ToString("0.00")); }
 
             if (nm > 17)
             {
