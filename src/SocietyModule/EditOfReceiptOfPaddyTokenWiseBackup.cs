@@ -552,7 +552,7 @@ namespace SocietyModule
                 // allows up to 50.00. Anything above that is reset to 0.00 before amounts are
                 // worked out.
                 double variation = Convert.ToDouble(txtTokenPaddyM.Text) * 0.25;
-                if (Convert.ToDouble(txtPaddyMota.Text) > Convert.ToDouble(txtTokenPaddyM.Text) + variation)
+                if (Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(txtPaddyMota.Text)) > Convert.ToDouble(txtTokenPaddyM.Text) + variation)
                 {
                     MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के टोकन में दिये गये धान की मात्रा से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                     txtPaddyMota.Text = "0.00";
@@ -568,10 +568,14 @@ namespace SocietyModule
                     }
                     else
                     {
-                        // An empty box is set to 0.00, but the amount and bag boxes for this type
-                        // keep their earlier values. Totals are still recalculated from them.
+                        // An empty box is set to 0.00, and the amount and bag boxes for this type
+                        // are set to zero before the totals are recalculated.
                         if (txtPaddyMota.Text == "")
+                        {
                             txtPaddyMota.Text = "0.00";
+                            txtAmountMota.Text = "0.00";
+                            txtBagsMota.Text = "0";
+                        }
                         else
                         {
                             paddyMotaQty = Convert.ToDouble(txtPaddyMota.Text);
@@ -621,7 +625,7 @@ namespace SocietyModule
                 // Same rule for Patla as for Mota. The limit is the token quantity plus a quarter
                 // of it, and an over-limit weight is reset to 0.00.
                 double variation = Convert.ToDouble(txtTokenPaddyP.Text) * 0.25;
-                if (Convert.ToDouble(txtPaddyPatla.Text) > Convert.ToDouble(txtTokenPaddyP.Text) + variation)
+                if (Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(txtPaddyPatla.Text)) > Convert.ToDouble(txtTokenPaddyP.Text) + variation)
                 {
                     MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के टोकन में दिये गये धान की मात्रा से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                     txtPaddyPatla.Text = "0.00";
@@ -635,7 +639,11 @@ namespace SocietyModule
                     else
                     {
                         if (txtPaddyPatla.Text == "")
+                        {
                             txtPaddyPatla.Text = "0.00";
+                            txtAmountPatla.Text = "0.00";
+                            txtBagsPatla.Text = "0";
+                        }
                         else
                         {
                             paddyPatlaQty = Convert.ToDouble(txtPaddyPatla.Text);
@@ -658,7 +666,7 @@ namespace SocietyModule
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 // Same 25% allowance over the token quantity, here for Sarna.
                 double variation = Convert.ToDouble(txtTokenPaddyS.Text) * 0.25;
-                if (Convert.ToDouble(txtPaddySarna.Text) > Convert.ToDouble(txtTokenPaddyS.Text) + variation)
+                if (Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(txtPaddySarna.Text)) > Convert.ToDouble(txtTokenPaddyS.Text) + variation)
                 {
                     MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के टोकन में दिये गये धान की मात्रा से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                     txtPaddySarna.Text = "0.00";
@@ -672,7 +680,11 @@ namespace SocietyModule
                     else
                     {
                         if (txtPaddySarna.Text == "")
+                        {
                             txtPaddySarna.Text = "0.00";
+                            txtAmountSarna.Text = "0.00";
+                            txtBagsSarna.Text = "0";
+                        }
                         else
                         {
                             paddySarnaQty = Convert.ToDouble(txtPaddySarna.Text);
