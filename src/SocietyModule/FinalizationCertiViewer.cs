@@ -343,9 +343,18 @@ namespace SocietyModule
 
                 string selectCmd5 = "SELECT CurrentStock AS [RecvPDS] FROM GunnyBagsRemaining where Commodity_ID = '03'";
                 DataSet ds7 = gbagobj.selectAny(selectCmd5);
-                DataRow dr7 = ds7.Tables[0].Rows[0];
-                RecvFromPDS = dr7["RecvPDS"].ToString() != "" && dr7["RecvPDS"].ToString() != null ? Convert.ToInt64(dr7["RecvPDS"]) : 0;
-                RecvFromPDS = RecvFromPDS - RecvFromPDSDMO;
+                // GunnyBagsRemaining has no row until the remaining gunny bags screen is saved;
+                // nothing is then counted from PDS.
+                if (ds7.Tables[0].Rows.Count > 0)
+                {
+                    DataRow dr7 = ds7.Tables[0].Rows[0];
+                    RecvFromPDS = dr7["RecvPDS"].ToString() != "" && dr7["RecvPDS"].ToString() != null ? Convert.ToInt64(dr7["RecvPDS"]) : 0;
+                    RecvFromPDS = RecvFromPDS - RecvFromPDSDMO;
+                }
+                else
+                {
+                    RecvFromPDS = 0;
+                }
 
                 //Recv From Farmer
                 string selectCmd6 = "SELECT DISTINCTROW Sum([GunnyBagsReceipt].[NoOfBags]) AS [Sum Of NoOfBags] FROM GunnyBagsReceipt where fromWhereType='6' and opration not in('Deleted','INSERT') ";
@@ -591,8 +600,10 @@ group by GunnyBagsIssueTable.BagsType,GunnyBagsIssueTable.Years) as sub group by
 				AmanakBagsDeduction();
                 PaddyToParivahanVasuli();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
 
             string sqlChkStkTrf = "select count(*) as Cnt from STOCK where Transferred='T'";
