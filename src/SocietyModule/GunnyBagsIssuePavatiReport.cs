@@ -192,7 +192,7 @@ namespace SocietyModule
                 crParameterFieldDefinition.ApplyCurrentValues(paramValues);
 
 
-                pdValue.Value = BagsIssue.ToString();
+                pdValue.Value = (BagsIssue ?? string.Empty).ToString();
 
                 crParameterFieldDefinitions = report.DataDefinition.ParameterFields;
                 crParameterFieldDefinition = crParameterFieldDefinitions["BagsIssue"];
