@@ -117,7 +117,7 @@ namespace SocietyModule
 
         /// <summary>
         /// Rebuilds every stored receipt number with the current prefix, keeps the sequence read
-        /// from index 14, and writes it back by matching DMNumber.
+        /// from index 14, and writes it back to the row that holds the old number.
         /// </summary>
         public void updateGunnyBagsReceipt()
         {
@@ -135,7 +135,7 @@ namespace SocietyModule
                 int numFromGRC = System.Convert.ToInt32(gRNo.Substring(14));
 
                 gnNONew = "GR" + iniSocObj.pur_centercode + CommonTasks.kmsInitial + numFromGRC.ToString("0000");
-                upCon = " update GunnyBagsReceipt set GReceiptNo = '" + gnNONew + "' where DMNumber = '" + dmNo.Replace("'", "''") + "'";
+                upCon = " update GunnyBagsReceipt set GReceiptNo = '" + gnNONew + "' where GReceiptNo = '" + gRNo.Replace("'", "''") + "'";
                 // The update statement is sent through selectAny, and the data set it returns is
                 // not used.
                 System.Data.DataSet updateGR = gunnyBagObj.selectAny(upCon);
@@ -348,9 +348,8 @@ namespace SocietyModule
             {
                 if (cmbFarmerCode.Text != "--चुनिये--")
                 {
-                    // Int16 caps the count at 32767. The box accepts up to seven digits, so larger
-                    // counts throw on conversion.
-                    if (System.Convert.ToInt16(txtNewBags.Text) > 0)
+                    // The box accepts up to seven digits, which fits in Int32.
+                    if (System.Convert.ToInt32(txtNewBags.Text) > 0)
                     {
                         if (MessageBox.Show("कृपया सुरक्षित करने से पहले बारदाना खरीदी सम्बन्धित जानकारियों की जॉंच कर सुनिश्चित कर लें | सही के लिये \"Yes\" और गलत के लिये \"No\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
