@@ -203,9 +203,8 @@ namespace SocietyModule
             drNewBag = dtGunny.Select("GReceiptNo='" + cmbGunnyBagsRecptNo.SelectedValue.ToString() + "'");
             drGunnyBagsReceipt["GReceiptNo"] = cmbGunnyBagsRecptNo.SelectedValue.ToString();
             drGunnyBagsReceipt["DMNumber"] = txtDMNumber.Text.ToString();
-            // The picker text is in dd/MM/yyyy. The DataTable converts this string to the column's
-            // DateTime type when it is assigned.
-            drGunnyBagsReceipt["DateOfRecv"] = dtpickerDate.Text.ToString();
+            // The picker's date value is stored directly in the column's DateTime type.
+            drGunnyBagsReceipt["DateOfRecv"] = dtpickerDate.Value.Date;
             // BagNew and NoOfBags both carry only the good-bag count. Damaged bags travel
             // separately in Locked. Example: 480 good and 20 damaged send BagNew=480,
             // NoOfBags=480, Locked=20.
@@ -395,6 +394,14 @@ namespace SocietyModule
             if ((cmbGunnyBagsRecptNo.Text != "--चुनिये--") && (cmbGunnyBagsRecptNo.Text != ""))
             {
                 DataRow[] drGB = null;
+                if (txtNewBags.Text == "")
+                {
+                    txtNewBags.Text = "0";
+                }
+                if (txtDamageBags.Text == "")
+                {
+                    txtDamageBags.Text = "0";
+                }
                 // Maximum check: good plus damaged may not exceed the issued count. Example: 500
                 // issued, with 480 good and 30 damaged (510), is rejected. The count boxes accept
                 // only digits and hold at most 7 of them, so Convert.ToInt32 gets a value within
@@ -413,10 +420,10 @@ namespace SocietyModule
                     // stay at or below it.
                     if ((cmbGunnyBagsRecptNo.SelectedValue.ToString()).Contains("IMD"))
                     {
-                        // Rows[0] is read with no row-count check. This branch depends on
-                        // getPCWiseLockOpen having filled dtPCStatus in btnGunnyRecv_Click. If
-                        // that call threw, the table stays cleared and empty.
-                        if (dtPCStatus.Rows[0]["SPECIALDOBAGS"].ToString().Equals("NO"))
+                        // This branch depends on getPCWiseLockOpen having filled dtPCStatus in
+                        // btnGunnyRecv_Click. If that call threw, the table stays cleared and
+                        // empty, and the exact count match is then required.
+                        if (dtPCStatus.Rows.Count == 0 || dtPCStatus.Rows[0]["SPECIALDOBAGS"].ToString().Equals("NO"))
                         {
                             if (
                           (Convert.ToInt32(txtNewBags.Text) + Convert.ToInt32(txtDamageBags.Text)).Equals(Convert.ToInt32(txtTotIssueBags.Text)))
