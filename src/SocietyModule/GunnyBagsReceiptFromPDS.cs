@@ -88,8 +88,8 @@ namespace SocietyModule
             DataRow drGunnyRecvOnline;drGunnyRecvOnline = dtGunnyRecvOnline.NewRow();
             drGunnyRecvOnline["GReceiptNo"] = txtGRNumber.Text;
             drGunnyRecvOnline["DMNumber"] = txtDMNumber.Text.ToString();
-            // The date is taken from the picker's text, which uses the custom dd/MM/yyyy format.
-            drGunnyRecvOnline["DateOfRecv"] = dtpickerDate.Text.ToString();
+            // The date is taken from the picker's value; its text uses the custom dd/MM/yyyy format.
+            drGunnyRecvOnline["DateOfRecv"] = dtpickerDate.Value.Date;
             drGunnyRecvOnline["BagNew"] = txtNewBags.Text.ToString();
             // Only standard bags are received on this form. BagOld is always "0", and NoOfBags
             // equals BagNew.
@@ -491,7 +491,14 @@ namespace SocietyModule
             if(chkCommon.fnChkInternetConn()) 
             {   
                 dtPCShop.Clear();  dtGunny.Clear(); dtMill.Clear(); dtGodown.Clear(); dtPCCenter.Clear(); dtPCStatus.Clear();
-                dtPCShop = socService.getPCShopMappingDetails(GlobalValue.getPCID); 
+                try
+                {
+                    dtPCShop = socService.getPCShopMappingDetails(GlobalValue.getPCID); 
+                }
+                catch (Exception)
+                {
+                    
+                }
                 if(dtPCShop.Rows.Count > 0)
                 {
                    // The Save button is shown as soon as any row comes back, including a FAILED
