@@ -148,9 +148,9 @@ namespace SocietyModule
             {
                 DataRow dr = ds.Tables[0].Rows[0];
                 // Bag and slip counts come from the Transferred column, not the weight columns.
-                // Convert.ToInt32 on a string accepts only whole-number text, so a value such as
-                // "12.5" in Transferred throws FormatException here.
-                totalGunnyBagreceived = Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Transferred"].ToString()));
+                // The text is read as a number first, so a value such as "12.5" in Transferred is
+                // rounded to the nearest whole count.
+                totalGunnyBagreceived = Convert.ToInt32(Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Transferred"].ToString())));
             }
             else
             {
@@ -165,7 +165,7 @@ namespace SocietyModule
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 DataRow dr = ds.Tables[0].Rows[0];
-                totalbagsissued = Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Transferred"].ToString()));
+                totalbagsissued = Convert.ToInt32(Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Transferred"].ToString())));
             }
             else
             {
@@ -180,7 +180,7 @@ namespace SocietyModule
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 DataRow dr = ds.Tables[0].Rows[0];
-                totalParchee = Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Transferred"].ToString()));
+                totalParchee = Convert.ToInt32(Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Transferred"].ToString())));
             }
             else
             {
