@@ -154,10 +154,9 @@ namespace SocietyModule
             else if (DateTime.Now.Date >= CommonTasks.startDateOfProcurement && DateTime.Now <= CommonTasks.lastDateOfProcurement)
             {
 
-                // Each date part is compared on its own, so a token dated on the 28th of an
-                // earlier month is excluded when today is the 5th, even though its date is
-                // earlier.
-                strWhere = " where Locked <> '1' and operation <> '3' and DATEPART('d',TokenDate) <=" + LastDate + " and DATEPART('m',TokenDate) <=" + month + " and  DATEPART('yyyy',TokenDate) <= " + yr + " order by TokenNo";
+                // The date parts are combined into one yyyymmdd number, so every token dated up
+                // to today is included.
+                strWhere = " where Locked <> '1' and operation <> '3' and (DATEPART('yyyy',TokenDate)*10000 + DATEPART('m',TokenDate)*100 + DATEPART('d',TokenDate)) <= " + yr + month + LastDate + " order by TokenNo";
             }
 
             DataSet ds = frmTokenObj.selectAll(strWhere);
@@ -297,12 +296,14 @@ namespace SocietyModule
             }
 
             // The amount is set before the bag-ratio check. If the check then fails, the quantity
-            // is reset to zero but the amount and the total keep the rejected value.
+            // and the amount are reset to zero and the total is worked out again.
             txtAmountMota.Text = Convert.ToDouble(num * findPrice(paddyMota)).ToString("0.00");
             if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(num)))
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyMota.Text = "0.00";
+                txtAmountMota.Text = "0.00";
+                calTotalAmount();
 
             }
             else
@@ -345,6 +346,8 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyPatla.Text = "0.00";
+                txtAmountPatla.Text = "0.00";
+                calTotalAmount();
 
             }
             else
@@ -400,6 +403,8 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddySarna.Text = "0.00";
+                txtAmountSarna.Text = "0.00";
+                calTotalAmount();
 
             }
             else
@@ -732,7 +737,7 @@ namespace SocietyModule
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString((Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text)));
+                txtNewBags.Text = Convert.ToString((Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text) - Convert.ToInt16(txtOldBags.Text)));
         }
         private void calculateNewBags()
         {
@@ -762,7 +767,8 @@ namespace SocietyModule
                     mesgOfFarmerDetailsDisplayed = FindFarmerDetails(farmerCode);
                     if (mesgOfFarmerDetailsDisplayed)
                     {
-                        if (checkCreditBookNoEntered(farmerCode))
+                        bool creditBookEntered = checkCreditBookNoEntered(farmerCode);
+                        if (creditBookEntered)
                         {
                             enableControls();
                             txtTaulPatrakNo.Focus();
@@ -773,9 +779,12 @@ namespace SocietyModule
                             MessageBox.Show(" इस किसान से ऋण पुस्तिका क्रमांक उपलब्ध नहीं होने के कारण धान प्राप्त नही किया जा सकता । \nकृपया किसान पंजीयन में किसान का ऋण पुस्तिका क्रमांक प्रविष्ट करें । "); ;
                             cmbFarmerCode.Focus();
                         }
-                        // The second check runs whatever the first one decided, so its enable or
-                        // disable call is the one that takes effect.
-                        if (checkAdhiyaCreditBookNoEntered(farmerCode))
+                        // The second check runs only when the first one passed, so a missing
+                        // credit book keeps the controls disabled.
+                        if (!creditBookEntered)
+                        {
+                        }
+                        else if (checkAdhiyaCreditBookNoEntered(farmerCode))
                         {
                             enableControls();
                             txtTaulPatrakNo.Focus();
