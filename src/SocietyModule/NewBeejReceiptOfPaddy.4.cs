@@ -400,8 +400,9 @@ namespace SocietyModule
             string strFilter = "BagType='NEW'";
             if (dtSocietyBags != null && dtSocietyBags.Rows.Count > 0)
             {
-                DataTable newRecord =
-                System.Data.DataTableExtensions.CopyToDataTable(dtSocietyBags.Select(strFilter));
+                DataRow[] newRows = dtSocietyBags.Select(strFilter);
+                DataTable newRecord = newRows.Length > 0 ?
+                System.Data.DataTableExtensions.CopyToDataTable(newRows) : dtSocietyBags.Clone();
 
                 for (int i = 0; i < newRecord.Rows.Count; i++)
                 {
@@ -423,8 +424,9 @@ namespace SocietyModule
                 DataTable oldRecord;
 
                 strFilter = "BagType='OLD'";
-                oldRecord =
-                System.Data.DataTableExtensions.CopyToDataTable(dtSocietyBags.Select(strFilter));
+                DataRow[] oldRows = dtSocietyBags.Select(strFilter);
+                oldRecord = oldRows.Length > 0 ?
+                System.Data.DataTableExtensions.CopyToDataTable(oldRows) : dtSocietyBags.Clone();
 
                 for (int i = 0; i < oldRecord.Rows.Count; i++)
                 {
