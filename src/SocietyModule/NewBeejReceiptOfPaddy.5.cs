@@ -143,7 +143,12 @@ namespace SocietyModule
                                             // Version and Finalize are checked before any data is
                                             // filled. Either one stops the entry even when the
                                             // other calls succeeded.
-                                            if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
+                                            if (dtPCStatus.Rows.Count == 0 || dtStockAvbl.Rows.Count == 0 || dtReceiptofpaddy.Rows.Count == 0)
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtFarmerCode.Focus();
+                                            }
+                                            else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                                             {
                                                 MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | ", "सोसायटी सॉफ्टवेयर");
                                             }
@@ -263,8 +268,8 @@ namespace SocietyModule
             else
             {
                 // Characters 2 and 3 are taken as the percentage, so "0.75" shows 75% and "0.25"
-                // shows 25%. The value needs at least four characters for this Substring.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prnew.Substring(2, 2) + "%";
+                // shows 25%. Shorter values are padded with zeros to four characters first.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prnew.PadRight(4, '0').Substring(2, 2) + "%";
             }
 
             if (prold.Equals("0.100"))
@@ -277,7 +282,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prold.Substring(2, 2) + "% ";
+                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prold.PadRight(4, '0').Substring(2, 2) + "% ";
             }
         }
         /// <summary>
@@ -385,8 +390,10 @@ namespace SocietyModule
                                 // count to 0.
                                 if (dtPCStatus.Rows[0]["FARMERBAGS"].ToString().Equals("YES"))
                                 {
-                                    if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                                    if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
                                     {
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
                                     }
                                 }
                                 else
@@ -404,8 +411,10 @@ namespace SocietyModule
                                 // flag.
                                 if (dtPCStatus.Rows[0]["SOCIETYBAGS"].ToString().Equals("YES"))
                                 {
-                                    if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                                    if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
                                     {
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
                                     }
                                 }
                                 else
