@@ -465,9 +465,9 @@ namespace SocietyModule
             recptObj.NewBags = txtNewBags.Text.ToString();
             recptObj.OldBags = txtOldBags.Text.ToString();
             recptObj.HDPEBags = txtHDPEBags.Text.ToString();
-            // The jute total sums only the 12-13, 13-14, 15-16 and 16-17 boxes, each parsed as
+            // The jute total sums the 12-13, 13-14, 14-15, 15-16 and 16-17 boxes, each parsed as
             // Int16. Every box must be numeric and within Int16 range.
-            recptObj.JuteBags = Convert.ToString(Convert.ToInt16(txtJute1213.Text) + Convert.ToInt16(txtJute1314.Text) + Convert.ToInt16(txtJute1516.Text) + Convert.ToInt16(txtJute1617.Text));
+            recptObj.JuteBags = Convert.ToString(Convert.ToInt16(txtJute1213.Text) + Convert.ToInt16(txtJute1314.Text) + Convert.ToInt16(txtJute1415.Text) + Convert.ToInt16(txtJute1516.Text) + Convert.ToInt16(txtJute1617.Text));
             recptObj.userid = "BEEJNIGAMFORM";
             recptObj.datetimestamp = DateTime.Now.ToString();
             // Here the society code comes from iniSocObj, while the online row uses
@@ -652,10 +652,9 @@ namespace SocietyModule
                 DataRow dr = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1];
                 string val = dr["chequeid"].ToString();
                 // The sequence part is taken from index 6 onward, so this assumes the society-code
-                // prefix of the last cheque id is exactly six characters. Convert.ToInt16 throws
-                // OverflowException once that tail exceeds 32767, and a non-numeric tail throws
-                // FormatException.
-                int l = Convert.ToInt16(val.Substring(6));
+                // prefix of the last cheque id is exactly six characters. A non-numeric tail
+                // throws FormatException.
+                int l = Convert.ToInt32(val.Substring(6));
                 int i = l + 1;
                 // The next number is the society code followed by the incremented sequence padded
                 // to five digits, e.g. a last id ending in 00041 gives a new id ending in 00042.
