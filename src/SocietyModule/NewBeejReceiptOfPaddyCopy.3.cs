@@ -224,7 +224,7 @@ namespace SocietyModule
             string LockQty = cTask.getLockOpen(iniSocObj.pur_centercode, "PADDYLOCK"); 
       
             bool ret_bool_val = true;
-            if (Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZero(LockQty)) == 0)
+            if (Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(LockQty)) == 0)
             {
                 ret_bool_val = true;
             }
