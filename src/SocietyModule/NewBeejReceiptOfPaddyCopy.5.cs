@@ -141,16 +141,16 @@ namespace SocietyModule
                                             // come before stock and receipt. An outdated client or
                                             // a finalized centre never reaches
                                             // fillTokenFarmerData.
-                                            if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
+                                            if (dtPCStatus.Rows.Count > 0 && dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                                             {
 
                                                 MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | ", "सोसायटी सॉफ्टवेयर");
                                             }
-                                            else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Finalize"))
+                                            else if (dtPCStatus.Rows.Count > 0 && dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Finalize"))
                                             {
                                                 MessageBox.Show("आपका उपार्जन केंद्र को  फाइनलाईज किया जा चुका है, अत: डाटा प्राप्त नहीं किया जा सकता है | ");
                                             }
-                                            else if (dtFarmer.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && !(dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("WSFAIL")))
+                                            else if (dtPCStatus.Rows.Count > 0 && dtFarmer.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtReceiptofpaddy.Rows.Count > 0 && !(dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("WSFAIL")))
                                             {
                                                 fillVillageNames();
                                                 fillTokenFarmerData();
@@ -262,9 +262,9 @@ namespace SocietyModule
             }
             else
             {
-                // Takes the two characters after "0.", so "0.60" shows 60%. The value must be at
-                // least four characters long.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + PRNEW.Substring(2, 2) + "%";
+                // Takes the two characters after "0.", so "0.60" shows 60%. Shorter values are
+                // padded with zeros to four characters first.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + PRNEW.PadRight(4, '0').Substring(2, 2) + "%";
             }
 
             if (PROLD.Equals("0.100"))
@@ -277,7 +277,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + PROLD.Substring(2, 2) + "% ";
+                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + PROLD.PadRight(4, '0').Substring(2, 2) + "% ";
             }
         }
 
