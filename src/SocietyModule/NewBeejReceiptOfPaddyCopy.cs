@@ -274,7 +274,7 @@ namespace SocietyModule
             recptObj.HDPEBags = txtHDPEBags.Text.ToString();
             // The bag-year boxes are parsed as Int16, so each box must hold a whole number within
             // the Int16 range.
-            recptObj.JuteBags = Convert.ToString(Convert.ToInt16(txtJute1213.Text) + Convert.ToInt16(txtJute1314.Text) + Convert.ToInt16(txtJute1516.Text) + Convert.ToInt16(txtJute1617.Text));
+            recptObj.JuteBags = Convert.ToString(Convert.ToInt16(txtJute1213.Text) + Convert.ToInt16(txtJute1314.Text) + Convert.ToInt16(txtJute1415.Text) + Convert.ToInt16(txtJute1516.Text) + Convert.ToInt16(txtJute1617.Text));
             recptObj.userid = "BEEJNIGAMFORM";
             recptObj.datetimestamp = System.DateTime.Now.ToString();
             // The society code is parsed as an integer and left-padded to six digits, so "1234"
@@ -464,9 +464,9 @@ namespace SocietyModule
                 string newLgth = dr["chequeid"].ToString();
                 // Everything after the first six characters is read as the running number. For
                 // example, an id ending "00007" gives 7, and the next number is 8, written as
-                // "00008". An id shorter than six characters, or a suffix that does not fit Int16
-                // or is not numeric, makes this throw.
-                int lastSix = Convert.ToInt16(newLgth.Substring(6));
+                // "00008". An id shorter than six characters, or a suffix that is not numeric,
+                // makes this throw.
+                int lastSix = Convert.ToInt32(newLgth.Substring(6));
                 int lstsixInc = lastSix + 1;
                 chequeObj.ChequeNo = iniSocObj.soccode + lstsixInc.ToString("00000");
             }
@@ -620,7 +620,7 @@ namespace SocietyModule
             dr["VlocationCode"] = "";
 
             dr["Year_1213"] = txtJute1213.Text.ToString();
-            dr["Year_1314"] = txtHDPEBags.Text.ToString();
+            dr["Year_1314"] = txtJute1314.Text.ToString();
 
             dr["Year_1415"] = txtJute1415.Text.ToString();
             dr["Year_1516"] = txtJute1516.Text.ToString();
