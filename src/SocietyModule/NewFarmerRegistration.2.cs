@@ -238,9 +238,9 @@ namespace SocietyModule
             latestRakbaofPaddy = 0;
             for (int i = 0; i < dataGridCreditBookNo.Rows.Count; i++)
             {
-                // A row with a null crop cell throws here and aborts the save, since this loop has
-                // no catch.
-                if (dataGridCreditBookNo.Rows[i].Cells[1].Value.ToString().Equals("धान")) latestRakbaofPaddy += Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[4].Value);
+                // A row with a null crop cell is read as empty and adds nothing to the paddy
+                // holding.
+                if (Convert.ToString(dataGridCreditBookNo.Rows[i].Cells[1].Value).Equals("धान")) latestRakbaofPaddy += Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[4].Value);
             }
             // Formatted with three decimals so the "0.000" comparisons below recognise a zero
             // holding.
@@ -457,10 +457,8 @@ namespace SocietyModule
                                                                         if (!(string.IsNullOrEmpty(txtIFSCCode.Text)))
                                                                         {
                                                                             bool checkIFSC = CommonTasks.ValidateIFSCCode(txtIFSCCode.Text.Trim());
-                                                                            // The result of ValidateIFSCCode is overwritten with
-                                                                            // true here, so the message below is never reached
-                                                                            // and any non-empty IFSC code passes.
-                                                                            checkIFSC = true;
+                                                                            // The result of ValidateIFSCCode decides whether the
+                                                                            // code is rejected with the message below.
 
                                                                             if (!checkIFSC)
                                                                             {
