@@ -79,10 +79,10 @@ namespace SocietyModule
             recvdChequeFromFarmer = false;
             flagMesgDisplayed = false;
             pictureBox1.Image = null;
-            // These picture boxes are disposed rather than just cleared, so later code must not
-            // reach them again after this handler runs.
-            pictureCreditBookCopy.Dispose();
-            pictureBoxDeclaration.Dispose();
+            // These picture boxes are cleared rather than disposed, so later code can show the
+            // next farmer's documents in them.
+            pictureCreditBookCopy.Image = null;
+            pictureBoxDeclaration.Image = null;
             pictureBoxKhasra.Image = null;
             txtCreditBookScanCopy.Text = "";
             txtDeclaration.Text = "";
@@ -661,8 +661,7 @@ namespace SocietyModule
             pdfFileDeclaration = "";
             txtFarmerCodeDigit.Text = "";
             pictureBox1.Image = null;
-            pictureCreditBookCopy.Dispose();
-            pictureBoxDeclaration.Dispose();
+            pictureCreditBookCopy.Image = null;
             pictureBoxDeclaration.Image = null;
             pictureBoxKhasra.Image = null;
             txtCreditBookScanCopy.Text = "";
