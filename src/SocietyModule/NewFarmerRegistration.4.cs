@@ -35,7 +35,7 @@ namespace SocietyModule
                   // Single quotes are doubled before each value goes into the text filter. A match
                   // counts only when the number, the village code and the crop type are all the
                   // same.
-                  DataSet ds = CreditBookObj.select(" Locked='" + strCBNo.Replace("'", "''") + "'" +
+                  DataSet ds = CreditBookObj.select(" (',' + Locked + ',') like '%," + strCBNo.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]") + ",%'" +
                                            " and VLocationCode='" + dataGridCreditBookNo.Rows[rowNo].Cells[3].Value.ToString().Replace("'", "''") + "'" +
                                             " and TypeofCreditBook=" + type + ""); 
                     if (ds.Tables[0].Rows.Count > 0)
@@ -104,7 +104,8 @@ namespace SocietyModule
         /// <summary>
         /// Saves the books and shared-cropping rows first, then saves the farmer row. All rows from
         /// one save share the dtFarmerTime stamp. Returns the flag from farmerObj.insert or
-        /// farmerObj.update.
+        /// farmerObj.update, or 0 without saving the farmer row when a book or shared-cropping
+        /// write throws.
         /// </summary>
         private int insertOrUpdateFarmerRecord(DateTime dtFarmerTime)
         {
@@ -155,6 +156,7 @@ namespace SocietyModule
             }
             catch (Exception)
             {
+                return flag;
             }
 			
 			 try
@@ -187,6 +189,7 @@ namespace SocietyModule
             }
             catch (Exception)
             {
+                return flag;
             }
 			
           if (rdoAdhiyaYes.Checked == false)
@@ -826,7 +829,7 @@ namespace SocietyModule
                 pictureCreditBookCopy.Image = null;
                 txtCreditBookScanCopy.Text = "";
                 pdfFile = "";
-                if (Path.GetExtension(openFileDialog1.FileName) == ".jpeg" || Path.GetExtension(openFileDialog1.FileName) == ".jpg")
+                if (Path.GetExtension(openFileDialog1.FileName).ToLowerInvariant() == ".jpeg" || Path.GetExtension(openFileDialog1.FileName).ToLowerInvariant() == ".jpg")
                 {
                     pictureCreditBookCopy.Image = Image.FromFile(openFileDialog1.FileName);
                     ms1 = new MemoryStream();
@@ -845,7 +848,7 @@ namespace SocietyModule
                         pictureCreditBookCopy.Image = Image.FromFile(openFileDialog1.FileName);
                     }
                 }
-                else if (Path.GetExtension(openFileDialog1.FileName) == ".pdf")
+                else if (Path.GetExtension(openFileDialog1.FileName).ToLowerInvariant() == ".pdf")
                 {
                     // A PDF is checked by its raw file length against the same 120 KB limit. Only
                     // its path is kept here; the bytes are read later in conv_photo.
