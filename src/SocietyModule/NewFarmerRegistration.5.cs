@@ -10,8 +10,8 @@ namespace SocietyModule
     public partial class NewFarmerRegistration : Form
     {
         /// <summary>
-        /// Only lowercase ".jpeg", ".jpg" and ".pdf" are matched, so other spellings of the
-        /// extension load nothing while the fields below are still cleared.
+        /// Only ".jpeg", ".jpg" and ".pdf" are matched, in any letter case, so other extensions
+        /// load nothing while the fields below are still cleared.
         /// </summary>
         private void btnDeclarationBrowse_Click(object sender, EventArgs e)
         {
@@ -28,7 +28,7 @@ namespace SocietyModule
 
                 pdfFileDeclaration = "";
 
-                if (Path.GetExtension(openFileDialog1.FileName) == ".jpeg" || Path.GetExtension(openFileDialog1.FileName) == ".jpg")
+                if (Path.GetExtension(openFileDialog1.FileName).ToLower() == ".jpeg" || Path.GetExtension(openFileDialog1.FileName).ToLower() == ".jpg")
                 {
                     pictureBoxDeclaration.Image = Image.FromFile(openFileDialog1.FileName);
                     // The size limit is checked on the image after re-encoding it as JPEG, not on
@@ -47,7 +47,7 @@ namespace SocietyModule
                         pictureBoxDeclaration.Image = Image.FromFile(openFileDialog1.FileName);
                     }
                 }
-                else if (Path.GetExtension(openFileDialog1.FileName) == ".pdf")
+                else if (Path.GetExtension(openFileDialog1.FileName).ToLower() == ".pdf")
                 {
 
                     // For a PDF the raw file length is checked, and only its path is kept, in
@@ -178,36 +178,45 @@ namespace SocietyModule
 
         private void txtAdhiyaOwnerCode_Leave(object sender, EventArgs e)
         {
-            // validateFarmerCode loads farmerObj with this code, replacing whatever farmer record
-            // farmerObj held. Code that reads farmerObj later, such as the Transferred check in
-            // dataGridCreditBookNo_Validated, then sees the owner's record.
-            if (validateFarmerCode(txtAdhiyaOwnerCode.Text.Trim()) == false)
-                return;
-
-            if (rdoAdhiyaYes.Checked)
+            // validateFarmerCode loads farmerObj with this code. The farmer record farmerObj held
+            // is loaded again before leaving, so code that reads farmerObj later, such as the
+            // Transferred check in dataGridCreditBookNo_Validated, still sees that farmer.
+            string currentFarmerCode = farmerObj.FarmerCode;
+            try
             {
-                try
-                {
-                    farmerObj.FarmerCode = txtAdhiyaOwnerCode.Text.Trim();
-                    farmerObj.select();
+                if (validateFarmerCode(txtAdhiyaOwnerCode.Text.Trim()) == false)
+                    return;
 
-                    if (!farmerObj.found)
+                if (rdoAdhiyaYes.Checked)
+                {
+                    try
                     {
-                        MessageBox.Show("इस किसान कोड का कोई किसान समिति द्वारा पंजीकृत नहीं है ।", "सोसायटी सॉफ्टवेयर ");
-                        return;
-                    }
-                    else
-                    {
-                        // A farmer row whose UserID is "BYSETUP" is reported the same as one that
-                        // does not exist. Only rows entered through registration count.
-                        if (farmerObj.UserID == "BYSETUP")
+                        farmerObj.FarmerCode = txtAdhiyaOwnerCode.Text.Trim();
+                        farmerObj.select();
+
+                        if (!farmerObj.found)
                         {
                             MessageBox.Show("इस किसान कोड का कोई किसान समिति द्वारा पंजीकृत नहीं है ।", "सोसायटी सॉफ्टवेयर ");
                             return;
                         }
+                        else
+                        {
+                            // A farmer row whose UserID is "BYSETUP" is reported the same as one that
+                            // does not exist. Only rows entered through registration count.
+                            if (farmerObj.UserID == "BYSETUP")
+                            {
+                                MessageBox.Show("इस किसान कोड का कोई किसान समिति द्वारा पंजीकृत नहीं है ।", "सोसायटी सॉफ्टवेयर ");
+                                return;
+                            }
+                        }
                     }
+                    catch { }
                 }
-                catch { }
+            }
+            finally
+            {
+                farmerObj.FarmerCode = currentFarmerCode;
+                farmerObj.select();
             }
         }
 
