@@ -424,12 +424,12 @@ namespace SocietyModule
                 if (datagirdAdhyia.Rows[i].Cells[3].Value.ToString().Equals("धान"))
                 {
                     paddyrakba = paddyrakba + Common.getNumber(datagirdAdhyia.Rows[i].Cells[2].Value.ToString());
-                    AdhiyaRakbaLand = datagirdAdhyia.Rows[0].Cells[4].Value.ToString();
+                    AdhiyaRakbaLand = datagirdAdhyia.Rows[i].Cells[4].Value.ToString();
                 }
                 else
                 {
                     maizerakba = maizerakba + Common.getNumber(datagirdAdhyia.Rows[i].Cells[2].Value.ToString());
-                    AdhiyaRakbaOwnerVillage = datagirdAdhyia.Rows[0].Cells[4].Value.ToString();
+                    AdhiyaRakbaOwnerVillage = datagirdAdhyia.Rows[i].Cells[4].Value.ToString();
                 }
 
             }
