@@ -403,7 +403,12 @@ namespace SocietyModule
                                         // "Version" and "Finalize" each stop the search with a
                                         // message. Any other status lets it go on to the stock and
                                         // bag lookups.
-                                        if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
+                                        if (dtPCStatus.Rows.Count == 0)
+                                        {
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                        }
+                                        else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                                         {
                                             MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | ");
                                         }
@@ -453,7 +458,7 @@ namespace SocietyModule
                                             // All three conditions must hold. If any fails,
                                             // nothing is loaded, no message is shown and the
                                             // search box stays editable.
-                                            if (dtDeliveryOrder.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtSocietyBags.Rows.Count > 0)
+                                            if (dtDeliveryOrder.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtSocietyBags.Rows.Count > 0)
                                             {
                                                 //clear all 
                                                 clearWtAndBagsText();
@@ -584,7 +589,7 @@ namespace SocietyModule
                             // An issued count above the used count is rejected. With 150 used, 150
                             // stands, while 160 is reset to "0" after a message naming the paddy
                             // variety group.
-                            if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value))
+                            if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                 {
@@ -677,7 +682,7 @@ namespace SocietyModule
                     {
                         if (e.ColumnIndex == 1)
                         {
-                            if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value))
+                            if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                 {
