@@ -153,7 +153,9 @@ namespace SocietyModule
                                     { }
                                     // A Version or Finalize status stops the load with a message.
                                     // Every other status continues to the stock and bag checks.
-                                    if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version") == true)
+                                    if (dtPCStatus.Rows.Count == 0)
+                                    { MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर "); }
+                                    else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version") == true)
                                     { MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | "); }
                                     else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Finalize") == true)
                                     { MessageBox.Show("आपका उपार्जन केंद्र को  फाइनलाईज किया जा चुका है, अत: डाटा प्राप्त नहीं किया जा सकता है | "); }
@@ -194,10 +196,10 @@ namespace SocietyModule
                                         // variety was found. If any test fails, nothing is shown
                                         // and the search stays open.
                                         if (dtDeliveryOrder.Rows[0]["FStatus"].ToString().Equals("SUCCESS")
-                                            && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") == true
-                                            && !dtMill.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
-                                            && !dtMillerBardanaRecv.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
-                                            && !dtMillerRepresentative.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
+                                            && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") == true
+                                            && dtMill.Rows.Count > 0 && !dtMill.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
+                                            && dtMillerBardanaRecv.Rows.Count > 0 && !dtMillerBardanaRecv.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
+                                            && dtMillerRepresentative.Rows.Count > 0 && !dtMillerRepresentative.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
                                             && dtSocietyBags.Rows.Count > 0)
                                         {
                                             // Weight and bag fields are cleared before refilling,
@@ -428,7 +430,7 @@ namespace SocietyModule
                             // against a limit of 100 shows the message for the order's paddy
                             // variety and resets the cell to 0. A count equal to the limit is
                             // allowed.
-                            if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value))
+                            if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") == true || dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2") == true)
                                 {
@@ -509,7 +511,7 @@ namespace SocietyModule
                         {
                             // The rule is the same as for new bags: the issued count in column 1
                             // may not exceed column 3, or it is reset to 0.
-                            if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value))
+                            if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") == true || dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2") == true)
                                 {
