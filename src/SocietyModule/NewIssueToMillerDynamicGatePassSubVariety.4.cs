@@ -83,14 +83,14 @@ namespace SocietyModule
                 result = "ZERO";
             }
 
-            // The count in txtJute1213 is taken off only when the result is larger than it. A
-            // result equal to or below that count is returned as it is.
+            // The count in txtJute1213 is taken off the result. When nothing is left, the result
+            // becomes "ZERO".
             if (!result.Equals("ZERO"))
             {
                 // The text box must hold a number; the clear methods reset it to "0" so this parse
                 // does not fail.
                 decimal alreadyTaken = Convert.ToDecimal(txtJute1213.Text);
-                if (alreadyTaken > 0 && Convert.ToDecimal(result) > alreadyTaken)
+                if (alreadyTaken > 0)
                 {
                     result = Convert.ToString(Convert.ToDecimal(result) - alreadyTaken);
                     if (Convert.ToDecimal(result) <= 0) result = "ZERO";
@@ -335,8 +335,9 @@ namespace SocietyModule
                                 {
                                     dtGatePass = socService.getSelectedGatePassForMiller(GlobalValue.getPCID);
                                     // The issue number is generated and Save enabled only when at
-                                    // least one gate pass is returned.
-                                    if (dtGatePass.Rows.Count > 0)
+                                    // least one gate pass is returned, not a NOTFOUND or WSFAIL
+                                    // status row.
+                                    if (dtGatePass.Rows.Count > 0 && !(dtGatePass.Columns.Contains("FStatus") && (dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND") || dtGatePass.Rows[0]["FStatus"].ToString().Equals("WSFAIL"))))
                                     {
                                         getActiveTokenNumbers("");
                                         MessageBox.Show("जानकारी प्राप्त हो गई है |कृपया गेट पास क्रमांक चुने |  ", " सोसायटी सॉफ्टवेयर " + CommonTasks.versionNo);
@@ -345,7 +346,7 @@ namespace SocietyModule
                                         cmbDONumber.Focus();
                                         cmbHamali.SelectedItem = "--चुनिये--";
                                     }
-                                    else if (dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND"))
+                                    else if (dtGatePass.Rows.Count == 0 || dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND"))
                                     {
                                         MessageBox.Show("कोई भी गेट पास धान जारी करने के लिये उपलब्ध नहीं है | सोसाइटी एंड्राइड गेट पास एप्प से आवक लेकर पुनः प्रयास करें|");
                                     }
@@ -400,7 +401,7 @@ namespace SocietyModule
                     && Convert.ToDouble(txtMotaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
-                    txtMotaWt.Text = "0.00"; txtMotaWt.Focus(); return;
+                    txtMotaWt.Text = "0.00"; txtMotaBags.Text = "0"; txtMotaBags_Leave(sender, e); txtMotaWt.Focus(); return;
                 }
             }
             if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
@@ -409,7 +410,7 @@ namespace SocietyModule
                     && Convert.ToDouble(txtMotaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
-                    txtMotaWt.Text = "0.00"; txtMotaWt.Focus(); return;
+                    txtMotaWt.Text = "0.00"; txtMotaBags.Text = "0"; txtMotaBags_Leave(sender, e); txtMotaWt.Focus(); return;
                 }
             }
             // Already given plus current weight, rounded to two decimals, must not exceed the
@@ -475,7 +476,7 @@ namespace SocietyModule
                     && Convert.ToDouble(txtPatlaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
-                    txtPatlaWt.Text = "0.00"; txtPatlaWt.Focus(); return;
+                    txtPatlaWt.Text = "0.00"; txtPatlaBags.Text = "0"; txtPatlaBags_Leave(sender, e); txtPatlaWt.Focus(); return;
                 }
             }
             if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("4"))
@@ -484,7 +485,7 @@ namespace SocietyModule
                     && Convert.ToDouble(txtPatlaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
-                    txtPatlaWt.Text = "0.00"; txtPatlaWt.Focus(); return;
+                    txtPatlaWt.Text = "0.00"; txtPatlaBags.Text = "0"; txtPatlaBags_Leave(sender, e); txtPatlaWt.Focus(); return;
                 }
             }
             if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("5"))
@@ -493,7 +494,7 @@ namespace SocietyModule
                     && Convert.ToDouble(txtPatlaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
-                    txtPatlaWt.Text = "0.00"; txtPatlaWt.Focus(); return;
+                    txtPatlaWt.Text = "0.00"; txtPatlaBags.Text = "0"; txtPatlaBags_Leave(sender, e); txtPatlaWt.Focus(); return;
                 }
             }
             // The DO limit is warned but not reset, as it is for mota.
@@ -554,7 +555,7 @@ namespace SocietyModule
                     && Convert.ToDouble(txtSarnaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
-                    txtSarnaWt.Text = "0.00"; txtSarnaWt.Focus(); return;
+                    txtSarnaWt.Text = "0.00"; txtSarnaBags.Text = "0"; txtSarnaBags_Leave(sender, e); txtSarnaWt.Focus(); return;
                 }
             }
             // The DO limit is warned but not reset, as it is for mota.
