@@ -147,6 +147,13 @@ namespace SocietyModule
                                 }
                                 catch (Exception ex) { }
 
+                                if (dtPCStatus.Rows.Count == 0)
+                                {
+                                    MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                    txtDOSearch.Focus();
+                                    return;
+                                }
+
                                 // A "Version" or "Finalize" status from the centre lock check
                                 // stops loading before the bardana, stock and seepage-bag lookups
                                 // run.
@@ -183,9 +190,9 @@ namespace SocietyModule
 
                                     // The screen is filled only when the order and stock lookups
                                     // report SUCCESS, the mill, bardana and representative lookups
-                                    // did not report WSFAIL, and bags exist for the variety. If
-                                    // any of these is not met, no message is shown.
-                                    if (dtDeliveryOrder.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && !dtMill.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && !dtMillerBardanaRecv.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && !dtMillerRepresentative.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtSocietyBags.Rows.Count > 0)
+                                    // returned a row that does not report WSFAIL, and bags exist for
+                                    // the variety. If any of these is not met, no message is shown.
+                                    if (dtDeliveryOrder.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtMill.Rows.Count > 0 && !dtMill.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtMillerBardanaRecv.Rows.Count > 0 && !dtMillerBardanaRecv.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtMillerRepresentative.Rows.Count > 0 && !dtMillerRepresentative.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtSocietyBags.Rows.Count > 0)
                                     {
                                         clearWtAndBagsText();
 
@@ -419,7 +426,7 @@ namespace SocietyModule
                                 // A count above the column 3 limit is rejected. The message names
                                 // the variety of the order, and the cell is reset to "0" and
                                 // selected again so it can be re-entered.
-                                if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value))
+                                if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                                 {
 
                                     if (dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
@@ -519,7 +526,7 @@ namespace SocietyModule
                         {
                             if (e.ColumnIndex == 1)
                             {
-                                if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value))
+                                if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                                 {
                                     
 
