@@ -197,6 +197,13 @@ namespace SocietyModule
                                     {
                                     }
 
+                                    if (dtPCStatus.Rows.Count == 0)
+                                    {
+                                        MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                        txtDOSearch.Focus();
+                                        return;
+                                    }
+
                                     // The centre's lock status is checked before stock is read. A
                                     // "Version" status asks for the newer application, and a
                                     // "Finalize" status stops any further data fetch.
@@ -232,6 +239,13 @@ namespace SocietyModule
                                     {
                                     }
 
+                                    if (dtStockAvbl.Rows.Count == 0)
+                                    {
+                                        MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                        txtDOSearch.Focus();
+                                        return;
+                                    }
+
                                     try
                                     {
                                         dtGunny = socService.getSeepageBagsEntryAlreadyEntered(GlobalValue.getPCID);
@@ -247,9 +261,9 @@ namespace SocietyModule
                                     // nothing is filled and no message is shown.
                                     if (dtDeliveryOrder.Rows[0]["FStatus"].ToString().Equals("SUCCESS") &&
                                     dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") &&
-                                     !dtMill.Rows[0]["FStatus"].ToString().Equals("WSFAIL") &&
-                                       !dtMillerBardanaRecv.Rows[0]["FStatus"].ToString().Equals("WSFAIL") &&
-                                          !dtMillerRepresentative.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
+                                     dtMill.Rows.Count > 0 && !dtMill.Rows[0]["FStatus"].ToString().Equals("WSFAIL") &&
+                                       dtMillerBardanaRecv.Rows.Count > 0 && !dtMillerBardanaRecv.Rows[0]["FStatus"].ToString().Equals("WSFAIL") &&
+                                          dtMillerRepresentative.Rows.Count > 0 && !dtMillerRepresentative.Rows[0]["FStatus"].ToString().Equals("WSFAIL")
                                    && dtSocietyBags.Rows.Count > 0 && dtSubVariety.Rows.Count > 0)
                                     {
                                         // Weight and bag fields are cleared, and the miller
