@@ -190,7 +190,7 @@ namespace SocietyModule
                         // The rate is stored as a fraction string such as "0.60", so the two
                         // characters after "0." are taken as the percent, giving "60%". "0.100" is
                         // handled above because it does not fit this two-digit pattern.
-                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + MillRSixtyKgGunnyPer.Substring(2, 2) + "%";
+                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + MillRSixtyKgGunnyPer.PadRight(4, '0').Substring(2, 2) + "%";
 
                     }
 
@@ -204,7 +204,7 @@ namespace SocietyModule
                     }
                     else
                     {
-                        groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + MillRFortyKgGunnyPer.Substring(2, 2) + "% ";
+                        groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + MillRFortyKgGunnyPer.PadRight(4, '0').Substring(2, 2) + "% ";
                     }
 
 
@@ -350,13 +350,18 @@ namespace SocietyModule
                 sixtyperbags = 0;
                 fourtyperbags = 0;
 
+                // "OPEN" fixes no share, so the bags entered in that grid are taken as its share.
                 if (MillRSixtyKgGunnyPer.Equals("0.100"))
                     sixtyperbags = totalbags;
+                else if (MillRSixtyKgGunnyPer.Equals("OPEN"))
+                    sixtyperbags = newtotalbags;
                 else
                     sixtyperbags = Convert.ToInt16(Math.Round(Convert.ToDouble(txtNewBags.Text) * Convert.ToDouble(MillRSixtyKgGunnyPer)));
 
                 if (MillRFortyKgGunnyPer.Equals("0.100"))
                     fourtyperbags = totalbags;
+                else if (MillRFortyKgGunnyPer.Equals("OPEN"))
+                    fourtyperbags = oldtotalbags;
                 else
                     fourtyperbags = Convert.ToInt16(Math.Round(Convert.ToDouble(txtNewBags.Text) * Convert.ToDouble(MillRFortyKgGunnyPer)));
 
