@@ -337,9 +337,9 @@ namespace SocietyModule
         {
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
-            // Old bags are taken off the new-bag total as Int16. A non-numeric value or a result
-            // outside Int16 throws.
-            txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+            // Old bags are taken off the sum of the three variety bag counts as Int16. A non-numeric
+            // value or a result outside Int16 throws.
+            txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtMotaBags.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtPatlaBags.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtSarnaBags.Text)) - Convert.ToInt16(txtOldBags.Text));
         }
 
         private void txtBagOld_KeyPress(object sender, KeyPressEventArgs e)
@@ -495,6 +495,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    txtMotaBags_Leave(sender, e);
                     txtMotaWt.Focus();
                     return;
                 }
@@ -505,6 +507,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    txtMotaBags_Leave(sender, e);
                     txtMotaWt.Focus();
                     return;
                 }
@@ -594,6 +598,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
+                    txtPatlaBags_Leave(sender, e);
                     txtPatlaWt.Focus();
                     return;
                 }
@@ -604,6 +610,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
+                    txtPatlaBags_Leave(sender, e);
                     txtPatlaWt.Focus();
                     return;
                 }
@@ -614,6 +622,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
+                    txtPatlaBags_Leave(sender, e);
                     txtPatlaWt.Focus();
                     return;
                 }
@@ -694,6 +704,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtSarnaWt.Text = "0.00";
+                    txtSarnaBags.Text = "0";
+                    txtSarnaBags_Leave(sender, e);
                     txtSarnaWt.Focus();
                     return;
                 }
