@@ -246,15 +246,15 @@ namespace SocietyModule
                         if ((newbags1 + Convert.ToInt16(newbags)) > oddnew1)
                         {
                             // The message takes two characters of the rate starting at index 2 as
-                            // the percent figure. The rate text therefore needs at least four
-                            // characters, or Substring throws.
-                            MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को नये बारदाने,आपके द्वारा जारी नये बारदाने पुर्व में : " + newbags1.ToString() + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(newbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + odd1.Substring(2, 2) + " प्रतिशत नये बारदाने :  " + oddnew1.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को नये बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
+                            // the percent figure when the rate text has at least four
+                            // characters; shorter rate text is shown as it is.
+                            MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को नये बारदाने,आपके द्वारा जारी नये बारदाने पुर्व में : " + newbags1.ToString() + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(newbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + (odd1.Length >= 4 ? odd1.Substring(2, 2) : odd1) + " प्रतिशत नये बारदाने :  " + oddnew1.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को नये बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
                             return;
                         }
                         //Check for old bags
                         if ((oldbags1 + Convert.ToInt16(oldbags) > evenold1))
                         {
-                            MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने,आपके द्वारा जारी पुराने बारदाने पुर्व में : " + oldbags1.ToString() + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(oldbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + odd2.Substring(2, 2) + " प्रतिशत पुराने बारदाने :  " + evenold1.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
+                            MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने,आपके द्वारा जारी पुराने बारदाने पुर्व में : " + oldbags1.ToString() + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(oldbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + (odd2.Length >= 4 ? odd2.Substring(2, 2) : odd2) + " प्रतिशत पुराने बारदाने :  " + evenold1.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
                             return;
                         }
                     }
@@ -497,16 +497,19 @@ namespace SocietyModule
                                             if (DM.Equals("WSFAIL") || string.IsNullOrEmpty(DM))
                                             {
                                                 MessageBox.Show("संग्रहण केन्द्र को जारी सफलतापूर्वक सुरक्षित नहीं हो पाया है । ", "सोसायटी सॉफ्टवेयर");
+                                                return;
                                             }
                                             else if (DM.Equals("NOGPS"))
                                             {
                                                 //ISK, ISKBAGS is not saved
                                                 MessageBox.Show("प्रविष्ट ट्रक क्रमांक "+ txtTruckNo.Text + " में जीपीएस नहीं लगा हुआ है ,अत : ट्रांसपोर्टर/परिवहनकर्ता को धान परिवहन नहीं किया जा सकता |", "सोसायटी सॉफ्टवेयर");
+                                                return;
                                             }
                                             else if (DM.Equals("TRUCKWRONG"))
                                             {
                                                 //ISK, ISKBAGS is not saved
                                                 MessageBox.Show("प्रविष्ट ट्रक क्रमांक " + txtTruckNo.Text + " चयनित ट्रांसपोर्टर डिलीवरी ऑर्डर के लिये ट्रांसपोर्टर/परिवहनकर्ता द्वारा गेटपास जारी नहीं किया गया है ,अत : ट्रांसपोर्टर/परिवहनकर्ता को धान परिवहन नहीं किया जा सकता |", "सोसायटी सॉफ्टवेयर");
+                                                return;
                                             }
                                             else
                                             {
@@ -515,10 +518,9 @@ namespace SocietyModule
                                             }
 
                                         }
-                                        // Everything below runs whenever the connection check
-                                        // passed, whatever the upload returned. The stored time is
-                                        // updated and the form is cleared even after a failed,
-                                        // NOGPS or TRUCKWRONG result.
+                                        // Everything below runs when the connection check passed
+                                        // and the upload did not report a failed, NOGPS or
+                                        // TRUCKWRONG result; those results keep the form as it is.
                                         RegistryAccess ra = new RegistryAccess();
                                         ra.setDTKey(DateTime.Now);
                                         btnSave.Enabled = false;
