@@ -71,13 +71,14 @@ namespace SocietyModule
 
         /// <summary>
         /// A blank box is set to "0" before parsing because Convert.ToInt16("") throws. New bags
-        /// are the current new count minus old bags, so 50 and 12 give 38. Int16 caps both values
+        /// are the variety bag total minus old bags, so 50 and 12 give 38. Int16 caps both values
         /// at 32767.
         /// </summary>
         private void txtBagOld_Leave(object sender, EventArgs e)
         {
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
+            calculateNewBags();
             txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
         }
 
@@ -188,7 +189,7 @@ namespace SocietyModule
                             else
                             {
                                 dtGatePass = socService.getSelectedGatePassForSK(GlobalValue.getPCID);
-                                if (dtGatePass.Rows.Count > 0)
+                                if (dtGatePass.Rows.Count > 0 && !(dtGatePass.Columns.Contains("FStatus") && (dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND") || dtGatePass.Rows[0]["FStatus"].ToString().Equals("WSFAIL"))))
                                 {
                                     // An empty token binds every gate pass from dtGatePass to the
                                     // combo.
@@ -202,7 +203,7 @@ namespace SocietyModule
                                     cmbHamali.SelectedItem = "--चुनिये--";
 
                                 }
-                                else if (dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND"))
+                                else if (dtGatePass.Rows.Count == 0 || dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND"))
                                 {
                                     MessageBox.Show("कोई भी गेट पास धान जारी करने के लिये उपलब्ध नहीं है | सोसाइटी एंड्राइड गेट पास एप्प से आवक लेकर पुनः प्रयास करें|");
                                 }
@@ -301,7 +302,7 @@ namespace SocietyModule
                 // The ratio check is skipped when the weight equals the whole stock of that
                 // variety, so a last part-filled bag can still be issued. It is also skipped for
                 // weights below 1.
-                if (Convert.ToDouble(dtStockAvbl.Rows[0]["Paddy_Mota_Mota"].ToString()) != Convert.ToDouble(txtMotaWt.Text) && Convert.ToDouble(txtMotaWt.Text) >= 1)
+                if (Convert.ToDouble(dtStockAvbl.Rows[0][dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2") ? "Paddy_Mota_Mahamaya" : "Paddy_Mota_Mota"].ToString()) != Convert.ToDouble(txtMotaWt.Text) && Convert.ToDouble(txtMotaWt.Text) >= 1)
                 {
                     if (!(CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(txtMotaWt.Text))))
                     {
@@ -326,6 +327,8 @@ namespace SocietyModule
                      {
                           MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                           txtMotaWt.Text = "0.00";
+                          txtMotaBags.Text = "0";
+                          calculateNewBags();
                           txtMotaWt.Focus();
                           return;
                      }
@@ -338,6 +341,8 @@ namespace SocietyModule
                    {
                        MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                        txtMotaWt.Text = "0.00";
+                       txtMotaBags.Text = "0";
+                       calculateNewBags();
                        txtMotaWt.Focus();
                        return;
 
@@ -414,6 +419,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                         txtPatlaWt.Text = "0.00";
+                        txtPatlaBags.Text = "0";
                         txtPatlaWt.Focus();
                        
                     }
@@ -426,6 +432,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                         txtPatlaWt.Text = "0.00";
+                        txtPatlaBags.Text = "0";
                         txtPatlaWt.Focus();
                        
                     }
@@ -437,6 +444,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                         txtPatlaWt.Text = "0.00";
+                        txtPatlaBags.Text = "0";
                         txtPatlaWt.Focus();
                         
                     }
@@ -517,6 +525,7 @@ namespace SocietyModule
                      {
                          MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                          txtSarnaWt.Text = "0.00";
+                         txtSarnaBags.Text = "0";
                          txtSarnaWt.Focus();
                     }
 
