@@ -150,7 +150,12 @@ namespace SocietyModule
                                             dtPCStatus = socService.getPCWiseLockOpen(GlobalValue.getPCID);
 
                                         }
-                                        catch (Exception ex) { }
+                                        catch (Exception ex)
+                                        {
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
+                                        }
 
                                         // Version and Finalize both stop the load. Any other
                                         // status, including an empty one, goes on to the stock and
@@ -172,7 +177,12 @@ namespace SocietyModule
 
 
                                             }
-                                            catch (Exception ex) { }
+                                            catch (Exception ex)
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtDOSearch.Focus();
+                                                return;
+                                            }
 
                                             try
                                             {
@@ -222,7 +232,7 @@ namespace SocietyModule
                                             }
                                             catch (Exception ex) { }
 
-                                            // The lookups above swallow their exceptions and leave
+                                            // The bag lookups above swallow their exceptions and leave
                                             // their tables cleared, so this gate is what keeps the
                                             // grids from being filled on partial data. The stock
                                             // status must be SUCCESS and at least one bag-usage
@@ -337,11 +347,10 @@ namespace SocietyModule
             {
 
                 #region   New Bags
-                // CopyToDataTable throws InvalidOperationException when Select matches no row.
-                // This line therefore expects the bag-usage result to contain at least one NEW
-                // row.
+                // CopyToDataTable throws InvalidOperationException when Select matches no row, so
+                // an empty selection falls back to an empty copy of the table's schema.
                 var bagsDataNew = dtSocietyBags.Select(conditionBagType);
-                DataTable griddtNewbags = bagsDataNew.CopyToDataTable();
+                DataTable griddtNewbags = bagsDataNew.Length > 0 ? bagsDataNew.CopyToDataTable() : dtSocietyBags.Clone();
                 // Grid row i is written by index, so the grid is assumed to start empty. A second
                 // fill without clearing the grid would write the new values over the first rows
                 // and add empty rows after them.
@@ -374,9 +383,8 @@ namespace SocietyModule
                 #region Old Bags
                 conditionBagType = "BagType='OLD'";
                 var bagsDataOld = dtSocietyBags.Select(conditionBagType);
-                // As with the NEW rows, an empty OLD selection makes CopyToDataTable throw, and
-                // fillSocietyBags stops before the old-bag grid is filled.
-                DataTable griddtOldbags = bagsDataOld.CopyToDataTable();
+                // As with the NEW rows, an empty OLD selection leaves the old-bag grid unfilled.
+                DataTable griddtOldbags = bagsDataOld.Length > 0 ? bagsDataOld.CopyToDataTable() : dtSocietyBags.Clone();
                 for (int i = 0; i < griddtOldbags.Rows.Count; i++)
                 {
 
@@ -591,7 +599,7 @@ namespace SocietyModule
                             // The issued count may not exceed the bags used in purchase for that
                             // bag type. Anything above that limit is reset to zero after the
                             // message for the paddy variety.
-                            if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
+                            if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                 {
@@ -674,9 +682,9 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1)
                         {
 
-                            // Convert.ToInt32 on the cell values treats a null as zero. A
-                            // non-numeric string throws FormatException.
-                            if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
+                            // A null or empty cell value reads as zero. A non-numeric
+                            // string throws FormatException.
+                            if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                 {
