@@ -128,6 +128,13 @@ namespace SocietyModule
             {
             }
 
+            if (dtPCStatus.Rows.Count == 0)
+            {
+                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                txtDOSearch.Focus();
+                return;
+            }
+
             string pcStatus = dtPCStatus.Rows[0]["FStatus"].ToString();
             if (pcStatus.Equals("Version"))
             {
@@ -146,6 +153,13 @@ namespace SocietyModule
             }
             catch (Exception)
             {
+            }
+
+            if (dtStockAvbl.Rows.Count == 0)
+            {
+                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                txtDOSearch.Focus();
+                return;
             }
 
             try
