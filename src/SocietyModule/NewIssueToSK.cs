@@ -468,9 +468,8 @@ namespace SocietyModule
             dr["DONumber"] = cmbDONumber.SelectedValue.ToString();
             dr["KendraCode"] = txtSKID.Text;
             dr["IssueTime"] = txtIssueTime.Text.ToString();
-            // The date is written as dd/MM/yyyy text into a DateTime column, so the DataRow
-            // converts it on assignment.
-            dr["DateOfIssue"] = DateOfIssue.Value.Date.ToString("dd/MM/yyyy");
+            // The date is written as a DateTime value into the DateTime column.
+            dr["DateOfIssue"] = DateOfIssue.Value.Date;
             dr["P_MotaBags"] = txtMotaBags.Text.ToString();
             dr["P_MotaWeight"] = txtMotaWt.Text.ToString();
             dr["P_PatlaBags"] = txtPatlaBags.Text.ToString();
