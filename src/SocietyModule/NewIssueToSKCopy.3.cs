@@ -334,13 +334,12 @@ namespace SocietyModule
                                                         BagsCanBeIssuedNewBags)
                             {
                                 // Substring(2, 2) prints the two digits after "0." as the
-                                // percentage, so "0.60" shows 60. The setting therefore needs at
-                                // least four characters when this message is built, or Substring
-                                // throws.
+                                // percentage, so "0.60" shows 60. A setting shorter than four
+                                // characters is shown as it is.
                                 MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को नये बारदाने,आपके द्वारा जारी नये बारदाने पुर्व में : "
                                     + NewBagsPreviouslyIssued.ToString() + " एवं  वर्तमान में : " +
                                     (Convert.ToString(Convert.ToInt16(txtJute1516.Text) + Convert.ToInt16(txtJute1617.Text)
-                                 + Convert.ToInt16(txtjutePrev3.Text) + Convert.ToInt16(txtJutePrev2.Text))) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + BagsToBeIssuedOfNewBags.Substring(2, 2)
+                                 + Convert.ToInt16(txtjutePrev3.Text) + Convert.ToInt16(txtJutePrev2.Text))) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + (BagsToBeIssuedOfNewBags.Length >= 4 ? BagsToBeIssuedOfNewBags.Substring(2, 2) : BagsToBeIssuedOfNewBags)
                                     + " प्रतिशत नये बारदाने :  " + BagsCanBeIssuedNewBags.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को नये बारदाने की सही संख्या प्रविष्ट करे |",
                                     "सोसायटी सॉफ्टवेयर");
                                 return;
@@ -359,7 +358,7 @@ namespace SocietyModule
                                     + OldBagsPreviouslyIssued.ToString() + " एवं  वर्तमान में : " +
                                     (Convert.ToString(Convert.ToInt16(txtJuteMillBags.Text) + Convert.ToInt16(txtJUTEOLDBags.Text)
                                 + Convert.ToInt16(txtHDPEBags.Text) + Convert.ToInt16(txtPDSBags.Text) + Convert.ToInt16(txtHDPENew.Text) + Convert.ToInt16(txtJute1415.Text) +
-                        Convert.ToInt16(txtJute1314.Text) + Convert.ToInt16(txtJute1213.Text))) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + BagsToBeIssuedOfOldBags.Substring(2, 2)
+                        Convert.ToInt16(txtJute1314.Text) + Convert.ToInt16(txtJute1213.Text))) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + (BagsToBeIssuedOfOldBags.Length >= 4 ? BagsToBeIssuedOfOldBags.Substring(2, 2) : BagsToBeIssuedOfOldBags)
                                     + " प्रतिशत पुराने बारदाने :  " + BagsCanBeIssuedOldBags.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
                                 return;
                             }
