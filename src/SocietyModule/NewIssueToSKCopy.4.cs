@@ -333,6 +333,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    calculateNewBags();
                     txtMotaWt.Focus();
                     return;
                 }
@@ -344,6 +346,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    calculateNewBags();
                     txtMotaWt.Focus();
                     return;
                 }
@@ -418,6 +422,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
 
@@ -429,6 +434,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
 
@@ -439,6 +445,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
 
@@ -519,6 +526,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtSarnaWt.Text = "0.00";
+                    txtSarnaBags.Text = "0";
                     txtSarnaWt.Focus();
                 }
 
@@ -616,7 +624,7 @@ namespace SocietyModule
         /// <summary>
         /// Sums CurrentStock over commodity IDs 21, 22, 23 and 25, then compares the total less
         /// remnewbags with totalNumOfBags. A null result or an empty table leaves the result true.
-        /// The sum is read as Int16, so a total above 32767 throws.
+        /// The sum is read as Int32.
         /// </summary>
         public bool checkStockOfRemNewBags(int totalNumOfBags, int remnewbags)
         {
@@ -627,7 +635,7 @@ namespace SocietyModule
             if (dsload != null && dsload.Tables[0].Rows.Count > 0)
             {
                 DataRow drload = dsload.Tables[0].Rows[0];
-                if (!(Convert.ToInt16(drload["stk"]) - remnewbags < totalNumOfBags))
+                if (!(Convert.ToInt32(drload["stk"]) - remnewbags < totalNumOfBags))
                 {
                     flag = false;
                 }
