@@ -113,7 +113,9 @@ namespace SocietyModule
                                         }
                                         catch (Exception ex)
                                         {
-
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
                                         }
 
                                         try
@@ -122,7 +124,9 @@ namespace SocietyModule
                                         }
                                         catch (Exception ex)
                                         {
-
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
                                         }
 
                                         // "Version" means a newer EXE has been released and
@@ -144,7 +148,9 @@ namespace SocietyModule
                                             }
                                             catch (Exception ex)
                                             {
-
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtDOSearch.Focus();
+                                                return;
                                             }
 
                                             try
@@ -261,10 +267,10 @@ namespace SocietyModule
             }
             else
             {
-                // Any value other than "0.100" or "OPEN" must have at least four characters; the
+                // For any value other than "0.100" or "OPEN" with at least four characters, the
                 // two characters after the leading "0." become the percentage, so "0.75" shows as
-                // 75%.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + skrNew.Substring(2, 2) + "%";
+                // 75%; a shorter value is shown whole.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (skrNew.Length >= 4 ? skrNew.Substring(2, 2) : skrNew) + "%";
             }
             if (skrOld.Equals("0.100"))
             {
@@ -277,7 +283,7 @@ namespace SocietyModule
             else
             {
                 // Same rule as the new-bag title: "0.60" shows as 60%.
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + skrOld.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (skrOld.Length >= 4 ? skrOld.Substring(2, 2) : skrOld) + "% ";
             }
             #endregion
         }
