@@ -435,10 +435,9 @@ namespace SocietyModule
             dr["KendraCode"] = txtSKID.Text;
             dr["IssueTime"] = txtIssueTime.Text.ToString();
 
-            // The column is typed DateTime while a dd/MM/yyyy string is stored. The conversion
-            // follows the current culture, so a culture expecting month first swaps or rejects day
-            // and month.
-            dr["DateOfIssue"] = DateOfIssue.Value.Date.ToString("dd/MM/yyyy");
+            // The column is typed DateTime, so the date is stored as a DateTime value and does not
+            // depend on the current culture.
+            dr["DateOfIssue"] = DateOfIssue.Value.Date;
             dr["P_MotaBags"] = txtMotaBags.Text.ToString();
             dr["P_MotaWeight"] = txtMotaWt.Text.ToString();
             dr["P_PatlaBags"] = txtPatlaBags.Text.ToString();
