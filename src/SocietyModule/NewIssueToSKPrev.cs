@@ -205,7 +205,7 @@ namespace SocietyModule
                     oldbagper = CommonTasks.replaceIfEmptyStringWithZero(dtPCStatus.Rows[0]["SKROLD"].ToString());
                     int newbagsassigned = 0, oldbagsssigned = 0;
 
-                    if (newbagper.Equals("0.100"))
+                    if (newbagper.Equals("0.100") || newbagper.Equals("OPEN"))
                     {
                         newbagsassigned = totalbagscalc;
                     }
@@ -214,7 +214,7 @@ namespace SocietyModule
                         newbagsassigned = Convert.ToInt16((Math.Round((Convert.ToDouble(totalbagscalc) * Convert.ToDouble(newbagper)))));
                     }
 
-                    if (oldbagper.Equals("0.100"))
+                    if (oldbagper.Equals("0.100") || oldbagper.Equals("OPEN"))
                     {
                         oldbagsssigned = totalbagscalc;
                     }
@@ -479,23 +479,26 @@ namespace SocietyModule
                                     if (dmNumber.Equals("WSFAIL") || String.IsNullOrEmpty(dmNumber))
                                     {
                                         System.Windows.Forms.MessageBox.Show("संग्रहण केन्द्र को जारी सफलतापूर्वक सुरक्षित नहीं हो पाया है । ", "सोसायटी सॉफ्टवेयर");
+                                        return;
                                     }
                                     else if (dmNumber.Equals("NOGPS"))
                                     {
                                         System.Windows.Forms.MessageBox.Show("प्रविष्ट ट्रक क्रमांक " + txtTruckNo.Text + " में जीपीएस नहीं लगा हुआ है ,अत : ट्रांसपोर्टर/परिवहनकर्ता को धान परिवहन नहीं किया जा सकता |", "सोसायटी सॉफ्टवेयर");
+                                        return;
                                     }
                                     else if (dmNumber.Equals("TRUCKWRONG"))
                                     {
                                         System.Windows.Forms.MessageBox.Show("प्रविष्ट ट्रक क्रमांक " + txtTruckNo.Text + " चयनित ट्रांसपोर्टर डिलीवरी ऑर्डर के लिये ट्रांसपोर्टर/परिवहनकर्ता द्वारा गेटपास जारी नहीं किया गया है ,अत : ट्रांसपोर्टर/परिवहनकर्ता को धान परिवहन नहीं किया जा सकता |", "सोसायटी सॉफ्टवेयर");
+                                        return;
                                     }
                                     else
                                     {
                                         System.Windows.Forms.MessageBox.Show(" संग्रहण केन्द्र को जारी डी एम क्रमांक : " + dmNumber + "  सफलतापूर्वक सुरक्षित हो चुका है ।  ", "सोसायटी सॉफ्टवेयर");
                                     }
                                 }
-                                // The form is reset whenever a connection was found, even if the
-                                // upload failed or returned an error code. The entered data is
-                                // then lost and has to be typed again.
+                                // The form is reset once the upload has returned a DM number. A
+                                // failed, NOGPS or TRUCKWRONG result returns above and keeps the
+                                // entered data for another try.
                                 RegistryAccess rP = new RegistryAccess();
                                 rP.setDTKey(DateTime.Now);
                                 btnSave.Enabled = false;
@@ -717,8 +720,9 @@ namespace SocietyModule
         private void txtBagOld_Leave(object sender, EventArgs e)
         {
             if (txtOldBags.Text == "") txtOldBags.Text = "0";
-            // The new-bag count is reduced by the old-bag count each time focus leaves this box.
-            // Leaving it again with the same value subtracts a second time.
+            // The new-bag count is the variety bag total less the old-bag count, so leaving this
+            // box again with the same value gives the same count.
+            calculateNewBags();
             txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
         }
 
