@@ -28,9 +28,8 @@ namespace SocietyModule
                 DataRow dwCheck = dsCheck.Tables[0].Rows[dsCheck.Tables[0].Rows.Count - 1];
                 string chqId = dwCheck["chequeid"].ToString();
                 // Everything after the first six characters is read as the running number, so the
-                // society ID must be six characters long. Int16 holds at most 32767, and a larger
-                // value throws.
-                int chqNoNumber = Convert.ToInt16(chqId.Substring(6));
+                // society ID must be six characters long.
+                int chqNoNumber = Convert.ToInt32(chqId.Substring(6));
                 int Incheck = chqNoNumber + 1;
                 chequeObj.ChequeNo = GlobalValue.getSocietyID + Incheck.ToString("00000");
             }

@@ -444,9 +444,8 @@ namespace SocietyModule
             {
                 DataRow dataRow = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1];
                 string lastChkNo = dataRow["chequeid"].ToString();
-                // The cheque counter starts after the 6-character society code. Convert.ToInt16
-                // limits it to 32767; beyond that the conversion throws.
-                int newChkNo = Convert.ToInt16(lastChkNo.Substring(6)) + 1;
+                // The cheque counter starts after the 6-character society code.
+                int newChkNo = Convert.ToInt32(lastChkNo.Substring(6)) + 1;
                 // soccode is joined as it stands here, while receipts pad it to 6 digits, so the
                 // Substring(6) above holds only when the stored code is already 6 characters.
                 chequeObj.ChequeNo = iniSocObj.soccode + newChkNo.ToString("00000");

@@ -405,9 +405,9 @@ namespace SocietyModule
 				// An ID is "BC" plus pur_centercode plus a five-digit serial, so this offset reads
 				// the serial only when the centre code is eight characters. For example, with an
 				// eight-character code and the serial "00042", characters 10 to 14 are "00042" and
-				// the next ID ends in "00043". Convert.ToInt16 throws once a serial passes 32767.
+				// the next ID ends in "00043".
 				string chid =dr["chequeid"].ToString().Substring(10,5);
-				int lastChequeId = Convert.ToInt16(chid);
+				int lastChequeId = Convert.ToInt32(chid);
 				int newChequeId = lastChequeId +1;
 				bChequeID = "BC"+iniObj.pur_centercode+ newChequeId.ToString("00000");
 			}
