@@ -626,7 +626,7 @@ namespace SocietyModule
             else
             {
                 ReceiptOfPaddy objReceiptOfPaddy = new ReceiptOfPaddy(cCommon);
-                DataSet taulPatrakNos = recptObj.select(" TaulPatrakNo='" + taulPatrakNo.Replace("'", "''") + "' and ReceiveNo <>'" + cmbReceiptNo.SelectedValue.ToString() + "' ");
+                DataSet taulPatrakNos = recptObj.select(" TaulPatrakNo='" + taulPatrakNo.Replace("'", "''") + "' and ReceiveNo <>'" + cmbReceiptNo.SelectedValue.ToString() + "' and opration <> 'DELETED' ");
                 if (taulPatrakNos.Tables[0].Rows.Count > 0)
                 {
                     taulPatrakMesg = " यह तौल पत्रक क्रमांक पहले ही किसी प्राप्ति के लिये प्रविष्ट हो चुका है । कृपया सही तौल पत्रक क्रमांक डालें । ";
