@@ -24,8 +24,8 @@ namespace SocietyModule
 
             // The stored text has just been normalised to "0.00" format, so it parses here.
             // txtTotalAmount and txtJilaSahakariBankLoan must also hold numbers, or Convert
-            // throws.
-            if (Convert.ToSingle(txtAmountAgainstJilaSahakariBankCredit.Text) > Convert.ToSingle(txtTotalAmount.Text))
+            // throws. The bank recovery together with the society recovery may not pass the total.
+            if (Convert.ToSingle(txtAmountAgainstCredit.Text) + Convert.ToSingle(txtAmountAgainstJilaSahakariBankCredit.Text) > Convert.ToSingle(txtTotalAmount.Text))
             {
                 MessageBox.Show("   जिला सहकारी कृषि एवं ग्रामीण विकास बैंक ऋण वसूली की राशि धान की कुल राशि से अधिक नहीं हो सकती | ऋण वसूली की सही राशि टाईप करें | ", " सोसायटी साफ्टवेयर ");
                 txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";

@@ -657,7 +657,8 @@ namespace SocietyModule
                 txtAmountAgainstJilaSahakariBankCredit.Text =
                     Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text).ToString("0.00");
 
-            if (Convert.ToSingle(txtAmountAgainstJilaSahakariBankCredit.Text) >
+            // The bank recovery together with the society recovery may not pass the total.
+            if (Convert.ToSingle(txtAmountAgainstCredit.Text) + Convert.ToSingle(txtAmountAgainstJilaSahakariBankCredit.Text) >
                 Convert.ToSingle(txtTotalAmount.Text))
             {
                 MessageBox.Show("   जिला सहकारी कृषि एवं ग्रामीण विकास बैंक ऋण वसूली की राशि धान की कुल राशि से अधिक नहीं हो सकती | ऋण वसूली की सही राशि टाईप करें | ",
