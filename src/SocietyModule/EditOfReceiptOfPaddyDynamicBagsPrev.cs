@@ -402,10 +402,8 @@ namespace SocietyModule
                 }
                 else
                 {
-                    // A lock value shorter than four characters makes Substring throw. The empty
-                    // catch below swallows that error, and the group box titles after the failing
-                    // line keep their designer text.
-                    groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + plockstatusn.Substring(2, 2) + "%";
+                    // A lock value shorter than four characters is padded with zeros, so "0.5" shows 50%.
+                    groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + plockstatusn.PadRight(4, '0').Substring(2, 2) + "%";
                 }
                 if (plockstatuso.Equals("0.100"))
                 {
@@ -417,7 +415,7 @@ namespace SocietyModule
                 }
                 else
                 {
-                    groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + plockstatuso.Substring(2, 2) + "% ";
+                    groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + plockstatuso.PadRight(4, '0').Substring(2, 2) + "% ";
                 }
             }
             catch (Exception)
