@@ -203,10 +203,9 @@ namespace SocietyModule
             }
             else if (DateTime.Now.Date >= CommonTasks.startDateOfProcurement && DateTime.Now <= CommonTasks.lastDateOfProcurement)
             {
-                // Each date part is compared on its own. A token passes only if its day, its month
-                // and its year are each no later than today's, instead of comparing the full date.
-                // The values come from DateTime, so they are always digits.
-                condString = " where Locked <> '1' and operation <> 'Deleted' and DATEPART('d',TokenDate) <=" + currentdate + " and DATEPART('m',TokenDate) <=" + currentmonth + " and  DATEPART('yyyy',TokenDate) <= " + currentyear +" order by TokenNo";
+                // The date parts are combined into one yyyymmdd number, so every token dated up
+                // to today is included. The values come from DateTime, so they are always digits.
+                condString = " where Locked <> '1' and operation <> 'Deleted' and (DATEPART('yyyy',TokenDate)*10000 + DATEPART('m',TokenDate)*100 + DATEPART('d',TokenDate)) <= " + currentyear + currentmonth + currentdate + " order by TokenNo";
             }
 
            DataSet tempDS = frmTokenObj.selectAll(condString);
@@ -369,12 +368,14 @@ namespace SocietyModule
             txtAmountMota.Text = Convert.ToDouble(tempPaddyMota * findPrice(paddyMota)).ToString("0.00");
             
             // The quantity must fit whole 40 kg bags, as decided by
-            // CommonTasks.numOfPaddyPer40Bags. If it doesn't, only the quantity text is reset and
-            // bags and totals are not recalculated.
+            // CommonTasks.numOfPaddyPer40Bags. If it doesn't, the quantity and the amount are reset
+            // and the total is worked out again.
             if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(tempPaddyMota)))
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyMota.Text = "0.00";
+                txtAmountMota.Text = "0.00";
+                calTotalAmount();
             }
             else
             {
@@ -415,6 +416,8 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyPatla.Text = "0.00";
+                txtAmountPatla.Text = "0.00";
+                calTotalAmount();
             }
             else
             {
@@ -475,6 +478,8 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddySarna.Text = "0.00";
+                txtAmountSarna.Text = "0.00";
+                calTotalAmount();
             }
             else
             {
@@ -808,13 +813,12 @@ namespace SocietyModule
 
         private void txtOldBags_Leave(object sender, EventArgs e)
         {
-            // Old bags are taken away from the new-bag count currently shown. For example, 25 new
-            // and 5 old leaves 20. Leaving this box more than once takes the old bags away again
-            // each time, unless calculateNewBags has run in between.
+            // Old bags are taken away from the bags of the three kinds. For example, 25 bags
+            // and 5 old leaves 20, however often the box is left.
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
             else
-                txtNewBags.Text=Convert.ToString(Convert.ToInt16(txtNewBags.Text ) -Convert.ToInt16(txtOldBags.Text));
+                txtNewBags.Text=Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text) -Convert.ToInt16(txtOldBags.Text));
             
         }
 
@@ -849,7 +853,8 @@ namespace SocietyModule
                 if (mesgOfFarmerDetailsDisplayed)
                 {
 
-                    if (checkCreditBookNoEntered(farmerCode))
+                    bool creditBookEntered = checkCreditBookNoEntered(farmerCode);
+                    if (creditBookEntered)
                     {
                         enableControls();
                         txtTaulPatrakNo.Focus();
@@ -861,10 +866,13 @@ namespace SocietyModule
                         cmbFarmerCode.Focus();
                     }
 
-                    // This check runs after the credit book check and decides the final enabled
-                    // state. If the farmer has a credit book but no share-cropped credit book
-                    // details, the controls are disabled again.
-                    if (checkAdhiyaCreditBookNoEntered(farmerCode))
+                    // This check runs only when the credit book check passed, so a missing credit
+                    // book keeps the controls disabled. If the farmer has a credit book but no
+                    // share-cropped credit book details, the controls are disabled again.
+                    if (!creditBookEntered)
+                    {
+                    }
+                    else if (checkAdhiyaCreditBookNoEntered(farmerCode))
                     {
                         enableControls();
                         txtTaulPatrakNo.Focus();
