@@ -424,14 +424,15 @@ namespace Data
             try
             {
                 // The whole FarmerReg table is emptied before the reload, so after this method the
-                // local table holds only what the import inserts. The delete runs even when
-                // dtWebImport is null or empty, which leaves the table empty.
+                // local table holds only what the import inserts. The delete runs only when
+                // dtWebImport has rows; a null or empty import leaves the table as it is.
                 string sSql1 = "Delete from FarmerReg";
                 System.Data.OleDb.OleDbCommand cmdBook1 = new System.Data.OleDb.OleDbCommand(sSql1, comnObj.Connection);
 
                 // A failed delete is ignored on purpose and the load still runs. In that case
                 // existing farmers stay, and the select() check below skips any incoming row whose
                 // FarmerCode is already present.
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     int recordAffected1 = cmdBook1.ExecuteNonQuery();
@@ -508,12 +509,13 @@ namespace Data
             try
             {
                 // The FarmerAdhyiaDetails table is emptied first, so this import replaces the
-                // table rather than merging into it. The delete runs even when there are no
+                // table rather than merging into it. The delete runs only when there are
                 // incoming rows.
                 string sSql1 = "Delete from FarmerAdhyiaDetails";
                 System.Data.OleDb.OleDbCommand cmdBook1 = new System.Data.OleDb.OleDbCommand(sSql1, comnObj.Connection);
 
                 // As with the farmer reload, a failed delete is ignored and the inserts still run.
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     int recordAffected1 = cmdBook1.ExecuteNonQuery();

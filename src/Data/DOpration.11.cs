@@ -21,10 +21,10 @@ namespace Data
             try
             {
 
-                // Runs unconditionally, before the null and empty check. A null or empty
-                // dtWebImport therefore still leaves the table empty.
+                // Runs only when dtWebImport has rows; a null or empty import leaves the table as it is.
                 string deletes = "Delete from IssueToMiller";
                 OleDbCommand delete = new OleDbCommand(deletes, comnObj.Connection);
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     int row2 = delete.ExecuteNonQuery();
@@ -100,9 +100,10 @@ namespace Data
             try
             {
                 
-                // Runs before the null and empty check, so an empty import leaves the table empty.
+                // Runs only when dtWebImport has rows; an empty import leaves the table as it is.
                 string deletes = "Delete from IssueToSangrahanKendra";
                 OleDbCommand delete = new OleDbCommand(deletes, comnObj.Connection);
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     int row2 = delete.ExecuteNonQuery();
@@ -171,6 +172,7 @@ namespace Data
             {
                 string deletes = "Delete from SourceFarmerLoan";
                 OleDbCommand delete = new OleDbCommand(deletes, comnObj.Connection);
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     int row2 = delete.ExecuteNonQuery();
@@ -213,10 +215,11 @@ namespace Data
             try
             {
 
-                // Runs before the null and empty check, so a null or empty import still clears
-                // every local receipt.
+                // Runs only when dtWebImport has rows; a null or empty import keeps every local
+                // receipt.
                 string deletes = "Delete from ReceiptOfPaddy";
                 OleDbCommand delete = new OleDbCommand(deletes, comnObj.Connection);
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     int row2 = delete.ExecuteNonQuery();
@@ -298,6 +301,7 @@ namespace Data
 
                 string deletes = "Delete from FarmerToken";
                 OleDbCommand delete = new OleDbCommand(deletes, comnObj.Connection);
+                if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 try
                 {
                     // Lets the form process pending messages before the delete, which can take a
