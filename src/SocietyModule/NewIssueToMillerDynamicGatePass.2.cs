@@ -108,7 +108,8 @@ namespace SocietyModule
 
             if (dtSocietyBags != null && dtSocietyBags.Rows.Count > 0)
             {
-                DataTable dtSocietyBagfilter = dtSocietyBags.Select(stkBagCondition).CopyToDataTable();
+                DataRow[] rowsNew = dtSocietyBags.Select(stkBagCondition);
+                DataTable dtSocietyBagfilter = rowsNew.Length > 0 ? rowsNew.CopyToDataTable() : dtSocietyBags.Clone();
                 for (Int32 i = 0; i < dtSocietyBagfilter.Rows.Count; i++)
                 {
                     if (dtSocietyBagfilter.Rows[i]["BagType"].ToString() == "NEW")
@@ -124,7 +125,8 @@ namespace SocietyModule
                     }
                 }
                 stkBagCondition = "BagType='OLD'";
-                DataTable dtSocietyBagfilter1 = dtSocietyBags.Select(stkBagCondition).CopyToDataTable();
+                DataRow[] rowsOld = dtSocietyBags.Select(stkBagCondition);
+                DataTable dtSocietyBagfilter1 = rowsOld.Length > 0 ? rowsOld.CopyToDataTable() : dtSocietyBags.Clone();
                 for (Int32 i = 0; i < dtSocietyBagfilter1.Rows.Count; i++)
                 {
                     if (dtSocietyBagfilter1.Rows[i]["BagType"].ToString() == "OLD")

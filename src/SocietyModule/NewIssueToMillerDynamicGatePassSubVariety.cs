@@ -295,9 +295,10 @@ namespace SocietyModule
                 if (dtSocietyBags.Rows.Count > 0)
                 {
                     // CopyToDataTable throws InvalidOperationException when the filter matches no
-                    // rows. This means the source must contain at least one NEW row and at least
-                    // one OLD row.
-                    DataTable dtNewBags = dtSocietyBags.Select(sqlStr).CopyToDataTable<DataRow>();
+                    // rows, so an empty NEW or OLD selection uses an empty copy of the table's
+                    // schema.
+                    DataRow[] rowsNew = dtSocietyBags.Select(sqlStr);
+                    DataTable dtNewBags = rowsNew.Length > 0 ? rowsNew.CopyToDataTable<DataRow>() : dtSocietyBags.Clone();
                     for (int i = 0; i < dtNewBags.Rows.Count; i++)
                     {
                         if (dtNewBags.Rows[i]["BagType"].ToString() == "NEW")
@@ -317,7 +318,8 @@ namespace SocietyModule
                     }
 
                     sqlStr = "BagType='OLD'";
-                    DataTable dtOldBags = dtSocietyBags.Select(sqlStr).CopyToDataTable<DataRow>();
+                    DataRow[] rowsOld = dtSocietyBags.Select(sqlStr);
+                    DataTable dtOldBags = rowsOld.Length > 0 ? rowsOld.CopyToDataTable<DataRow>() : dtSocietyBags.Clone();
 
                     for (int i = 0; i < dtOldBags.Rows.Count; i++)
                     {

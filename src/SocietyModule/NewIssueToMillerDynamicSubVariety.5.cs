@@ -693,6 +693,12 @@ namespace SocietyModule
                                         catch (Exception e1)
                                         {
                                         }
+                                        if (dtPCStatus.Rows.Count == 0)
+                                        {
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
+                                        }
                                         // The lock status is read from the first row. A Version or
                                         // Finalize status stops the search before the stock and
                                         // bag data are loaded.
@@ -720,6 +726,12 @@ namespace SocietyModule
                                             }
                                             catch (Exception e1)
                                             {
+                                            }
+                                            if (dtStockAvbl.Rows.Count == 0)
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtDOSearch.Focus();
+                                                return;
                                             }
                                             try
                                             {

@@ -219,9 +219,10 @@ namespace SocietyModule
             if (dtSocietyBags != null && dtSocietyBags.Rows.Count > 0)
             {
                 // Select returns no rows when dtSocietyBags has no "NEW" bag type, and
-                // CopyToDataTable then throws InvalidOperationException. The row-count guard above
-                // does not stop that.
-                DataTable dtSocietyBagfilter = dtSocietyBags.Select(stkBagCondition).CopyToDataTable();
+                // CopyToDataTable would then throw, so an empty selection uses an empty copy of
+                // the table's schema.
+                DataRow[] rowsNew = dtSocietyBags.Select(stkBagCondition);
+                DataTable dtSocietyBagfilter = rowsNew.Length > 0 ? rowsNew.CopyToDataTable() : dtSocietyBags.Clone();
                 for (Int32 i = 0; i < dtSocietyBagfilter.Rows.Count; i++)
                 {
                     if (dtSocietyBagfilter.Rows[i]["BagType"].ToString() == "NEW")
@@ -242,9 +243,10 @@ namespace SocietyModule
                     }
                 }
                 stkBagCondition = "BagType='OLD'";
-                // As with the new-bag filter, this throws if no row has BagType "OLD", even when
-                // "NEW" rows exist.
-                DataTable dtSocietyBagfilter1 = dtSocietyBags.Select(stkBagCondition).CopyToDataTable();
+                // As with the new-bag filter, no row with BagType "OLD" leaves the old-bag grid
+                // empty.
+                DataRow[] rowsOld = dtSocietyBags.Select(stkBagCondition);
+                DataTable dtSocietyBagfilter1 = rowsOld.Length > 0 ? rowsOld.CopyToDataTable() : dtSocietyBags.Clone();
                 for (Int32 i = 0; i < dtSocietyBagfilter1.Rows.Count; i++)
                 {
                     if (dtSocietyBagfilter1.Rows[i]["BagType"].ToString() == "OLD")

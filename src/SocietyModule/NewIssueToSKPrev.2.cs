@@ -961,7 +961,12 @@ namespace SocietyModule
                                             dtPCStatus = socService.getPCWiseLockOpen(GlobalValue.getPCID);
 
                                         }
-                                        catch (Exception ex) { }
+                                        catch (Exception ex)
+                                        {
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
+                                        }
 
                                         if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                                         {
@@ -980,7 +985,12 @@ namespace SocietyModule
 
 
                                             }
-                                            catch (Exception ex) { }
+                                            catch (Exception ex)
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtDOSearch.Focus();
+                                                return;
+                                            }
 
                                             try
                                             {
@@ -1126,7 +1136,7 @@ namespace SocietyModule
 
                 #region   New Bags
                 var bagsDataNew = dtSocietyBags.Select(conditionBagType);
-                DataTable griddtNewbags = bagsDataNew.CopyToDataTable();
+                DataTable griddtNewbags = bagsDataNew.Length > 0 ? bagsDataNew.CopyToDataTable() : dtSocietyBags.Clone();
                 for (int i = 0; i < griddtNewbags.Rows.Count; i++)
                 {
                     if (griddtNewbags.Rows[i]["BagType"].ToString() == "NEW")
@@ -1150,7 +1160,7 @@ namespace SocietyModule
                 #region Old Bags
                 conditionBagType = "BagType='OLD'";
                 var bagsDataOld = dtSocietyBags.Select(conditionBagType);
-                DataTable griddtOldbags = bagsDataOld.CopyToDataTable();
+                DataTable griddtOldbags = bagsDataOld.Length > 0 ? bagsDataOld.CopyToDataTable() : dtSocietyBags.Clone();
                 for (int i = 0; i < griddtOldbags.Rows.Count; i++)
                 {
 
@@ -1305,7 +1315,7 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1)
                         {
 
-                            if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
+                            if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                 {
@@ -1374,7 +1384,7 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1)
                         {
 
-                            if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
+                            if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                             {
                                 if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                 {

@@ -113,7 +113,11 @@ namespace SocietyModule
                                             dtPCStatus = socService.getPCWiseLockOpen(GlobalValue.getPCID);
                                         }
                                         catch (Exception ex)
-                                        { }
+                                        {
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
+                                        }
                                         // "Version" and "Finalize" both stop the load. Any other
                                         // status continues, and dtPCStatus is also read later by
                                         // getBagsHeader for the SKRNEW and SKROLD percentages.
@@ -132,7 +136,11 @@ namespace SocietyModule
                                                 dtStockAvbl = socService.getStockPCWsie(GlobalValue.getPCID);
                                             }
                                             catch (Exception ex)
-                                            { }
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtDOSearch.Focus();
+                                                return;
+                                            }
                                             try
                                             {
                                                 dtIssueBags = socService.getSelectedIssueNoBagsCalculation(GlobalValue.getPCID, txtDOSearch.Text.ToString());
@@ -282,10 +290,10 @@ namespace SocietyModule
             {
                 if (dtSocietyBags.Rows.Count > 0)
                 {
-                    // CopyToDataTable throws when Select matches no rows. This step therefore
-                    // needs at least one NEW row, and the OLD step below needs at least one OLD
-                    // row.
-                    DataTable selectDT = dtSocietyBags.Select(stmt).CopyToDataTable();
+                    // CopyToDataTable throws when Select matches no rows, so an empty selection
+                    // uses an empty copy of the table's schema here and in the OLD step below.
+                    DataRow[] rowsNew = dtSocietyBags.Select(stmt);
+                    DataTable selectDT = rowsNew.Length > 0 ? rowsNew.CopyToDataTable() : dtSocietyBags.Clone();
                     for (int i = 0; i < selectDT.Rows.Count; i++)
                     {
                         if (selectDT.Rows[i]["BagType"].ToString() == "NEW")
@@ -304,7 +312,8 @@ namespace SocietyModule
 
                     }
                     stmt = "BagType='OLD'";
-                    DataTable selectOldDT = dtSocietyBags.Select(stmt).CopyToDataTable();
+                    DataRow[] rowsOld = dtSocietyBags.Select(stmt);
+                    DataTable selectOldDT = rowsOld.Length > 0 ? rowsOld.CopyToDataTable() : dtSocietyBags.Clone();
                     for (int j = 0; j < selectOldDT.Rows.Count; j++)
                     {
                         if (selectOldDT.Rows[j]["BagType"].ToString() == "OLD")
@@ -496,8 +505,8 @@ namespace SocietyModule
                                     // Issuing more than were used shows a message for the paddy
                                     // group, resets the cell to "0" and reselects it. For example,
                                     // used 120 and entered 150 gives 0.
-                                    if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) >
-                                        Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value))
+                                    if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) >
+                                        (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                                     {
                                         if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                         {
@@ -594,8 +603,8 @@ namespace SocietyModule
 
                                     // An entry above the used count resets to "0" after the
                                     // message, as in the new-bag grid.
-                                    if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) >
-                                        Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value))
+                                    if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) >
+                                        (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                                     {
                                         if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                         {

@@ -322,10 +322,10 @@ namespace SocietyModule
                                     else
                                     {
                                         dtGatePass = socService.getSelectedGatePassForSK(GlobalValue.getPCID);
-                                        // Having at least one gate pass is what enables the form
-                                        // for entry. The issue number is fetched only on this
-                                        // path.
-                                        if (dtGatePass.Rows.Count > 0)
+                                        // Having at least one gate pass, not a NOTFOUND or WSFAIL
+                                        // status row, is what enables the form for entry. The
+                                        // issue number is fetched only on this path.
+                                        if (dtGatePass.Rows.Count > 0 && !(dtGatePass.Columns.Contains("FStatus") && (dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND") || dtGatePass.Rows[0]["FStatus"].ToString().Equals("WSFAIL"))))
                                         {
                                             getActiveTokenNumbers("");
                                             MessageBox.Show("जानकारी प्राप्त हो गई है |कृपया गेट पास क्रमांक चुने |  ", " सोसायटी सॉफ्टवेयर " + CommonTasks.versionNo);
@@ -338,7 +338,7 @@ namespace SocietyModule
                                             // the user has to make an explicit choice.
                                             cmbHamali.SelectedItem = "--चुनिये--";
                                         }
-                                        else if (dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND"))
+                                        else if (dtGatePass.Rows.Count == 0 || dtGatePass.Rows[0]["FStatus"].ToString().Equals("NOTFOUND"))
                                         {
                                             MessageBox.Show("कोई भी गेट पास धान जारी करने के लिये उपलब्ध नहीं है | सोसाइटी एंड्राइड गेट पास एप्प से आवक लेकर पुनः प्रयास करें|");
                                         }

@@ -272,7 +272,12 @@ namespace SocietyModule
                                             // for the SKRNEW and SKROLD percentages.
                                             dtPCStatus = socService.getPCWiseLockOpen(GlobalValue.getPCID);
                                         }
-                                        catch (Exception ex) { ex.ToString(); }
+                                        catch (Exception ex)
+                                        {
+                                            MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                            txtDOSearch.Focus();
+                                            return;
+                                        }
 
 
                                         // "Version" means a newer application build must be
@@ -292,12 +297,16 @@ namespace SocietyModule
                                             try
                                             {
                                                 // Stock, already issued bags and seepage bags are
-                                                // fetched independently; any that throws is left
-                                                // empty instead of aborting.
+                                                // fetched independently; a stock failure stops the
+                                                // load, any other that throws is left empty.
                                                 dtStockAvbl = socService.getStockPCWsie(GlobalValue.getPCID);
                                             }
                                             catch (Exception ex11)
-                                            { ex11.ToString(); }
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtDOSearch.Focus();
+                                                return;
+                                            }
                                             //Get Already Issue No of Bags for a Select TO
                                             try
                                             {
@@ -623,9 +632,9 @@ namespace SocietyModule
                             if (e.ColumnIndex == 1)
                             {
 
-                                // Convert.ToInt32 on a null cell gives 0. For example, typing 120
+                                // A null or empty cell reads as 0. For example, typing 120
                                 // against 100 used shows the message and resets the cell.
-                                if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value))
+                                if ((Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                                    {
                                     if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                     {
@@ -711,7 +720,7 @@ namespace SocietyModule
 
                                 // A count above the used bags in column 3 is rejected with a
                                 // message that names the paddy variety, then reset to "0".
-                                if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value))
+                                if ((Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > (Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value) == "" ? 0 : Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                                    {
                                     if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("1") || dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("2"))
                                     {

@@ -138,7 +138,9 @@ namespace SocietyModule
                                     }
                                     catch (Exception ex)
                                     {
-
+                                        MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                        txtDOSearch.Focus();
+                                        return;
                                     }
                                     // The version check comes before the finalize check, so an
                                     // outdated build is reported even at a finalized centre.
@@ -160,7 +162,9 @@ namespace SocietyModule
                                     }
                                     catch (Exception ex)
                                     {
-
+                                        MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                        txtDOSearch.Focus();
+                                        return;
                                     }
                                     try
                                     {
