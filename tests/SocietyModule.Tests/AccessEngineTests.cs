@@ -85,6 +85,20 @@ namespace SocietyModule.Tests
             Assert.Equal(2.5, Select("select CurrentStock from STOCK where Commodity_ID = '31'").Rows[0][0]);
         }
 
+        // Old bags issued as jute bags leave the old-bag stock (05); new bags used on maize leave the new-bag stock (04).
+        [Fact]
+        public void UpdateStockTakesOffOldBagIssuesAndMaizeBags()
+        {
+            Func<string, double> stock = id => Convert.ToDouble(Select("select CurrentStock from STOCK where Commodity_ID = '" + id + "'").Rows[0][0]);
+            new CommonTasks().updateStock();
+            double newBags = stock("04"), oldBags = stock("05");
+            Sql("insert into GunnyBagsIssueTable (IssueNo, BagsType, BagNew, BagOld, opration) values ('OB1', 'JUTEBAGS', 0, 10, 'Insert')");
+            Sql("insert into ReceiptOfMaize (ReceiveNo, MaizeW, HDPEBags, PDSBags, Newbags, opration) values ('MZB', 10, 20, 0, 20, 'Insert')");
+            new CommonTasks().updateStock();
+            Assert.Equal(newBags - 20, stock("04"));
+            Assert.Equal(oldBags - 10, stock("05"));
+        }
+
         [Fact]
         public void TopRightAndLike()
         {

@@ -107,5 +107,18 @@ namespace SocietyModule.Tests
             Assert.Equal("15.00", cheque.TotalQty);
             Assert.Equal("Ram D'Souza / Shyam", cheque.ChequeFavourOf);
         }
+
+        // Deleting a receipt moves its bonus row (BonusPayment) out with it.
+        [Fact]
+        public void DeletedReceiptTakesItsBonusRow()
+        {
+            Sql("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, PaddyMotaW, opration) VALUES ('DB1', 'FCB0002', 5, 'Save')");
+            Sql("INSERT INTO BonusPayment (ReceiptNo, farmercode, TotalBonusAmount, BonusCertificateIssued) VALUES ('DB1', 'FCB0002', 1500, 'N')");
+            DeleteRecOfPaddyRecords f = new DeleteRecOfPaddyRecords();
+            f.deleteReceiptRecordsEverywhere("DB1");
+            f.Dispose();
+            Assert.Contains(" रिकॉर्ड हटाया जा चुका है । ", boxes.Texts);
+            Assert.Equal(0, new Data.BonusPayment(Open()).selectAll(" where ReceiptNo = 'DB1'").Tables[0].Rows.Count);
+        }
     }
 }

@@ -27,6 +27,31 @@ namespace SocietyModule.Tests
             Assert.Equal("Dhamtari's", found.Block_Name_En);
         }
 
+        // Of two tahsils in one district, only the one updated or deleted changes.
+        [Fact]
+        public void TahsilIsUpdatedAndDeletedAloneInItsDistrict()
+        {
+            foreach (string id in new[] { "T71", "T72" })
+                Assert.Equal(1, new Data.Tahsils { ID = id, District_ID = "D7", Tahsil_ID = id, Tahsil_Name = "Old" }.insert());
+            Func<string> names = () => string.Join(", ", new Data.Tahsils().select(" District_ID = 'D7' order by ID").Tables[0].Select().Select(r => r["ID"] + " " + r["Tahsil_Name"]));
+            Data.Tahsils tahsil = new Data.Tahsils { ID = "T71", District_ID = "D7", Tahsil_ID = "T71", Tahsil_Name = "Kurud" };
+            Assert.Equal(1, tahsil.update());
+            Assert.Equal("T71 Kurud, T72 Old", names());
+            Assert.Equal(1, tahsil.delete());
+            Assert.Equal("T72 Old", names());
+        }
+
+        // An empty list from the service leaves the local gunny bag receipts as they are.
+        [Fact]
+        public void EmptyOnlineGunnyBagListKeepsTheReceipts()
+        {
+            Sql("insert into GunnyBagsReceipt (GReceiptNo, NoOfBags, opration) values ('DW1', 40, 'Save')");
+            Type type = typeof(Data.Tahsils).Assembly.GetType("Data.DOpration");
+            object operation = Activator.CreateInstance(type, true);
+            type.GetMethod("webUpdateGunnyBagsRecvOnline").Invoke(operation, new object[] { new DataTable() });
+            Assert.Equal(1, new Data.GunnyBagsReceipt(Open()).selectAll(" where GReceiptNo = 'DW1'").Tables[0].Rows.Count);
+        }
+
         [Fact]
         public void SharedConnectionReopensAfterClose()
         {

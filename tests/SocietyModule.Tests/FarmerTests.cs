@@ -80,10 +80,14 @@ namespace SocietyModule.Tests
             Field<ComboBox>(f, "cmbBankName").SelectedIndex = 1;
             Field<ComboBox>(f, "cmbBranchName").SelectedIndex = 1;
             Field<TextBox>(f, "txtAccountNo").Text = "12345678";
-            Field<TextBox>(f, "txtIFSCCode").Text = "DEMO0000001";
+            Field<TextBox>(f, "txtIFSCCode").Text = "BAD1";
             Call(f, "btnNewCreditBookNo_Click");
             DataGridViewCellCollection book = Field<DataGridView>(f, "dataGridCreditBookNo").Rows[0].Cells;
             book[1].Value = "धान"; book[2].Value = "CB101"; book[3].Value = "1001"; book[4].Value = "1.500"; book[6].Value = "12/1";
+            Call(f, "cmdSave_Click");
+            Assert.Contains(boxes.Texts, t => t.StartsWith("दिया गया IFSC कोड गलत है"));
+            Assert.False(Farmer("FC4102010180000").found);
+            Field<TextBox>(f, "txtIFSCCode").Text = "DEMO0000001";
             Call(f, "cmdSave_Click");
             Assert.Contains(boxes.Texts, t => t.Contains(Saved));
             Assert.Equal("1.5", Farmer("FC4102010180000").RakbaOfPaddy);

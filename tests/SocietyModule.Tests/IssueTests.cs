@@ -79,7 +79,7 @@ namespace SocietyModule.Tests
         }
 
         // With the PC's GatepassPage '0' the menu opens the gate-pass issue screen: an issue on each open gate pass, the
-        // stock panel down by both; a weight over the stock is refused.
+        // stock panel down by both; a weight over the stock is refused; with none left open, New says so.
         [Fact]
         public void IssuesToMillerOnGatePassesAreSaved()
         {
@@ -113,6 +113,10 @@ namespace SocietyModule.Tests
                 }
                 Call(mdi, "btnRefresh_Click");
                 Assert.Equal(stock - 0.8, Convert.ToDouble(Field<TextBox>(mdi, "txtMotaPaddy").Text), 2);
+                // Both gate passes used: New finds none open.
+                Call(mdi, "फटकToolStripMenuItem_Click");
+                Call(Field<Form>(mdi, "frmIssuedToMillerNew"), "btnNew_Click");
+                Assert.Equal("कोई भी गेट पास धान जारी करने के लिये उपलब्ध नहीं है | सोसाइटी एंड्राइड गेट पास एप्प से आवक लेकर पुनः प्रयास करें|", boxes.Texts[boxes.Texts.Count - 1]);
             }
             finally
             {

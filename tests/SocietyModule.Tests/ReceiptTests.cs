@@ -118,6 +118,9 @@ namespace SocietyModule.Tests
             Call(f, "btnNew_Click");
             Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100003";
             Call(f, "btnTokenSearch_Click");
+            Type(f, "txtPaddyPatla", "4.10");
+            Assert.Contains("40 किलो बोरे के अनुपात", boxes.Texts[boxes.Texts.Count - 1]);
+            Assert.Equal(new[] { "0.00", "0.00", "0.00" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtTotalAmount" }, b => Field<TextBox>(f, b).Text));
             Type(f, "txtPaddyPatla", "4");
             Type(f, "txtMoisture_Patla", "15");
             Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = "10";
@@ -167,6 +170,9 @@ namespace SocietyModule.Tests
             {
                 Form form = EditFromMenu(mdi, "0", no);
                 Assert.Equal("10.00", Field<TextBox>(form, "txtPaddyMota").Text);
+                Type(form, "txtPaddyMota", "");
+                Assert.Equal("0.00", Field<TextBox>(form, "txtPaddyMota").Text);
+                Assert.Equal("0.00", Field<TextBox>(form, "txtAmountMota").Text);
                 Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
                 Call(form, "txtPaddyMota_Leave");
                 Field<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;

@@ -104,14 +104,19 @@ namespace SocietyModule.Tests
             Assert.Equal(1, Added(before, after, "totalGainedFarmers"));
         }
 
+        // Bags received and bags issued to a centre, with no remaining-bags row (GunnyBagsRemaining) saved yet.
         [Fact]
         public void FinalizationCertificateCountsPurchaseAndIssue()
         {
             ParameterFieldDefinitions before = Report(new FinalizationCertiViewer());
             PurchaseAndMillerIssue("FC1");
+            Exec("INSERT INTO GunnyBagsReceipt (GReceiptNo, fromWhereType, BagsType, NoOfBags, opration) VALUES ('FC-R1', '1', 'JUTEBAGS', 500, 'Save')",
+                "INSERT INTO GunnyBagsIssueTable (IssueNo, ToWhereType, ToWhereToIssue, NoOfBags, opration) VALUES ('FC-I1', '2', 'SK77', 500, 'Insert')");
             ParameterFieldDefinitions after = Report(new FinalizationCertiViewer());
             Assert.Equal(40, Added(before, after, "paramPaddyMota"));
             Assert.Equal(15, Added(before, after, "paramTomillerMota"));
+            Assert.Equal(500, Added(before, after, "bagsfromDMO"));
+            Assert.Equal(500, Added(before, after, "EmptyBagToSK"));
         }
 
         [Fact]
