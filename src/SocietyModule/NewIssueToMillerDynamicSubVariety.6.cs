@@ -51,7 +51,7 @@ namespace SocietyModule
                 return;
             // A row with no columns header, an empty grid or a zero total in txtNewBags sends the
             // edit to the else branch, which forces the issued count back to "0".
-            if (dataGridViewNewBags.Rows.Count > 0 && ToIntOrZero(txtNewBags.Text) > 0)
+            if (dataGridViewNewBags.Rows.Count > 0 && DataAccess.Common.getNumber(txtNewBags.Text) > 0)
             {
                 if (sender is DataGridView)
                 {
@@ -70,7 +70,7 @@ namespace SocietyModule
                                 // A null or empty cell reads as 0, so an empty cell never
                                 // exceeds the used count. For example, used 40 and typed 55 shows
                                 // the message and resets to "0"; typed 40 is accepted.
-                                if (ToIntOrZero(Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > ToIntOrZero(Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
+                                if (DataAccess.Common.getNumber(Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value)) > DataAccess.Common.getNumber(Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value)))
                                 {
 
                                     // Only the first delivery order row decides the paddy kind: 1
@@ -156,7 +156,7 @@ namespace SocietyModule
             if (e.RowIndex == -1)
                 return;
             // The old bag grid is also gated on txtNewBags, the same as the new bag grid.
-            if (dataGridViewoldBags.Rows.Count > 0 && ToIntOrZero(txtNewBags.Text) > 0)
+            if (dataGridViewoldBags.Rows.Count > 0 && DataAccess.Common.getNumber(txtNewBags.Text) > 0)
             {
                 if (sender is DataGridView)
                 {
@@ -173,7 +173,7 @@ namespace SocietyModule
                             {
                                 // A null or empty cell reads as 0, so only a typed count above the
                                 // used count in column 3 is rejected.
-                                if (ToIntOrZero(Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > ToIntOrZero(Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
+                                if (DataAccess.Common.getNumber(Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value)) > DataAccess.Common.getNumber(Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[3].Value)))
                                 {
                                     // Same paddy kind mapping from the first delivery order row: 1
                                     // or 2 coarse, 3 to 5 fine, 6 the third variety.
@@ -255,12 +255,6 @@ namespace SocietyModule
 
         }
         #endregion
-
-        private static int ToIntOrZero(string text)
-        {
-            int value;
-            return int.TryParse(text, out value) ? value : 0;
-        }
 
         protected override void Dispose(bool disposing)
         {
