@@ -223,11 +223,11 @@ namespace SocietyModule
 
                         oddnew1 = 0; evenold1 = 0;
                         //calculation for even and odd bags
-                        if ((odd1.Equals("0.100")))
+                        if ((odd1.Equals("0.100")) || (odd1.Equals("OPEN")))
                             oddnew1 = vals;
                         else
                             oddnew1 = Convert.ToInt16(Math.Round(Convert.ToDouble(vals) * Convert.ToDouble(odd1)));
-                        if ((odd2.Equals("0.100")))
+                        if ((odd2.Equals("0.100")) || (odd2.Equals("OPEN")))
                             evenold1 = vals;
                         else
                             evenold1 = Convert.ToInt16(Math.Round((Convert.ToDouble(vals) * Convert.ToDouble(odd2))));

@@ -285,11 +285,11 @@ namespace SocietyModule
                             int BagsCanBeIssuedNewBags = 0;
                             int BagsCanBeIssuedOldBags = 0;
                             // SKRNEW holds the share of the quota allowed as new bags, read as
-                            // text. The exact string "0.100" grants the whole quota. Any other
+                            // text. The exact string "0.100" or "OPEN" grants the whole quota. Any other
                             // value is parsed and multiplied, so "0.60" on a 350-bag quota gives
                             // Math.Round(210.0) = 210 bags. An empty setting becomes "0", which
                             // allows no new bags at all.
-                            if (BagsToBeIssuedOfNewBags.Equals("0.100"))
+                            if (BagsToBeIssuedOfNewBags.Equals("0.100") || BagsToBeIssuedOfNewBags.Equals("OPEN"))
                             {
                                 BagsCanBeIssuedNewBags = BagsToBeIssuedOfTotalSelectedDO;
                             }
@@ -299,9 +299,9 @@ namespace SocietyModule
                                     (BagsToBeIssuedOfTotalSelectedDO) * Convert.ToDouble(BagsToBeIssuedOfNewBags)));
                             }
 
-                            // SKROLD follows the same rule for old bags: "0.100" grants the whole
+                            // SKROLD follows the same rule for old bags: "0.100" or "OPEN" grants the whole
                             // quota, and any other fraction scales it, so "0.40" on 350 gives 140.
-                            if (BagsToBeIssuedOfOldBags.Equals("0.100"))
+                            if (BagsToBeIssuedOfOldBags.Equals("0.100") || BagsToBeIssuedOfOldBags.Equals("OPEN"))
                             {
                                 BagsCanBeIssuedOldBags = BagsToBeIssuedOfTotalSelectedDO;
                             }
