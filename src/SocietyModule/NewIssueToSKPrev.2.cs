@@ -494,6 +494,8 @@ namespace SocietyModule
                      {
                           MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                           txtMotaWt.Text = "0.00";
+                          txtMotaBags.Text = "0";
+                          calculateNewBags();
                           txtMotaWt.Focus();
                           return;
                      }
@@ -506,6 +508,8 @@ namespace SocietyModule
                    {
                        MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                        txtMotaWt.Text = "0.00";
+                       txtMotaBags.Text = "0";
+                       calculateNewBags();
                        txtMotaWt.Focus();
                        return;
 
@@ -571,6 +575,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                         txtPatlaWt.Text = "0.00";
+                        txtPatlaBags.Text = "0";
                         txtPatlaWt.Focus();
                        
                     }
@@ -583,6 +588,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                         txtPatlaWt.Text = "0.00";
+                        txtPatlaBags.Text = "0";
                         txtPatlaWt.Focus();
                        
                     }
@@ -594,6 +600,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                         txtPatlaWt.Text = "0.00";
+                        txtPatlaBags.Text = "0";
                         txtPatlaWt.Focus();
                         
                     }
@@ -660,6 +667,7 @@ namespace SocietyModule
                      {
                          MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                          txtSarnaWt.Text = "0.00";
+                         txtSarnaBags.Text = "0";
                          txtSarnaWt.Focus();
                     }
 
