@@ -417,15 +417,15 @@ namespace SocietyModule
                 for (int i = 0; i < dataGridViewNewBags.Rows.Count; i++)
                 {
 
-                    // Cells[1] holds the bag count for each row, and an empty cell converts to 0.
-                    totalNumOfNewBagsGivenInTextBox = totalNumOfNewBagsGivenInTextBox + Convert.ToInt32(dataGridViewNewBags.Rows[i].Cells[1].Value);
+                    // Cells[1] holds the bag count for each row, and an empty or cleared cell counts as 0.
+                    totalNumOfNewBagsGivenInTextBox = totalNumOfNewBagsGivenInTextBox + Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewNewBags.Rows[i].Cells[1].Value)));
                 }
 
                 int totalNumOfOldBagsGivenInTextbox = 0;
                 //Code for calculating oldgunny bags count
                 for (int i = 0; i < dataGridViewoldBags.Rows.Count; i++)
                 {
-                    totalNumOfOldBagsGivenInTextbox = totalNumOfOldBagsGivenInTextbox + Convert.ToInt32(dataGridViewoldBags.Rows[i].Cells[1].Value);
+                    totalNumOfOldBagsGivenInTextbox = totalNumOfOldBagsGivenInTextbox + Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewoldBags.Rows[i].Cells[1].Value)));
                 }
 
 

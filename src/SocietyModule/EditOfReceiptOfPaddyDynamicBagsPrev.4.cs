@@ -308,12 +308,12 @@ namespace SocietyModule
                 int newCntBags = 0, i;
                 for (i = 0; i < dataGridViewNewBags.Rows.Count; i++)
                 {
-                    newCntBags += Convert.ToInt32(dataGridViewNewBags.Rows[i].Cells[1].Value);
+                    newCntBags += Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewNewBags.Rows[i].Cells[1].Value)));
                 }
                 int oldCntBags = 0;
                 for (i = 0; i < dataGridViewoldBags.Rows.Count; i++)
                 {
-                    oldCntBags += Convert.ToInt32(dataGridViewoldBags.Rows[i].Cells[1].Value);
+                    oldCntBags += Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewoldBags.Rows[i].Cells[1].Value)));
                 }
                 // The rows of the new and old bag grids must add up exactly to the total bag
                 // count, so both more and less are rejected.
