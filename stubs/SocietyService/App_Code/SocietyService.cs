@@ -500,8 +500,9 @@ public class SocietyService : WebService
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenVillageWiseReceipt", RequestNamespace = P, ResponseNamespace = P)]
     public DataTable getSelectedFarmerTokenVillageWiseReceipt(string TokenNo) { return Store.Query(villageRows, TokenNo); }
 
+    // For an edit, asked by token and kind: a token takes one receipt of a kind a day, so that kind's receipts are left out of PaddySold.
     [WebMethod, SoapDocumentMethod(P + "/getSelectedFarmerTokenVillageWiseReceipt_Edit", RequestNamespace = P, ResponseNamespace = P)]
-    public DataTable getSelectedFarmerTokenVillageWiseReceipt_Edit(string TokenNo, int PaddyType) { return Store.Query(villageRows + " AND v.PaddyType = @1", TokenNo, PaddyType.ToString()); }
+    public DataTable getSelectedFarmerTokenVillageWiseReceipt_Edit(string TokenNo, int PaddyType) { return Store.Query(villageRows.Replace(") AS PaddySold", " AND p.PaddyType <> v.PaddyType) AS PaddySold") + " AND v.PaddyType = @1", TokenNo, PaddyType.ToString()); }
 
     [WebMethod, SoapDocumentMethod(P + "/setFarmerToken", RequestNamespace = P, ResponseNamespace = P)]
     public string setFarmerToken(DataTable dt, string PC_ID) { return Acknowledged(First(dt, "FarmerCode")) ? "WSFAIL" : New("FarmerToken", "TokenNo", "TK", PC_ID, dt, null, null); }
