@@ -165,12 +165,55 @@ namespace SocietyModule.Tests
             Bought("PaddyMotaW", "1", "11", "40", "1", "100");
             double stock = Stock(), given = Given();
             NewIssueToSKPrev form = Fill("CG", "01", "AB", "5678");
+            // A weight over the stock is refused and takes its bags with it.
+            Type(form, "txtMotaWt", "4000");
+            Assert.Contains("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", boxes.Texts);
+            Assert.Equal("0", Field<TextBox>(form, "txtMotaBags").Text);
+            Assert.Equal("0", Field<TextBox>(form, "txtNewBags").Text);
+            Type(form, "txtMotaWt", "20");
             Assert.Equal("50", Field<TextBox>(form, "txtNewBags").Text);
             Call(form, "btnSave_Click");
             form.Close();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             Assert.Equal(given + 20, Given(), 2);
             Assert.Equal(stock - 20, Stock(), 2);
+        }
+
+        // With the PC's GatepassPage '0' the menu opens the gate-pass SK screen; the state's SK bag rates OPEN, with the
+        // quota checked (ISSUETOSK not YES), leave the whole bag count free.
+        [Fact]
+        public void IssueToSKOnAGatePassIsSavedWithOpenBagRates()
+        {
+            Bought("PaddyMotaW", "1", "11", "40", "1", "100");
+            double given = Given();
+            string page = GlobalValue._GatepassPage;
+            GlobalValue._GatepassPage = "0";
+            StoreSql("UPDATE PCStatus SET ISSUETOSK = 'NO', SKRNEW = 'OPEN', SKROLD = 'OPEN'");
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            try
+            {
+                mdi.Show();
+                Call(mdi, "नयToolStripMenuItem6_Click");
+                Form f = Field<Form>(mdi, "newSkOBj");
+                Call(f, "btnNew_Click");
+                Field<ComboBox>(f, "cmbReceiptNo").SelectedValue = "GP0101002";
+                Call(f, "cmbReceiptNo_SelectionChangeCommitted");
+                Type(f, "txtMotaWt", "20");
+                Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = "50";
+                Field<ComboBox>(f, "cmbHamali").SelectedItem = "ट्रांसपोर्टर द्वारा";
+                Field<RadioButton>(f, "rdSixTyreTruck").Checked = true;
+                Field<TextBox>(f, "txtTransporterName").Text = "Demo Transport";
+                Field<TextBox>(f, "txtTruckOwnerName").Text = "Owner";
+                Call(f, "btnSave_Click");
+            }
+            finally
+            {
+                StoreSql("UPDATE PCStatus SET ISSUETOSK = 'YES', SKRNEW = '0.100', SKROLD = '0.100'");
+                GlobalValue._GatepassPage = page;
+                mdi.Dispose();
+            }
+            Assert.StartsWith("IS", Saved());
+            Assert.Equal(given + 20, Given(), 2);
         }
 
         [Fact]

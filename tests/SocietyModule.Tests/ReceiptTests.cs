@@ -160,6 +160,21 @@ namespace SocietyModule.Tests
             return form;
         }
 
+        // A count cell of the new-bag grid cleared as a user clears it counts as 0: the grids then fall short of the bag total.
+        // The count is typed back afterwards.
+        private void ClearedBagCellIsRefused(Form form)
+        {
+            DataGridView bags = Field<DataGridView>(form, "dataGridViewNewBags");
+            object count = bags.Rows[0].Cells[1].Value;
+            bags.CurrentCell = bags.Rows[0].Cells[1];
+            bags.BeginEdit(true);
+            bags.EditingControl.Text = "";
+            bags.EndEdit();
+            Call(form, "btnSaveEdit_Click");
+            Assert.StartsWith("दिया जा रहे बारदानों का विवरण उपयोग हुए कुल बारदानों की संख्या से कम हैं", boxes.Texts[boxes.Texts.Count - 1]);
+            bags.Rows[0].Cells[1].Value = count;
+        }
+
         [Fact]
         public void EditChangesTheWeightOfAReceipt()
         {
@@ -173,9 +188,16 @@ namespace SocietyModule.Tests
                 Type(form, "txtPaddyMota", "");
                 Assert.Equal("0.00", Field<TextBox>(form, "txtPaddyMota").Text);
                 Assert.Equal("0.00", Field<TextBox>(form, "txtAmountMota").Text);
+                // The village quantity may rise within the token: the receipt's own 10 qtl is not counted as sold.
+                DataGridView village = Field<DataGridView>(form, "dataGridView1");
+                village.Rows[0].Cells["colEnterQty"].Value = 50m;
+                form.GetType().GetMethod("dataGridView1_CellEndEdit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(form, new object[] { village, new DataGridViewCellEventArgs(village.Columns["colEnterQty"].Index, 0) });
+                Assert.Equal(50m, village.Rows[0].Cells["colEnterQty"].Value);
                 Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
                 Call(form, "txtPaddyMota_Leave");
-                Field<DataGridView>(form, "dataGridView1").Rows[0].Cells["colEnterQty"].Value = 8m;
+                village.Rows[0].Cells["colEnterQty"].Value = 8m;
+                ClearedBagCellIsRefused(form);
                 Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
                 Call(form, "btnSaveEdit_Click");
             }
@@ -191,7 +213,9 @@ namespace SocietyModule.Tests
             string no = Receipt();
             SocietyModuleMDI mdi = new SocietyModuleMDI();
             mdi.Show();
-            Call(EditFromMenu(mdi, "YES", no), "btnDelete_Click");
+            Form form = EditFromMenu(mdi, "YES", no);
+            ClearedBagCellIsRefused(form);
+            Call(form, "btnDelete_Click");
             mdi.Dispose();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक हटा दिया गया"));
             Assert.Equal("NOTFOUND", ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0]["FStatus"]);

@@ -92,6 +92,15 @@ namespace SocietyModule.Tests
             return rows;
         }
 
+        // Runs SQL on the service stand-in's store, where the state keeps a PC's settings.
+        public static void StoreSql(string sql)
+        {
+            Common store = new Common(DbType.Oledb, "Data Source=" + Service + "App_Data/store.db");
+            store.StrSql = sql;
+            Assert.Equal(1, store.Execute(true));
+            store.CloseConnection();
+        }
+
         // A token of today for a farmer of Doosra Gram (1002), sent as the village-wise token screen sends it: one village row a kind.
         public static string VillageToken(SocietyWebReference.SocietyService ws, string farmer, string mota, string patla)
         {
