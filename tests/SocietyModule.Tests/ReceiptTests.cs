@@ -160,19 +160,14 @@ namespace SocietyModule.Tests
             return form;
         }
 
-        // A count cell of the new-bag grid cleared as a user clears it counts as 0: the grids then fall short of the bag total.
-        // The count is typed back afterwards.
-        private void ClearedBagCellIsRefused(Form form)
+        // Clears a count cell of the new-bag grid as a user does: it then counts as 0.
+        private static void Clear(Form form, int row)
         {
             DataGridView bags = Field<DataGridView>(form, "dataGridViewNewBags");
-            object count = bags.Rows[0].Cells[1].Value;
-            bags.CurrentCell = bags.Rows[0].Cells[1];
+            bags.CurrentCell = bags.Rows[row].Cells[1];
             bags.BeginEdit(true);
             bags.EditingControl.Text = "";
             bags.EndEdit();
-            Call(form, "btnSaveEdit_Click");
-            Assert.StartsWith("दिया जा रहे बारदानों का विवरण उपयोग हुए कुल बारदानों की संख्या से कम हैं", boxes.Texts[boxes.Texts.Count - 1]);
-            bags.Rows[0].Cells[1].Value = count;
         }
 
         [Fact]
@@ -197,8 +192,8 @@ namespace SocietyModule.Tests
                 Field<TextBox>(form, "txtPaddyMota").Text = "8.00";
                 Call(form, "txtPaddyMota_Leave");
                 village.Rows[0].Cells["colEnterQty"].Value = 8m;
-                ClearedBagCellIsRefused(form);
                 Field<DataGridView>(form, "dataGridViewNewBags").Rows[0].Cells[1].Value = "20";
+                Clear(form, 1); // a cell of no bags, cleared
                 Call(form, "btnSaveEdit_Click");
             }
             finally { GlobalValue._TokenPage = "YES"; mdi.Dispose(); }
@@ -214,7 +209,10 @@ namespace SocietyModule.Tests
             SocietyModuleMDI mdi = new SocietyModuleMDI();
             mdi.Show();
             Form form = EditFromMenu(mdi, "YES", no);
-            ClearedBagCellIsRefused(form);
+            // With its bag count cleared the grids fall short of the bag total; the receipt is then cancelled as it stands.
+            Clear(form, 0);
+            Call(form, "btnSaveEdit_Click");
+            Assert.StartsWith("दिया जा रहे बारदानों का विवरण उपयोग हुए कुल बारदानों की संख्या से कम हैं", boxes.Texts[boxes.Texts.Count - 1]);
             Call(form, "btnDelete_Click");
             mdi.Dispose();
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक हटा दिया गया"));
