@@ -586,7 +586,7 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1)
                         {
                             // jute bags received
-                            if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[5].Value))
+                            if (Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value))) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[5].Value))
                             {
                                 if ((Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) - Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[5].Value)) > Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[3].Value))
                                 {
@@ -632,7 +632,7 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1 && dataGridViewoldBags.Rows[e.RowIndex].Cells[5].Value != null)
                         {
                             // jute bags received
-                            if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[5].Value))
+                            if (Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value))) > Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[5].Value))
                             {
                                 // Rows whose column 2 is 12 or 13 are exempt from the stock limit.
                                 // Those codes are checked separately below against the FARMERBAGS

@@ -505,7 +505,7 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1)
                         {
                             //No of Bags
-                            if (Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value) <= Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[5].Value))
+                            if (Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewNewBags.Rows[e.RowIndex].Cells[1].Value))) <= Convert.ToInt32(dataGridViewNewBags.Rows[e.RowIndex].Cells[5].Value))
                             {
                             }
                             else
@@ -562,7 +562,7 @@ namespace SocietyModule
                         if (e.ColumnIndex == 1 && dataGridViewoldBags.Rows[e.RowIndex].Cells[5].Value != null)
                         {
                             //No of Bags
-                            if (Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) <= Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[5].Value))
+                            if (Convert.ToInt32(DataAccess.Common.getNumber(Convert.ToString(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value))) <= Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[5].Value))
                             {
                             }
                             else
