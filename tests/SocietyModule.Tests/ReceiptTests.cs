@@ -160,7 +160,7 @@ namespace SocietyModule.Tests
             return form;
         }
 
-        // Clears a count cell of the new-bag grid as a user does: it then counts as 0.
+        // Clears a count cell of the new-bag grid as a user does: the grid puts 0 in it.
         private static void Clear(Form form, int row)
         {
             DataGridView bags = Field<DataGridView>(form, "dataGridViewNewBags");
@@ -168,6 +168,7 @@ namespace SocietyModule.Tests
             bags.BeginEdit(true);
             bags.EditingControl.Text = "";
             bags.EndEdit();
+            Assert.Equal("0", bags.Rows[row].Cells[1].Value);
         }
 
         [Fact]
