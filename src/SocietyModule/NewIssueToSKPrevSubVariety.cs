@@ -336,9 +336,8 @@ namespace SocietyModule
             drInputData["DONumber"] = cmbDONumber.SelectedValue.ToString();
             drInputData["KendraCode"] = txtSKID.Text;
             drInputData["IssueTime"] = txtIssueTime.Text.ToString();
-            // This stores a dd/MM/yyyy string into a DateTime column, so the DataRow parses it
-            // back using the current culture.
-            drInputData["DateOfIssue"] = DateOfIssue.Value.Date.ToString("dd/MM/yyyy");
+            // This stores the picked date directly into the DateTime column.
+            drInputData["DateOfIssue"] = DateOfIssue.Value.Date;
             drInputData["P_MotaBags"] = txtMotaBags.Text.ToString();
             drInputData["P_MotaWeight"] = txtMotaWt.Text.ToString();
             drInputData["P_PatlaBags"] = txtPatlaBags.Text.ToString();
