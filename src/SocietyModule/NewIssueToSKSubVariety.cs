@@ -160,9 +160,14 @@ namespace SocietyModule
 
             txtIssueTime.Text = Convert.ToString(hours + ":" + minutes + ":" + seconds);
             getIncompleteDONumbers();
-            // Reads Rows[0] with no row count check, so an empty delivery order table throws here,
-            // outside the try below. getIncompleteDONumbers binds the combo to a merged copy, so
+            // An empty delivery order table is reported and the form is left unfilled.
+            // getIncompleteDONumbers binds the combo to a merged copy, so
             // this table itself keeps the real order in row 0.
+            if (dtTransportDeliveryOrder == null || dtTransportDeliveryOrder.Rows.Count == 0)
+            {
+                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                return;
+            }
             cmbDONumber.SelectedValue = dtTransportDeliveryOrder.Rows[0]["TO_ID"].ToString();
             cmbDONumber.Enabled = false;
 
@@ -346,9 +351,8 @@ namespace SocietyModule
             newRow["DONumber"] = cmbDONumber.SelectedValue.ToString();
             newRow["KendraCode"] = txtSKID.Text;
             newRow["IssueTime"] = txtIssueTime.Text.ToString();
-            // DateOfIssue is a DateTime column, so this dd/MM/yyyy string gets converted back when
-            // it is stored. With a culture that reads month first, day and month can swap or fail.
-            newRow["DateOfIssue"] = DateOfIssue.Value.Date.ToString("dd/MM/yyyy");
+            // DateOfIssue is a DateTime column, so the date is stored directly as a DateTime value.
+            newRow["DateOfIssue"] = DateOfIssue.Value.Date;
             newRow["P_MotaBags"] = txtMotaBags.Text.ToString();
             newRow["P_MotaWeight"] = txtMotaWt.Text.ToString();
             newRow["P_PatlaBags"] = txtPatlaBags.Text.ToString();
