@@ -643,9 +643,8 @@ namespace SocietyModule
 
 		/// <summary>
 		/// Before procurement opens, every unlocked and undeleted token is listed. During the
-		/// season, each date part is compared against today's separately, so the filter is per
-		/// field, not a true date comparison. After the last date the condition stays empty and no
-		/// filter applies.
+		/// season, tokens dated on or before today are listed. After the last date the condition
+		/// stays empty and no filter applies.
 		/// </summary>
 		public void loadTokenNumbers()
 		{
@@ -661,7 +660,7 @@ namespace SocietyModule
 			}
 			else if (System.DateTime.Now.Date >= CommonTasks.startDateOfProcurement && System.DateTime.Now <= CommonTasks.lastDateOfProcurement)
 			{
-				aCondition = " where Locked <> '1' and operation <> 'Deleted' and DATEPART('d',TokenDate) <=" + day + " and DATEPART('m',TokenDate) <=" + month + " and  DATEPART('yyyy',TokenDate) <= " + year + " order by TokenNo";
+				aCondition = " where Locked <> '1' and operation <> 'Deleted' and TokenDate <= Date() order by TokenNo";
 			}
 
 			System.Data.DataSet ds = frmTokenObj.selectAll(aCondition);
@@ -743,7 +742,7 @@ namespace SocietyModule
 					txtPaddyMota.Focus();
 					return false;
 				}
-				else if (Convert.ToDouble(txtTotalAmount.Text) == (Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text))))
+				else if (Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)), 2))
 					return true;
 				else
 				{
