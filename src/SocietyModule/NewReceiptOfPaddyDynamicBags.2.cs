@@ -672,7 +672,7 @@ namespace SocietyModule
                     txtPaddyMota.Focus();
                     return false;
                 }
-                else if (Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + (Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text))))
+                else if (Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + (Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text))), 2))
                     return true;
                 else
                 {
@@ -766,12 +766,15 @@ namespace SocietyModule
                 // Amount is quantity times support rate, e.g. 10.00 at 1868 gives 18680.00.
                 txtAmountMota.Text = Convert.ToDouble(paddyQnty * findPrice(paddyMota)).ToString("0.00");
 
-                // Quantity must fit whole 40 kg bags; otherwise it is reset to zero before bags or
-                // totals are computed.
+                // Quantity must fit whole 40 kg bags; otherwise quantity, amount and bags are reset
+                // to zero and the total is worked out again.
                 if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(paddyQnty)))
                 {
                     System.Windows.Forms.MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyMota.Text = "0.00";
+                    txtAmountMota.Text = "0.00";
+                    txtBagsMota.Text = "0";
+                    calTotalAmount();
                 }
                 else
                 {
@@ -787,6 +790,8 @@ namespace SocietyModule
                         {
                             System.Windows.Forms.MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                             txtPaddyMota.Text = "0.00";                            
+                            txtAmountMota.Text = "0.00";
+                            txtBagsMota.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
