@@ -30,13 +30,16 @@ namespace SocietyModule
             }
               else
               {
-                  // The amount is worked out before the 40 kg check, so a rejected quantity still
-                  // leaves its amount in txtAmountPatla even though the quantity box is reset.
+                  // The amount is worked out before the 40 kg check; a rejected quantity resets
+                  // the amount and bags with it and the total is worked out again.
                   txtAmountPatla.Text = Convert.ToDouble(patlaQty * findPrice(paddyPatla)).ToString("0.00");
                   if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(patlaQty)))
                   {
                       MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                       txtPaddyPatla.Text = "0.00";
+                      txtAmountPatla.Text = "0.00";
+                      txtBagsPatla.Text = "0";
+                      calTotalAmount();
                   }
                   else
                   {
@@ -53,6 +56,8 @@ namespace SocietyModule
                           {
                               MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                               txtPaddyPatla.Text = "0.00";
+                              txtAmountPatla.Text = "0.00";
+                              txtBagsPatla.Text = "0";
                               txtTotalAmount.Text = "0.00";
                               txtAmountAgainstCredit.Text = "0.00";
                               txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -129,6 +134,9 @@ namespace SocietyModule
                 {
                     MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddySarna.Text = "0.00";
+                    txtAmountSarna.Text = "0.00";
+                    txtBagsSarna.Text = "0";
+                    calTotalAmount();
                 }
                 else
                 {
@@ -143,6 +151,8 @@ namespace SocietyModule
                         {
                             MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                             txtPaddySarna.Text = "0.00";
+                            txtAmountSarna.Text = "0.00";
+                            txtBagsSarna.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -471,13 +481,16 @@ namespace SocietyModule
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) +
+                                                   Convert.ToInt16(txtBagsSarna.Text) - Convert.ToInt16(txtOldBags.Text));
         }
 
         private void calculateNewBags()
         {
-            // Bag counts are parsed as Int16, so an empty or non-numeric bag box throws here. The
-            // TextChanged handlers call this before Leave has had a chance to fill in a 0.
+            // Bag counts are parsed as Int16, so a non-numeric bag box throws here. An empty box
+            // is skipped: the TextChanged handlers call this before Leave has filled in a 0.
+            if (txtBagsMota.Text == "" || txtBagsPatla.Text == "" || txtBagsSarna.Text == "")
+                return;
             txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) +
                                                Convert.ToInt16(txtBagsSarna.Text));
             txtOldBags.Text = "0";
