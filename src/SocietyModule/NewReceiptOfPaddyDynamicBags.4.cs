@@ -570,7 +570,7 @@ namespace SocietyModule
                                                                     // rule.
                                                                     if ((Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text)) < 745)
                                                                     {
-                                                                        if ((Convert.ToDouble(txtDMR_CASH_AMT.Text) + Convert.ToDouble(txtDMR_LOAN_AMT.Text)) != (Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text)))
+                                                                        if (Math.Round((Convert.ToDouble(txtDMR_CASH_AMT.Text) + Convert.ToDouble(txtDMR_LOAN_AMT.Text)), 2) != Math.Round((Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text)), 2))
                                                                         {
                                                                             MessageBox.Show(" कृपया पूर्ण शेष ऋण वसूली की राशि की प्रवष्टि करे | ", "सोसायटी सॉफ्टवेयर");
                                                                             return;
