@@ -205,9 +205,9 @@ namespace SocietyModule
             string strfilter = "BagType='NEW'";
             if (dtSocietyBags != null && dtSocietyBags.Rows.Count > 0)
             {
-                // CopyToDataTable throws when the filter matches no rows. The bag table must
-                // therefore hold at least one NEW row here, and at least one OLD row below.
-                DataTable dtnewBags = dtSocietyBags.Select(strfilter).CopyToDataTable();
+                // CopyToDataTable throws when the filter matches no rows, so an empty copy of the
+                // bag table is used when there are no NEW rows here or no OLD rows below.
+                DataTable dtnewBags = dtSocietyBags.Select(strfilter).Length > 0 ? dtSocietyBags.Select(strfilter).CopyToDataTable() : dtSocietyBags.Clone();
 
                 for (int i = 0; i < dtnewBags.Rows.Count; i++)
                 {
@@ -228,7 +228,7 @@ namespace SocietyModule
                 }
 
                 strfilter = "BagType='OLD'";
-                DataTable dtoldBags = dtSocietyBags.Select(strfilter).CopyToDataTable();
+                DataTable dtoldBags = dtSocietyBags.Select(strfilter).Length > 0 ? dtSocietyBags.Select(strfilter).CopyToDataTable() : dtSocietyBags.Clone();
                 for (int i = 0; i < dtoldBags.Rows.Count; i++)
                 {
                     if (dtoldBags.Rows[i]["BagType"].ToString() == "OLD")
@@ -597,9 +597,8 @@ namespace SocietyModule
                         }
                     }
                     // This drops the trailing comma, so "A1 ,B2 ," becomes "A1 ,B2 ". If no type-1
-                    // book rows come back, cbNoEntered is empty and Substring with length -1
-                    // throws.
-                    lblCreditBookNo.Text = cbNoEntered.Substring(0, cbNoEntered.Length - 1);
+                    // book rows come back, cbNoEntered is empty and is shown as it is.
+                    lblCreditBookNo.Text = cbNoEntered.Length > 0 ? cbNoEntered.Substring(0, cbNoEntered.Length - 1) : cbNoEntered;
                     resultEntered = true;
                 }
             }
