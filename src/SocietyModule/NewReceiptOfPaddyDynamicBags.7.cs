@@ -407,10 +407,13 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 			}
 			catch (System.Exception)
 			{
+				MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+				txtTokenSearch.Focus();
+				return;
 			}
 
 			// Row 0 is read without a row-count check, so this service has to return at least one
-			// row. The table was cleared above, so it stays empty if the call throws.
+			// row. If the call throws, the server-failure message is shown and the search stops.
 			if (dtPrevPaddyReceiptPusti.Rows[0]["FStatus"].ToString().Equals("TRUE"))
 			{
 				if (System.DateTime.Today <= System.Convert.ToDateTime(GlobalValue.getPaddyLastDate))
@@ -513,6 +516,11 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 										}
 										catch (System.Exception)
 										{
+											MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+											txtTokenSearch.ReadOnly = false;
+											btnTokenSearch.Enabled = true;
+											txtTokenSearch.Focus();
+											return;
 										}
 
 										try
@@ -529,6 +537,11 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 										}
 										catch (System.Exception)
 										{
+											MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+											txtTokenSearch.ReadOnly = false;
+											btnTokenSearch.Enabled = true;
+											txtTokenSearch.Focus();
+											return;
 										}
 
 										try
@@ -537,6 +550,11 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 										}
 										catch (System.Exception)
 										{
+											MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+											txtTokenSearch.ReadOnly = false;
+											btnTokenSearch.Enabled = true;
+											txtTokenSearch.Focus();
+											return;
 										}
 
 										try
@@ -545,6 +563,11 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 										}
 										catch (System.Exception)
 										{
+											MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+											txtTokenSearch.ReadOnly = false;
+											btnTokenSearch.Enabled = true;
+											txtTokenSearch.Focus();
+											return;
 										}
 
 										// The "Version" and "Finalize" statuses are checked before
