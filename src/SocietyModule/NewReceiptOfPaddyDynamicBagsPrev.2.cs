@@ -715,7 +715,7 @@ namespace SocietyModule
                     txtPaddyMota.Focus();
                     return false;
                 }
-                else if (Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)))
+                else if (Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text), 2))
                     return true;
                 else
                 {
@@ -799,12 +799,15 @@ namespace SocietyModule
                 txtAmountMota.Text = Convert.ToDouble(value * findPrice(paddyMota)).ToString("0.00");
 
 
-                // The quantity must fit whole 40 kg bags. If not, it is cleared and no bags or
-                // totals are worked out.
+                // The quantity must fit whole 40 kg bags. If not, the quantity, amount and bags
+                // are cleared and the total is worked out again.
                 if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(value)))
                 {
                     MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyMota.Text = "0.00";
+                    txtAmountMota.Text = "0.00";
+                    txtBagsMota.Text = "0";
+                    calTotalAmount();
                 }
                 else
                 {
@@ -824,6 +827,8 @@ namespace SocietyModule
                         {
                             MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                             txtPaddyMota.Text = "0.00";
+                            txtAmountMota.Text = "0.00";
+                            txtBagsMota.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
