@@ -30,12 +30,15 @@ namespace SocietyModule
             else
             {
                 // The amount is computed before the 40 kg bag check. If that check fails, the
-                // quantity is reset but the amount is left as it was.
+                // quantity, amount and bags are reset and the total is worked out again.
                 txtAmountPatla.Text = Convert.ToDouble(r * findPrice(paddyPatla)).ToString("0.00");
                 if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(r)))
                 {
                     MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyPatla.Text = "0.00";
+                    txtAmountPatla.Text = "0.00";
+                    txtBagsPatla.Text = "0";
+                    calTotalAmount();
                 }
                 else {
                     txtBagsPatla.Text = Convert.ToString(calulateBags(r));
@@ -51,9 +54,10 @@ namespace SocietyModule
                         if (totAmt > Convert.ToDouble(Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text)))
                         {
                             MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
-                            // Only this grade's quantity is cleared. Its amount and bag count keep
-                            // the values set above.
+                            // This grade's quantity, amount and bag count are cleared.
                             txtPaddyPatla.Text = "0.00";
+                            txtAmountPatla.Text = "0.00";
+                            txtBagsPatla.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -126,6 +130,9 @@ namespace SocietyModule
                 {
                     MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddySarna.Text = "0.00";
+                    txtAmountSarna.Text = "0.00";
+                    txtBagsSarna.Text = "0";
+                    calTotalAmount();
                 }
                 else
                 {
@@ -139,6 +146,8 @@ namespace SocietyModule
                         {
                             MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                             txtPaddySarna.Text = "0.00";
+                            txtAmountSarna.Text = "0.00";
+                            txtBagsSarna.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -488,7 +497,7 @@ namespace SocietyModule
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text) - Convert.ToInt16(txtOldBags.Text));
                 
         }
 
@@ -736,22 +745,25 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// These handlers recompute on every keystroke. An empty or non-numeric box makes
-        /// Convert.ToInt16 throw in calculateNewBags.
+        /// These handlers recompute on every keystroke. An empty box is skipped; a non-numeric
+        /// box makes Convert.ToInt16 throw in calculateNewBags.
         /// </summary>
         private void txtBagsMota_TextChanged(object sender, EventArgs e)
         {
-            calculateNewBags();
+            if (txtBagsMota.Text != "")
+                calculateNewBags();
         }
 
         private void txtBagsPatla_TextChanged(object sender, EventArgs e)
         {
-            calculateNewBags();
+            if (txtBagsPatla.Text != "")
+                calculateNewBags();
         }
 
         private void txtBagsSarna_TextChanged(object sender, EventArgs e)
         {
-            calculateNewBags();
+            if (txtBagsSarna.Text != "")
+                calculateNewBags();
         }
 
         /// <summary>
