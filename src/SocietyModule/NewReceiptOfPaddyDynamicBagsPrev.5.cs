@@ -621,8 +621,8 @@ namespace SocietyModule
 
                     }
                     // The trailing comma is removed. If the type-1 query returns no rows the
-                    // string is empty, and Substring(0, -1) throws.
-                    lblCreditBookNo.Text = creditBookNo.Substring(0, creditBookNo.Length - 1);
+                    // label is set to an empty string.
+                    lblCreditBookNo.Text = creditBookNo.Length > 0 ? creditBookNo.Substring(0, creditBookNo.Length - 1) : "";
                     flag = true;
                 }
 
