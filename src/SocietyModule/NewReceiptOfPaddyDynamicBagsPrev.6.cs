@@ -443,7 +443,7 @@ namespace SocietyModule
 		}
         /// <summary>
         /// Builds the sub-variety list for one paddy type from the cached master. Merge creates the
-        /// table from the selected rows, so an empty match leaves Tables[0] missing.
+        /// table from the selected rows, and an empty match gets an empty copy of the master's columns.
         /// </summary>
         public void fillpaddyType(string typeofpaddy)
         {
@@ -451,6 +451,7 @@ namespace SocietyModule
             DataRow[] drPaddyType = dtPaddyMaster.Select("PaddyType='" + typeofpaddy + "'");
             DataSet dsPaddyType = new DataSet();
             dsPaddyType.Merge(drPaddyType);
+            if (dsPaddyType.Tables.Count == 0) dsPaddyType.Tables.Add(dtPaddyMaster.Clone());
             cmbPaddyType.DisplayMember = "PaddySubVarietyName";
             cmbPaddyType.ValueMember = "SubPaddyType";
             DataRow newRow = dsPaddyType.Tables[0].NewRow();
