@@ -297,8 +297,10 @@ namespace SocietyModule
                             {
                                 if (dtPCStatus.Rows[0]["FARMERBAGS"].ToString().Equals("YES"))
                                 {
-                                    if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                                    if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) != DialogResult.Yes)
                                     {
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
                                     }
                                 }
                                 else
@@ -314,8 +316,10 @@ namespace SocietyModule
                             {
                                 if (dtPCStatus.Rows[0]["SOCIETYBAGS"].ToString().Equals("YES"))
                                 {
-                                    if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                                    if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) != DialogResult.Yes)
                                     {
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+                                        dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
                                     }
                                 }
                                 else
@@ -415,6 +419,9 @@ namespace SocietyModule
                 }
                 catch (Exception er)
                 {
+                    MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                    txtTokenSearch.Focus();
+                    return;
                 }
                 #endregion
                 // Purchasing continues only when this FStatus is exactly "TRUE". Any other value
@@ -532,10 +539,18 @@ namespace SocietyModule
                                             {
                                             }
                                             #endregion
+                                            if (dtPCStatus.Rows.Count == 0 || dtStockAvbl.Rows.Count == 0 || dtFarmer.Rows.Count == 0 || dtReceiptofpaddy.Rows.Count == 0)
+                                            {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                // The token was locked above; it is unlocked so the search can be tried again.
+                                                txtTokenSearch.ReadOnly = false;
+                                                btnTokenSearch.Enabled = true;
+                                                txtTokenSearch.Focus();
+                                            }
                                             // "Version" and "Finalize" from dtPCStatus take
                                             // priority over every data check below, and either one
                                             // stops the receipt.
-                                            if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
+                                            else if (dtPCStatus.Rows[0]["FStatus"].ToString().Equals("Version"))
                                             {
                                                 MessageBox.Show("नवीनतम सोसायटी EXE जारी किया गया है | कृपया नवीनतम सोसायटी EXE खाद्य साइट से डाउनलोड कर सोसाइटी एप्लीकेशन पुनः  चलाऍ  | ", "सोसायटी सॉफ्टवेयर");
                                             }
