@@ -312,7 +312,7 @@ namespace SocietyModule
                     txtPaddyMota.Focus();
                     return false;
                 }
-                else if(Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)))
+                else if(Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)), 2))
                     return true;
                 else
                 {
@@ -382,16 +382,20 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के टोकन में प्राप्ति हेतु शेष धान से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                 txtPaddyMota.Text = "0.00";
+                txtAmountMota.Text = "0.00";
+                txtBagsMota.Text = "0";
+                calTotalAmount();
             }
             else
             {
-                // The amount is set before the 40 kg bag check, so it keeps this value even when
-                // the quantity is then reset for failing that check.
+                // The amount is set before the 40 kg bag check, and is reset together with the
+                // quantity when that check fails.
                 txtAmountMota.Text = Convert.ToDouble(qty * findPrice(paddyMota)).ToString("0.00");
                 if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(qty)))
                 {
                     MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyMota.Text = "0.00";
+                    txtAmountMota.Text = "0.00";
                 }
                 else
                 {
@@ -411,6 +415,8 @@ namespace SocietyModule
                         {
                             MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                             txtPaddyMota.Text = "0.00";
+                            txtAmountMota.Text = "0.00";
+                            txtBagsMota.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -451,6 +457,9 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के टोकन में प्राप्ति हेतु शेष धान से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                 txtPaddyPatla.Text = "0.00";
+                txtAmountPatla.Text = "0.00";
+                txtBagsPatla.Text = "0";
+                calTotalAmount();
             }
             else
             {
@@ -459,6 +468,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyPatla.Text = "0.00";
+                    txtAmountPatla.Text = "0.00";
                 }
                 else
                 {
@@ -474,6 +484,8 @@ namespace SocietyModule
                         {
                             MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                             txtPaddyPatla.Text = "0.00";
+                            txtAmountPatla.Text = "0.00";
+                            txtBagsPatla.Text = "0";
                             txtTotalAmount.Text = "0.00";
                             txtAmountAgainstCredit.Text = "0.00";
                             txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -536,6 +548,9 @@ namespace SocietyModule
             {
                     MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के टोकन में प्राप्ति हेतु शेष धान से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                     txtPaddySarna.Text = "0.00";
+                    txtAmountSarna.Text = "0.00";
+                    txtBagsSarna.Text = "0";
+                    calTotalAmount();
                 }
                 else
                 {
@@ -544,6 +559,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                         txtPaddySarna.Text = "0.00";
+                        txtAmountSarna.Text = "0.00";
                     }
                     else
                     {
@@ -559,6 +575,8 @@ namespace SocietyModule
                             {
                                 MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                                 txtPaddySarna.Text = "0.00";
+                                txtAmountSarna.Text = "0.00";
+                                txtBagsSarna.Text = "0";
                                 txtTotalAmount.Text = "0.00";
                                 txtAmountAgainstCredit.Text = "0.00";
                                 txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
