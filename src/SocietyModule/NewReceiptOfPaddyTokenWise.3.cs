@@ -192,21 +192,21 @@ namespace SocietyModule
 
         private void txtOldBags_Leave(object sender, EventArgs e)
         {
-            // Leaving the box empty puts "0" in it. Any other value is subtracted from the current
-            // new-bag count, so leaving this box twice without a change in between subtracts the
-            // same value twice.
+            // Leaving the box empty puts "0" in it. Any other value is subtracted from the sum of
+            // the three variety bag counts, so leaving this box again without a change gives the
+            // same new-bag count.
             if (txtOldBags.Text == "") txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)) - Convert.ToInt16(txtOldBags.Text));
         }
 
         private void calculateNewBags()
         {
             // The total is rebuilt from the three variety bag counts, and the old-bag count is
             // reset to zero. Any earlier old-bag subtraction therefore has to be entered again
-            // after a variety bag count changes. Each box must hold a whole number within Int16
-            // range, or the conversion throws.
-            txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text));
+            // after a variety bag count changes. An empty box counts as zero; any other text must
+            // be a whole number within Int16 range, or the conversion throws.
+            txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)));
             txtOldBags.Text = "0";
 
             // When ROP is "YES", the split is stock-checked and the headers come from the
