@@ -205,28 +205,28 @@ namespace SocietyModule
                                     // quantity, and "OPEN" means no limit. Any other value is
                                     // expected to look like "0.25"; its two characters after "0."
                                     // become the label, so "0.25" shows as "25%". A shorter string
-                                    // would throw in Substring.
+                                    // is padded with zeros, so "0.5" shows as "50%".
                                     if (HDPEPercent.Equals("0.100"))
                                         strPrNewHDPE = "100 %";
                                     else if (HDPEPercent.Equals("OPEN"))
                                         strPrNewHDPE = " ";
                                     else
-                                        strPrNewHDPE = HDPEPercent.Substring(2, 2) + "%";
+                                        strPrNewHDPE = HDPEPercent.PadRight(4, '0').Substring(2, 2) + "%";
 
                                     if (OtherPercent.Equals("0.100"))
                                         strPrNewOther = "100 %";
                                     else if (OtherPercent.Equals("OPEN"))
                                         strPrNewOther = " ";
                                     else
-                                        strPrNewOther = OtherPercent.Substring(2, 2) + "% ";
+                                        strPrNewOther = OtherPercent.PadRight(4, '0').Substring(2, 2) + "% ";
 
                                     int HDPEBAGS = 0, OTHERBAGS = 0, Block_OTHERBAGS = 0;
-                                    // For "0.100" or "OPEN", HDPE takes all new bags. Otherwise it
+                                    // For "0.100" or "OPEN", HDPE takes the whole base. Otherwise it
                                     // takes base × fraction, rounded by Math.Round's default
                                     // banker's rounding. For example, 25 × 0.10 = 2.5 rounds to 2,
                                     // not 3.
                                     if (HDPEPercent.Equals("0.100") || HDPEPercent.Equals("OPEN"))
-                                        HDPEBAGS = totalBags;
+                                        HDPEBAGS = totaloddBags == 0 ? totalBags : totaloddBags;
                                     else
                                     {
                                         if (Convert.ToDecimal(txtnbags.Text) == Decimal.Zero)
@@ -240,7 +240,7 @@ namespace SocietyModule
                                     // same base. When both percentages are fixed, HDPE and other
                                     // can together fall short of the base.
                                     if (OtherPercent.Equals("0.100") || OtherPercent.Equals("OPEN"))
-                                        OTHERBAGS = totalBags;
+                                        OTHERBAGS = totaloddBags == 0 ? totalBags : totaloddBags;
                                     else
                                     {
                                         if (Convert.ToDecimal(txtnbags.Text) == Decimal.Zero)
@@ -520,7 +520,7 @@ namespace SocietyModule
                                                             // recovery must equal the whole remaining balance.
                                                             // For example, with 600 outstanding, only exactly
                                                             // 600 is accepted.
-                                                            if (Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text) < 745 && Convert.ToDouble(txtDMR_CASH_AMT.Text) + Convert.ToDouble(txtDMR_LOAN_AMT.Text) != Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text))
+                                                            if (Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text) < 745 && Math.Round(Convert.ToDouble(txtDMR_CASH_AMT.Text) + Convert.ToDouble(txtDMR_LOAN_AMT.Text), 2) != Math.Round(Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text), 2))
                                                             {
                                                                 MessageBox.Show(" कृपया पूर्ण शेष ऋण वसूली की राशि की प्रवष्टि करे | ", "सोसायटी सॉफ्टवेयर");
                                                                 return;
@@ -592,10 +592,11 @@ namespace SocietyModule
                                                                         }
 
                                                                         // Returned farmer HDPE bags are exported as a
-                                                                        // separate "GBR" record built from stat. Any
+                                                                        // separate "GBR" record built from stat, once the
+                                                                        // receipt export has returned a receipt number. Any
                                                                         // exception from this export is dropped without a
                                                                         // message, and the receipt outcome is not changed.
-                                                                        if (Convert.ToInt32(txtHDPEBags.Text) > 0)
+                                                                        if (Convert.ToInt32(txtHDPEBags.Text) > 0 && !stat.Equals("WSFAIL") && !stat.Equals("TaulPratak") && !string.IsNullOrEmpty(stat))
                                                                         {
                                                                             DataTable clsFarmerDataTable_dtSaveGB_ONLINE_DATA = getValuesOfGunnyBagsReceiveFromFarmersOnline(stat);
 
