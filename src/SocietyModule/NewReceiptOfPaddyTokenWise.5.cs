@@ -46,9 +46,9 @@ namespace SocietyModule
 			dr = dt.NewRow();
 			dr["GReceiptNo"] = getGunnyBagsReceiptNo();
 			dr["DMNumber"] = receiptNo;
-			// The date is stored as a dd/MM/yyyy string in a DateTime column, so the DataTable
-			// converts it using the current culture.
-			dr["DateOfRecv"] = DateTime.Today.ToString("dd/MM/yyyy");
+			// The date is stored as a DateTime value in the DateTime column, so no culture
+			// conversion takes place.
+			dr["DateOfRecv"] = DateTime.Today;
 			dr["BagNew"] = txtHDPEBags.Text.ToString();
 			dr["BagOld"] = "0";
 			dr["NoOfBags"] = txtHDPEBags.Text.ToString();
@@ -198,7 +198,7 @@ namespace SocietyModule
 			}
 			else
 			{
-				if (Convert.ToDateTime(DateTime.Today.ToString("dd/MM/yyyy")) > Convert.ToDateTime("15/11/2017") && Convert.ToDateTime(DateTime.Today.ToString("dd/MM/yyyy")) <= Convert.ToDateTime("31/01/2018"))
+				if (DateTime.Today > new DateTime(2017, 11, 15) && DateTime.Today <= new DateTime(2018, 1, 31))
 				{
 					MessageBox.Show("आपके खरीदी केंद्र में धान खरीदी तकनीकी कारणों से बंद कर दी गयी है। पुनः धान खरीदी जारी रखने के लिए अपने जिले के खाद्य अधिकारी से संपर्क करे । ", "सोसायटी सॉफ्टवेयर " + CommonTasks.versionNo);
 					this.cmbFarmerCode.DataSource = null;
@@ -542,9 +542,9 @@ namespace SocietyModule
 						}
 					}
 					// Each book number is followed by " ," so removing the last character leaves a
-					// trailing space. If the query returns no rows, bookNo is empty and
-					// Substring(0, -1) throws.
-					this.lblCreditBookNo.Text = bookNo.Substring(0, bookNo.Length - 1);
+					// trailing space. If the query returns no rows, bookNo is empty and the label
+					// is left empty.
+					this.lblCreditBookNo.Text = bookNo.Length > 0 ? bookNo.Substring(0, bookNo.Length - 1) : bookNo;
 					valid = true;
 				}
 			}
