@@ -120,6 +120,9 @@ namespace SocietyModule
             }
             catch (Exception )
             {
+                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                txtTokenSearch.Focus();
+                return;
                 
             }
             
@@ -171,7 +174,16 @@ namespace SocietyModule
                                     // the token, while COMPLETE, DATE, NOTFOUND and WSFAIL each
                                     // show their own message. Any other value, or an empty result,
                                     // leaves the form unchanged.
-                                    dtFarmerToken = socService.getSelectedFarmerTokenWiseInsert(strTokenNo, GlobalValue.getPCID);
+                                    try
+                                    {
+                                        dtFarmerToken = socService.getSelectedFarmerTokenWiseInsert(strTokenNo, GlobalValue.getPCID);
+                                    }
+                                    catch (Exception )
+                                    {
+                                        MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                        txtTokenSearch.Focus();
+                                        return;
+                                    }
                                     if (dtFarmerToken.Rows.Count > 0)
                                     {
                                         if (dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("SUCCESS"))
@@ -233,6 +245,11 @@ namespace SocietyModule
                                             }
                                             catch (Exception )
                                             {
+                                                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtTokenSearch.ReadOnly = false;
+                                                btnTokenSearch.Enabled = true;
+                                                txtTokenSearch.Focus();
+                                                return;
                                             }
                                             // The version and finalization states are checked
                                             // before any data is shown. Either one stops loading,
@@ -245,7 +262,7 @@ namespace SocietyModule
                                             {
                                                 MessageBox.Show("आपका उपार्जन केंद्र को  फाइनलाईज किया जा चुका है, अत: डाटा प्राप्त नहीं किया जा सकता है | ");
                                             }
-                                            else if (dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && !dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && !dtFarmer.Rows[0]["FStatus"].ToString().Equals("WSFAIL"))
+                                            else if (dtFarmerToken.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtStockAvbl.Rows.Count > 0 && dtStockAvbl.Rows[0]["FStatus"].ToString().Equals("SUCCESS") && dtReceiptofpaddy.Rows.Count > 0 && !dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("WSFAIL") && dtFarmer.Rows.Count > 0 && !dtFarmer.Rows[0]["FStatus"].ToString().Equals("WSFAIL"))
                                             {
                                                     
                                                     if (dtReceiptofpaddy.Rows[0]["FStatus"].ToString().Equals("SUCCESS"))
@@ -306,8 +323,10 @@ namespace SocietyModule
                                             {
                                                 // This is reached when the stock lookup did not
                                                 // succeed, or when the farmer or receipt lookup
-                                                // reported WSFAIL.
+                                                // reported WSFAIL. The token search is opened again for a retry.
                                                 MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                                                txtTokenSearch.ReadOnly = false;
+                                                btnTokenSearch.Enabled = true;
                                                 txtTokenSearch.Focus();
                                             }
                                         }
