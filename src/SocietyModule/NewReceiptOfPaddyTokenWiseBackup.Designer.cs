@@ -25,6 +25,9 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के टोकन में दिये गये धान की मात्रा से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                 txtPaddyMota.Text = "0.00";
+                txtAmountMota.Text = "0.00";
+                txtBagsMota.Text = "0";
+                calTotalAmount();
             }
             else
             {
@@ -42,6 +45,8 @@ namespace SocietyModule
 
                         MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                         txtPaddyMota.Text = "0.00";
+                        txtAmountMota.Text = "0.00";
+                        txtBagsMota.Text = "0";
                         txtTotalAmount.Text = "0.00";
                         txtAmountAgainstCredit.Text = "0.00";
                         txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -94,6 +99,9 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के टोकन में दिये गये धान की मात्रा से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                 txtPaddyPatla.Text = "0.00";
+                txtAmountPatla.Text = "0.00";
+                txtBagsPatla.Text = "0";
+                calTotalAmount();
             }
             else
             {
@@ -110,6 +118,8 @@ namespace SocietyModule
                     {
                         MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                         txtPaddyPatla.Text = "0.00";
+                        txtAmountPatla.Text = "0.00";
+                        txtBagsPatla.Text = "0";
                         txtTotalAmount.Text = "0.00";
                         txtAmountAgainstCredit.Text = "0.00";
                         txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -180,6 +190,9 @@ namespace SocietyModule
             {
                 MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के टोकन में दिये गये धान की मात्रा से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर");
                 txtPaddySarna.Text = "0.00";
+                txtAmountSarna.Text = "0.00";
+                txtBagsSarna.Text = "0";
+                calTotalAmount();
             }
             else
             {
@@ -196,6 +209,8 @@ namespace SocietyModule
                     {
                         MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                         txtPaddySarna.Text = "0.00";
+                        txtAmountSarna.Text = "0.00";
+                        txtBagsSarna.Text = "0";
                         txtTotalAmount.Text = "0.00";
                         txtAmountAgainstCredit.Text = "0.00";
                         txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
@@ -547,12 +562,12 @@ namespace SocietyModule
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)) - Convert.ToInt16(txtOldBags.Text));
         }
 
         private void calculateNewBags()
         {
-            txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text));
+            txtNewBags.Text = Convert.ToString(Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsMota.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsPatla.Text)) + Convert.ToInt16(CommonTasks.replaceIfEmptyStringWithZero(txtBagsSarna.Text)));
             txtOldBags.Text = "0";
             calculateoddevenbags();
         }
