@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
 using Data;
@@ -599,7 +600,7 @@ namespace SocietyModule
             {
                 // The date literal is built in MM/dd/yyyy with # delimiters, as the OLE DB
                 // (Access) date syntax expects regardless of the PC's locale.
-                cond = " where Locked <> '1' and operation <> 'Deleted' and TokenDate= #" + currDt.ToString("MM/dd/yyyy") + "#  order by TokenNo";
+                cond = " where Locked <> '1' and operation <> 'Deleted' and TokenDate= #" + currDt.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#  order by TokenNo";
             }
 
             DataSet ds = frmTokenObj.selectAll(cond);
@@ -677,7 +678,7 @@ namespace SocietyModule
                     txtPaddyMota.Focus();
                     return false;
                 }
-                else if (Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble((Convert.ToDouble(this.txtAmountAgainstCredit.Text) + Convert.ToDouble(this.txtAmountAgainstJilaSahakariBankCredit.Text))))
+                else if (Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble((Convert.ToDouble(this.txtAmountAgainstCredit.Text) + Convert.ToDouble(this.txtAmountAgainstJilaSahakariBankCredit.Text))), 2))
                     return true;
                 else
                 {
