@@ -1746,7 +1746,7 @@ namespace SocietyModule
         {
             string comp = "";
             comp = "ऑनलाइन भुगतान ";
-            if (cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
+            if (cmbReceiptNo.SelectedValue != null && cmbReceiptNo.SelectedValue.ToString() != "--चुनिये--")
             {
                 // Online payment requires the account number, bank and branch text boxes to be
                 // non-empty. These come from the fetched receipt row.
@@ -1807,7 +1807,8 @@ namespace SocietyModule
             bankScrollNo = "";
             // clearChequeData does not touch the combo, so SelectedValue is still the receipt just
             // handled. This drops it from the list and rebinds.
-            loadUncommittedReceiptNumbersOnline(cmbReceiptNo.SelectedValue.ToString());
+            if (cmbReceiptNo.SelectedValue != null)
+                loadUncommittedReceiptNumbersOnline(cmbReceiptNo.SelectedValue.ToString());
         }
 
         private void rdoBankScroll_CheckedChanged(object sender, EventArgs e)
