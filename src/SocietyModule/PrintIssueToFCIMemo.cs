@@ -45,7 +45,7 @@ namespace SocietyModule
             string year = x.ToString("yyyy");
 
             // Matching day, month and year separately ignores the time part of datetimestamp, and
-            // "05" compares as 5. On load, rows marked Deleted in opration are left out.
+            // "05" compares as 5. Rows marked Deleted in opration are left out, as on a date change.
             string optionstring = " where DATEPART('d',datetimestamp) =" + day + " and DATEPART('m',datetimestamp) =" + month + " and"
                  + "  DATEPART('yyyy',datetimestamp) = " + year + " and opration <> 'Deleted' order by IssueNo";
             DataSet ds = is2fci.selectAll(optionstring);
@@ -80,7 +80,7 @@ namespace SocietyModule
             string month = x.ToString("MM");
             string year = x.ToString("yyyy");
             string optionstring = " where DATEPART('d',datetimestamp) =" + day + " and DATEPART('m',datetimestamp) =" + month + " and"
-                 + "  DATEPART('yyyy',datetimestamp) = " + year + " order by IssueNo";
+                 + "  DATEPART('yyyy',datetimestamp) = " + year + " and opration <> 'Deleted' order by IssueNo";
             DataSet ds = is2fci.selectAll(optionstring);
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
