@@ -15,6 +15,7 @@ namespace SocietyModule
         public Society socObj = null;
         public PurchaseCenter pCenter = null;
         string newPC = "NO";
+        private bool importFailed = false;
         IniDistSociety iniObj = null;
         public string connStrChk = string.Empty;
         #endregion Common for this class
@@ -59,10 +60,13 @@ namespace SocietyModule
 
                     this.progressBarSthapna.Visible = true;
 
+                    importFailed = false;
                     try { insertFarmerNamesNDetailsIntoNewDB(); }
-                    catch (Exception) { }
+                    catch (Exception) { importFailed = true; }
                     try { insertSocietyDetailsIntoNewDB(); }
-                    catch (Exception) { }
+                    catch (Exception) { importFailed = true; }
+                    if (importFailed)
+                        return;
                     string ss = "insert into PCDownloadedStatus(PC_ID,Locked) values(?,'1')";
                     System.Data.OleDb.OleDbCommand cmdss = new System.Data.OleDb.OleDbCommand(ss, (System.Data.OleDb.OleDbConnection)cCommon.Connection);
                     cmdss.Parameters.AddWithValue("@PC_ID", cmbPC.SelectedValue);
@@ -176,6 +180,7 @@ namespace SocietyModule
             }
             catch (Exception exp)
             {
+                importFailed = true;
                 MessageBox.Show(exp.Message);
             }
         }
@@ -230,6 +235,7 @@ namespace SocietyModule
             }
             catch
             {
+                importFailed = true;
                 MessageBox.Show("चयनित उपार्जन केन्द्र द्वारा पिछले खरीफ वर्ष के उपार्जन का विवरण सम्बन्धी डाटाबेस " + CommonTasks.lastYearDB.databaseName + " उपलब्ध नहीं है । ");
             }
         }
