@@ -259,7 +259,7 @@ namespace SocietyModule
             try
             {
                 RegistryKey regkey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Office\12.0\Access\Security", true);
-                regkey.SetValue("VBAWarnings", 1, RegistryValueKind.DWord);
+                addTrustedLocation(regkey);
                 regkey.Close();
             }
             catch (System.Exception)
@@ -269,7 +269,7 @@ namespace SocietyModule
             try
             {
                 RegistryKey regkey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Office\14.0\Access\Security", true);
-                regkey.SetValue("VBAWarnings", 1, RegistryValueKind.DWord);
+                addTrustedLocation(regkey);
                 regkey.Close();
             }
             catch (System.Exception)
@@ -279,12 +279,20 @@ namespace SocietyModule
             try
             {
                 RegistryKey regkey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Office\15.0\Access\Security", true);
-                regkey.SetValue("VBAWarnings", 1, RegistryValueKind.DWord);
+                addTrustedLocation(regkey);
                 regkey.Close();
             }
             catch (System.Exception)
             {
             }
+        }
+
+        private void addTrustedLocation(RegistryKey securityKey)
+        {
+            RegistryKey location = securityKey.CreateSubKey(@"Trusted Locations\SocietyModule");
+            location.SetValue("Path", System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\");
+            location.SetValue("AllowSubfolders", 1, RegistryValueKind.DWord);
+            location.Close();
         }
 
         public void createPCKey()
