@@ -52,7 +52,7 @@ namespace SocietyModule
 
                 //Now calculating opening amount
                 string strsql = "SELECT iif(isnull(Sum(ReceivedAmt.Amount)), 0, Sum(ReceivedAmt.Amount)) as Credit FROM ReceivedAmt " +
-                    " WHERE (((ReceivedAmt.Transferred)='SECURITYMAIZE') AND ((ReceivedAmt.DateofReceive)< # " + Convert.ToDateTime(fromDate).ToString("MM/dd/yyyy") + "#))";
+                    " WHERE (((ReceivedAmt.Transferred)='SECURITYMAIZE') AND ((ReceivedAmt.DateofReceive)< # " + Convert.ToDateTime(fromDate).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#))";
                
 
                 // Access reads # date literals month first, hence MM/dd/yyyy regardless of
@@ -72,7 +72,7 @@ namespace SocietyModule
                 // Debits count only non-deleted MAIZE vouchers for the listed expense IDs, using
                 // the same strict cutoff before fromDate.
                 strsql = "SELECT IIf(IsNull(Sum(ExpensesDebitAmount.Amount)),0,Sum(ExpensesDebitAmount.Amount)) AS Debit FROM ExpensesDebitAmount " +
-                           " WHERE (((ExpensesDebitAmount.Operation)<>'Deleted') AND ExpensesDebitAmount.Transferred='MAIZE' AND ((ExpensesDebitAmount.Expenses_ID) In (104,105,106,107,108,109,110,111))) and ExpensesDebitAmount.VoucherDate < # " + Convert.ToDateTime(fromDate).ToString("MM/dd/yyyy") + "# ";
+                           " WHERE (((ExpensesDebitAmount.Operation)<>'Deleted') AND ExpensesDebitAmount.Transferred='MAIZE' AND ((ExpensesDebitAmount.Expenses_ID) In (104,105,106,107,108,109,110,111))) and ExpensesDebitAmount.VoucherDate < # " + Convert.ToDateTime(fromDate).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# ";
 
 
                 DataSet ds = recvAmtObj.selectAny(strsql);
