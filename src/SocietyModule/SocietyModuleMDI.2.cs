@@ -504,8 +504,9 @@ namespace SocietyModule
 
         /// <summary>
         /// The shared connection is closed before the backup so the backup does not run against an
-        /// open connection. It is not reopened in this method. Any exception from closing or from
-        /// the backup is discarded, so a failed backup shows nothing.
+        /// open connection. It is not reopened in this method; the next use of cCommon.Connection
+        /// opens it. backup() shows its own messages; an exception from closing or from creating
+        /// DOpration is shown here.
         /// </summary>
         private void बकअपToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -515,9 +516,9 @@ namespace SocietyModule
                 Data.DOpration dop = new Data.DOpration();
                 dop.backup();
             }
-            catch
+            catch (Exception ex)
             {
-                ;
+                MessageBox.Show(" बैकअप प्रक्रिया असफल रही ।।" + ex.Message, "सोसायटी सॉफ्टवेयर : " + CommonTasks.versionNo);
             }
         }
 
