@@ -35,14 +35,15 @@ public partial class SocietyModuleMDI : Form
 						// The words are built from the same NetPayment string that is written as
 						// the amount, so the two stay consistent.
 						AmtinWords = convEngObj.changeCurrencyToWords(rowodsinexe["NetPayment"].ToString().Trim());
-						// The update keys on cheque number alone, so every delivery row with that
-						// number takes this receipt's NetPayment and words. When one cheque covers
-						// several receipts, the last row processed decides the value.
-						string uqry = "update ChequeDelivery set ChequeDelivery.ChequeAmount=?,AmountInWords=? where ChequeDelivery.ChequeNo =?";
+						// The update keys on cheque number, receipt number and farmer, so only the
+						// delivery row for this receipt takes its NetPayment and words.
+						string uqry = "update ChequeDelivery set ChequeDelivery.ChequeAmount=?,AmountInWords=? where ChequeDelivery.ChequeNo =? and ChequeDelivery.ReceiptNo =? and ChequeDelivery.FarmerCode =?";
 						OleDbCommand updcmd4 = new OleDbCommand(uqry, (OleDbConnection) cCommon.Connection);
 						updcmd4.Parameters.AddWithValue("@ChequeAmount", rowodsinexe["NetPayment"].ToString());
 						updcmd4.Parameters.AddWithValue("@AmountInWords", AmtinWords ?? "");
 						updcmd4.Parameters.AddWithValue("@ChequeNo", rowodsinexe["ChequeIssued"].ToString());
+						updcmd4.Parameters.AddWithValue("@ReceiptNo", rowodsinexe["ReceiveNo"]);
+						updcmd4.Parameters.AddWithValue("@FarmerCode", rowodsinexe["FarmerCode"]);
 						updcmd4.ExecuteNonQuery();
 						AmtinWords = "";
 					}
@@ -296,7 +297,7 @@ public partial class SocietyModuleMDI : Form
                         DataRow rowouqry = ouqry.Tables[0].Rows[0];
                         // The farmer's registered area is compared with the total across all their
                         // credit books. Only a mismatch leads to an update.
-                        if (Convert.ToDecimal(rowosqry["RakbaOfPaddy"].ToString())== Convert.ToDecimal(rowouqry["RakbaOfPaddy"].ToString()))//if everything is same
+                        if (Convert.ToDecimal(CommonTasks.replaceIfEmptyStringWithZeroDecimal(rowosqry["RakbaOfPaddy"].ToString()))== Convert.ToDecimal(CommonTasks.replaceIfEmptyStringWithZeroDecimal(rowouqry["RakbaOfPaddy"].ToString())))//if everything is same
                         {
                         }
                         else
