@@ -638,8 +638,8 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// Blocks receipts on a government holiday that is marked locked, and on Saturdays once
-        /// procurement has started. Both checks always run, so both messages can appear in one
+        /// Blocks receipts on a government holiday that is marked locked, and on Saturdays and
+        /// Sundays once procurement has started. Both checks always run, so both messages can appear in one
         /// call.
         /// </summary>
         public bool validateHolidayDate()
@@ -666,7 +666,7 @@ namespace SocietyModule
             else
             {
                 // DayOfWeek counts Sunday as 0, so 6 is Saturday.
-                if (((int)DateTime.Now.DayOfWeek).ToString().Equals("6"))
+                if (((int)DateTime.Now.DayOfWeek).ToString().Equals("6") || ((int)DateTime.Now.DayOfWeek).ToString().Equals("0"))
                 {
                     MessageBox.Show("किसान से धान / मक्का की प्राप्ति शनिवार और रविवार के दिन नहीं की जा सकती |", " सोसायटी साफ्टवेयर");
                     ok = false;
