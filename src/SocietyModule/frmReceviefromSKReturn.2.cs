@@ -97,8 +97,9 @@ namespace SocietyModule
                         int i = getUpdatedValueforIssuing();
                         if (i > 0)
                         {
-                            // If locking fails, the history record is deleted and the lock is
-                            // written back as empty.
+                            // If locking fails, the history record is deleted, the issue balances
+                            // are written back from the txtIssued* boxes and the lock is written
+                            // back as empty.
                             int jk = setselectedIssuenoLocked();
                             if (jk > 0)
                             {
@@ -115,6 +116,26 @@ namespace SocietyModule
                                 issSKHistory.Issueno = cmbIssDscyp.SelectedValue.ToString();
                                 issSKHistory.select();
                                 int kk = issSKHistory.delete();
+                                issSk.IssueNo = cmbIssDscyp.SelectedValue.ToString();
+                                issSk.P_MotaBags = Convert.ToString(Convert.ToInt32(txtIssuedMotaB.Text));
+                                issSk.P_MotaWeight = Convert.ToString(Convert.ToDouble(txtIssuedMotaW.Text));
+                                issSk.P_PatlaBags = Convert.ToString(Convert.ToInt32(txtIssuedPatlaB.Text));
+                                issSk.P_PatlaWeight = Convert.ToString(Convert.ToDouble(txtIssuedPatlaW.Text));
+                                issSk.P_SarnaBags = Convert.ToString(Convert.ToInt32(txtIssuedSarnaB.Text));
+                                issSk.P_SarnaWeight = Convert.ToString(Convert.ToDouble(txtIssuedSarnaW.Text));
+                                issSk.NewBags = Convert.ToString(Convert.ToInt32(txtBagsNew.Text));
+                                issSk.JuteBags = Convert.ToString(Convert.ToInt32(txtJUTEBags.Text));
+                                issSk.JuteBagsOld = Convert.ToString(Convert.ToInt32(txtJutebagsold.Text));
+                                issSk.PDSBags = Convert.ToString(Convert.ToInt32(txtPDSBags.Text));
+                                issSk.HDPEBags = Convert.ToString(Convert.ToInt32(txtHDPEBags.Text));
+                                issSk.Year_1213 = Convert.ToString(Convert.ToInt32(txtJUTEBags1213.Text));
+                                issSk.Year_1314 = Convert.ToString(Convert.ToInt32(txtJUTEBags1314.Text));
+                                issSk.Year_1415 = Convert.ToString(Convert.ToInt32(txtJUTEBags1415.Text));
+                                issSk.Year_1516 = Convert.ToString(Convert.ToInt32(txtJUTEBags1516.Text));
+                                issSk.Year_1617 = Convert.ToString(Convert.ToInt32(txtJUTEBags1617.Text));
+                                issSk.MillerOnceUsed = Convert.ToString(Convert.ToInt32(txtJutebagsoldM.Text));
+                                issSk.datetimestamp = DateTime.Now.ToString();
+                                int ku = issSk.selectedupdate();
                                 rBySkReturn.DM_ID = cmbIssDscyp.SelectedValue.ToString();
                                 rBySkReturn.DateTimeStamp = DateTime.Now.ToString();
                                 rBySkReturn.Operation = "insert";
