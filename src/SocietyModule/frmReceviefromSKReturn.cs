@@ -319,7 +319,7 @@ namespace SocietyModule
             // never appear here.
             string sSql = "SELECT     IssueToSangrahanKendra.IssueNo FROM   IssueToSangrahanKendra INNER JOIN ReceivedBySKReturn ON " +
                       "IssueToSangrahanKendra.DONumber=ReceivedBySKReturn.DONumber AND  IssueToSangrahanKendra.IssueNo=ReceivedBySKReturn.DM_ID " +
-                      "WHERE    IssueToSangrahanKendra.opration <> 'Deleted' AND ReceivedBySKReturn.Locked = '' OR  ReceivedBySKReturn.Locked is null " +
+                      "WHERE    IssueToSangrahanKendra.opration <> 'Deleted' AND (ReceivedBySKReturn.Locked = '' OR  ReceivedBySKReturn.Locked is null) " +
                       "ORDER BY IssueToSangrahanKendra.IssueNo";
             DataSet ds = issSk.selectAny(sSql);
             // IssueNo is both shown and returned as the value. Later lookups read SelectedValue as
