@@ -21,6 +21,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         public ReportDefinition ReportDefinition { get; } = new ReportDefinition();
 
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+
+        /// <summary>Nothing is opened here, so closing has nothing to release.</summary>
+        public void Close()
+        {
+        }
     }
 
     public class ReportClass : ReportDocument
