@@ -444,10 +444,10 @@ namespace SocietyModule
                 DataSet dsFciPaddy1 = fciobj.selectAny(fciqry);
                 DataRow drFciPaddy = dsFciPaddy1.Tables[0].Rows[0];
 
-                issueToFCIMota = Convert.ToDouble(drFciPaddy["Sum Of P_MotaWeight"]);
-                issueToFCIPatla = Convert.ToDouble(drFciPaddy["Sum Of P_PatlaWeight"]);
-                issueToFCISarna = Convert.ToDouble(drFciPaddy["Sum Of P_SarnaWeight"]);
-                totFciPaddy = Convert.ToDouble(drFciPaddy["Sum Of P_MotaWeight"]) + Convert.ToDouble(drFciPaddy["Sum Of P_PatlaWeight"]) + Convert.ToDouble(drFciPaddy["Sum Of P_SarnaWeight"]);
+                issueToFCIMota = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(drFciPaddy["Sum Of P_MotaWeight"].ToString()));
+                issueToFCIPatla = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(drFciPaddy["Sum Of P_PatlaWeight"].ToString()));
+                issueToFCISarna = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(drFciPaddy["Sum Of P_SarnaWeight"].ToString()));
+                totFciPaddy = issueToFCIMota + issueToFCIPatla + issueToFCISarna;
             }
             else
             {
@@ -1262,8 +1262,8 @@ namespace SocietyModule
                 if (dsLoanC != null && dsLoanC.Tables[0].Rows.Count > 0)
                 {
                     DataRow drLoanC = dsLoanC.Tables[0].Rows[0];
-                    LoanSociety = Convert.ToDouble(drLoanC["LoanSociety"].ToString());
-                    LoanJilaSahakariBank = Convert.ToDouble(drLoanC["LoanJilaSahakariBank"].ToString());
+                    LoanSociety = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(drLoanC["LoanSociety"].ToString()));
+                    LoanJilaSahakariBank = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(drLoanC["LoanJilaSahakariBank"].ToString()));
                 }
                 else
                 {
