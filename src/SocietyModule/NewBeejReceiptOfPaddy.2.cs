@@ -236,7 +236,7 @@ namespace SocietyModule
 
                 }
 
-                else if (Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)))
+                else if (Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text), 2))
                 {
                     return true;
                 }

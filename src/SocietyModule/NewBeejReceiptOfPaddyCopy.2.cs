@@ -296,7 +296,7 @@ namespace SocietyModule
                     txtPaddyMota.Focus();
                     return false;
                 }
-                else if (Convert.ToDouble(txtTotalAmount.Text) ==  Convert.ToDouble( Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text) ))
+                else if (Math.Round(Convert.ToDouble(txtTotalAmount.Text), 2) == Math.Round(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text), 2))
                 {
                     return true;
                 }

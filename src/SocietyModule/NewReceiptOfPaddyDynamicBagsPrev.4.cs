@@ -488,7 +488,7 @@ namespace SocietyModule
                                                                 // outstanding balance is cleared in one go. For
                                                                 // example, loans of 300 and 200 need a DMR total of
                                                                 // exactly 500.
-                                                                if ((Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text)) < 745 && !(Convert.ToDouble(txtDMR_CASH_AMT.Text) + Convert.ToDouble(txtDMR_LOAN_AMT.Text)==(Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text))))
+                                                                if ((Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text)) < 745 && !(Math.Round(Convert.ToDouble(txtDMR_CASH_AMT.Text) + Convert.ToDouble(txtDMR_LOAN_AMT.Text), 2)==Math.Round(Convert.ToDouble(txtJilaSahakariBankLoan.Text) + Convert.ToDouble(txtOutstandingLoan.Text), 2)))
                                                                 {
                                                                     MessageBox.Show(" कृपया पूर्ण शेष ऋण वसूली की राशि की प्रवष्टि करे | ", "सोसायटी सॉफ्टवेयर");
                                                                     return;
