@@ -93,6 +93,7 @@ namespace SocietyModule
                 DataRow[] drPaddySubVariety = dtPaddyMaster.Select("PaddyType='" + typeofpaddy + "'");
                 DataSet ds = new DataSet();
                 ds.Merge(drPaddySubVariety);
+                if (ds.Tables.Count == 0) ds.Tables.Add(dtPaddyMaster.Clone());
 
                 cmbPaddyType.DisplayMember = "PaddySubVarietyName";
                 cmbPaddyType.ValueMember = "SubPaddyType";

@@ -740,6 +740,7 @@ namespace SocietyModule
                 // Merging the selected rows copies them into a new table, so the placeholder row
                 // below is added only to that copy and never to dtPaddyMaster.
                 dsSel.Merge(dr);
+                if (dsSel.Tables.Count == 0) dsSel.Tables.Add(dtPaddyMaster.Clone());
                 cmbPaddyType.DisplayMember = "PaddySubVarietyName";
                 cmbPaddyType.ValueMember = "SubPaddyType";
 

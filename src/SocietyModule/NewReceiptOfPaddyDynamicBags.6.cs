@@ -479,9 +479,10 @@ namespace SocietyModule
             foundRows = dtPaddyMaster.Select("PaddyType='" + typeofpaddy + "'");
             DataSet ds = new DataSet();
             // Merging the matching rows copies the master table's layout, so the placeholder row
-            // can be added without changing dtPaddyMaster. If no rows match, ds has no table and
-            // Tables[0] throws.
+            // can be added without changing dtPaddyMaster. If no rows match, an empty copy of the
+            // master's columns is used.
             ds.Merge(foundRows);
+            if (ds.Tables.Count == 0) ds.Tables.Add(dtPaddyMaster.Clone());
             cmbPaddyType.DisplayMember = "PaddySubVarietyName";
             cmbPaddyType.ValueMember = "SubPaddyType";
             DataRow dRow = ds.Tables[0].NewRow();

@@ -406,13 +406,14 @@ namespace SocietyModule
         /// <summary>
         /// Codes "1", "3" and "6" are the PaddyType values passed by the Mota, Patla and Sarna
         /// buttons. Merge copies the matching master rows into a new table. If no row matches,
-        /// Merge creates no table and Tables[0] throws.
+        /// an empty copy of the master's columns is used.
         /// </summary>
         public void fillpaddyType(string typeofpaddy)
         {
             DataRow[] dr = this.dtPaddyMaster.Select("PaddyType='" + typeofpaddy + "'");
             DataSet drDataSet = new DataSet();
             drDataSet.Merge(dr);
+            if (drDataSet.Tables.Count == 0) drDataSet.Tables.Add(this.dtPaddyMaster.Clone());
             cmbPaddyType.DisplayMember = "PaddySubVarietyName";
             cmbPaddyType.ValueMember = "SubPaddyType";
             DataRow addtoc = drDataSet.Tables[0].NewRow();
