@@ -584,8 +584,10 @@ namespace SocietyModule
                                     if (dtPCStatus.Rows[0]["FARMERBAGS"].ToString().Equals("YES"))
                                     {
 
-                                        if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                                        if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) != DialogResult.Yes)
                                         {
+                                            dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+                                            dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
                                         }
                                     }
                                     else
@@ -602,8 +604,10 @@ namespace SocietyModule
                                     if (dtPCStatus.Rows[0]["SOCIETYBAGS"].ToString().Equals("YES"))
                                     {
 
-                                        if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                                        if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) != DialogResult.Yes)
                                         {
+                                            dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+                                            dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
                                         }
                                     }
                                     else

@@ -266,14 +266,16 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 						}
 						
 						// Type 12 is accepted only when the centre's FARMERBAGS flag is "YES";
-						// otherwise the count is reset to "0". Answering No to the prompt keeps
-						// the entered count.
+						// otherwise the count is reset to "0". Answering No to the prompt also
+						// resets it to "0".
 						if (System.Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value) > 0 && System.Convert.ToInt32(dataGridViewoldBags.Rows[e.RowIndex].Cells[2].Value) == 12)
 						{
 							if (dtPCStatus.Rows[0]["FARMERBAGS"].ToString().Equals("YES"))
 							{
-								if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+								if (MessageBox.Show("क्या चयनित " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " से आप जूट बारदाने की प्राप्ति करना चाहते है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
 								{
+									dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+									dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
 								}
 							}
 							else
@@ -289,8 +291,10 @@ public partial class NewReceiptOfPaddyDynamicBags : System.Windows.Forms.Form
 						{
 							if (dtPCStatus.Rows[0]["SOCIETYBAGS"].ToString().Equals("YES"))
 							{
-								if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+								if (MessageBox.Show("क्या चयनित प्राप्ति मे " + dataGridViewoldBags.Rows[e.RowIndex].Cells[0].Value + " स्वयं का जूट बारदाना का उपयोग करना चाहती है | \n\n सही के लिये \"हाँ\" और गलत के लिये \"नहीं\" पर क्लिक करें |", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
 								{
+									dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Value = "0";
+									dataGridViewoldBags.Rows[e.RowIndex].Cells[1].Selected = true;
 								}
 							}
 							else
