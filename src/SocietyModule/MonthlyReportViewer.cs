@@ -808,10 +808,17 @@ namespace SocietyModule
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // Only designer components are released here. The viewer is a child control, so the
-            // base Form disposal reaches it through Controls.
+            // The report is closed and the designer components released here. The viewer is a
+            // child control, so the base Form disposal reaches it through Controls.
             if (disposing)
             {
+                CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument : null;
+                if (reportDocument != null)
+                {
+                    crystalReportViewer1.ReportSource = null;
+                    reportDocument.Close();
+                    reportDocument.Dispose();
+                }
                 if (components != null)
                 {
                     components.Dispose();

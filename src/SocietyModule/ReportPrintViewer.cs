@@ -48,5 +48,20 @@ namespace SocietyModule
             }
             crystalReportViewer1.ReportSource = report;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ReportDocument reportDocument = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as ReportDocument : null;
+                if (reportDocument != null)
+                {
+                    crystalReportViewer1.ReportSource = null;
+                    reportDocument.Close();
+                    reportDocument.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -2092,6 +2092,13 @@ namespace SocietyModule
         {
             if( disposing )
             {
+                ReportDocument reportDocument = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as ReportDocument : null;
+                if (reportDocument != null)
+                {
+                    crystalReportViewer1.ReportSource = null;
+                    reportDocument.Close();
+                    reportDocument.Dispose();
+                }
                 if (components != null)
                 {
                     components.Dispose();
