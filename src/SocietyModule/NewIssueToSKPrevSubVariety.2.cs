@@ -198,8 +198,10 @@ namespace SocietyModule
         private void txtBagOld_Leave(object sender, EventArgs e)
         {
             if (txtOldBags.Text == "") txtOldBags.Text = "0";
-            // New bags become the current new count minus old bags. Both are parsed as Int16, and
-            // the result can go negative if old bags exceed new bags. An empty new-bag box throws.
+            // New bags become the variety bag total minus old bags, so leaving the box again gives
+            // the same count. Both are parsed as Int16, and the result can go negative if old bags
+            // exceed the total.
+            calculateNewBags();
             txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
         }
 
@@ -298,6 +300,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    calculateNewBags();
                     txtMotaWt.Focus();
                     return;
                 }
@@ -308,6 +312,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    calculateNewBags();
                     txtMotaWt.Focus();
                     return;
                 }
@@ -370,15 +376,15 @@ namespace SocietyModule
             }
             // Fine paddy is limited by variety. Type 3 uses Paddy_Patla_Patla, type 4 uses
             // Paddy_Patla_Hmt and type 5 uses Paddy_Patla_IR36. Unlike the coarse handler, a
-            // failed stock check here clears the weight but does not return. The order-limit check
-            // and bag recalculation still run on the cleared value, while the bag box keeps the
-            // count worked out above.
+            // failed stock check here clears the weight and its bags but does not return. The
+            // order-limit check and bag recalculation still run on the cleared values.
             if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("3"))
             {
                 if (Convert.ToDouble(dtStockAvbl.Rows[0]["Paddy_Patla_Patla"].ToString()) < Convert.ToDouble(txtPatlaWt.Text) && Convert.ToDouble(txtPatlaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
             }
@@ -388,6 +394,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
             }
@@ -397,6 +404,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
             }
@@ -459,14 +467,15 @@ namespace SocietyModule
                 int sarna_bags = CommonTasks.numOfGunnyBagsUsed(Convert.ToDouble(txtSarnaWt.Text));
                 txtSarnaBags.Text = sarna_bags.ToString();
             }
-            // Only PaddyType 6 checks sarna weight against stock. A failure clears the weight but,
-            // as in the fine handler, the remaining checks still run.
+            // Only PaddyType 6 checks sarna weight against stock. A failure clears the weight and
+            // its bags but, as in the fine handler, the remaining checks still run.
             if (dtTransportDeliveryOrder.Rows[0]["PaddyType"].ToString().Equals("6"))
             {
                 if (Convert.ToDouble(dtStockAvbl.Rows[0]["Paddy_Sarna_Sarna"].ToString()) < Convert.ToDouble(txtSarnaWt.Text) && Convert.ToDouble(txtSarnaWt.Text) > 0)
                 {
                     MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtSarnaWt.Text = "0.00";
+                    txtSarnaBags.Text = "0";
                     txtSarnaWt.Focus();
                 }
             }

@@ -211,8 +211,9 @@ namespace SocietyModule
             // string.
             if (txtOldBags.Text == "")
                 txtOldBags.Text = "0";
-            // New bags are the total minus old bags. For example, 50 in the total field and 20 old
-            // gives 30 new. Both values must fit in Int16.
+            // New bags are the variety bag total minus old bags. For example, a total of 50 and 20
+            // old gives 30 new, however often the box is left. Both values must fit in Int16.
+            calculateNewBags();
             txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
         }
         private void txtBagOld_KeyPress(object sender, KeyPressEventArgs e)
@@ -445,6 +446,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा धान की मात्रा, स्टॉक के मोटा धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    calculateNewBags();
                     txtMotaWt.Focus();
                     return;
                 }
@@ -455,6 +458,8 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे मोटा (महामाया) धान की मात्रा, स्टॉक के मोटा (महामाया) धान की मात्रा से अधिक है , सही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                     txtMotaWt.Text = "0.00";
+                    txtMotaBags.Text = "0";
+                    calculateNewBags();
                     txtMotaWt.Focus();
                     return;
                 }
@@ -528,6 +533,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला धान की मात्रा, स्टॉक के पतला धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
             }
@@ -538,6 +544,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (एच.एम.टी) धान की मात्रा, स्टॉक के पतला (एच.एम.टी) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
             }
@@ -548,6 +555,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे पतला (आई.आर.36) धान की मात्रा, स्टॉक के पतला (आई.आर.36) धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtPatlaWt.Text = "0.00";
+                    txtPatlaBags.Text = "0";
                     txtPatlaWt.Focus();
                 }
             }
@@ -623,6 +631,7 @@ namespace SocietyModule
                 {
                     MessageBox.Show("दिये जा रहे सरना धान की मात्रा, स्टॉक के सरना धान की मात्रा से अधिक है , सही मात्रा टाईप करें |  ", "सोसायटी सॉफ्टवेयर ");
                     txtSarnaWt.Text = "0.00";
+                    txtSarnaBags.Text = "0";
                     txtSarnaWt.Focus();
                 }
             }
