@@ -487,10 +487,10 @@ namespace SocietyModule
             else
             {
                 // The rate comes back as a decimal string, and characters 2 and 3 are shown as the
-                // percentage. For example, "0.75" becomes "75" and the header reads 75%. The value
-                // needs at least four characters, or Substring throws ArgumentOutOfRangeException.
-                // "0.100" is matched above because it has three digits after the point.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + val1.Substring(2, 2) + "%";
+                // percentage. For example, "0.75" becomes "75" and the header reads 75%. A value
+                // shorter than four characters is shown whole. "0.100" is matched above because it
+                // has three digits after the point.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (val1.Length >= 4 ? val1.Substring(2, 2) : val1) + "%";
             }
 
             if (val2.Equals("0.100"))
@@ -504,7 +504,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + val2.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (val2.Length >= 4 ? val2.Substring(2, 2) : val2) + "% ";
             }
 
 

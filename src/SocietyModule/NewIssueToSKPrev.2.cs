@@ -1252,7 +1252,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + val1.Substring(2, 2) + "%";
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (val1.Length >= 4 ? val1.Substring(2, 2) : val1) + "%";
             }
 
             if (val2.Equals("0.100"))
@@ -1266,7 +1266,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + val2.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (val2.Length >= 4 ? val2.Substring(2, 2) : val2) + "% ";
             }
 
 

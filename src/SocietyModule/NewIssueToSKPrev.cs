@@ -233,15 +233,15 @@ namespace SocietyModule
                     if ((totnewbagsissued + Convert.ToInt16(totnewbags)) > newbagsassigned)
                     {
                         // Substring(2, 2) takes the two digits after "0." in the rate as the
-                        // percentage shown to the user. It throws if the rate string is shorter
-                        // than four characters, such as the "0" that an empty value becomes.
-                        MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को नये बारदाने,आपके द्वारा जारी नये बारदाने पुर्व में : " + totnewbagsissued + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(totnewbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + newbagper.Substring(2, 2) + " प्रतिशत नये बारदाने :  " + newbagsassigned.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को नये बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
+                        // percentage shown to the user; a rate shorter than four characters, such
+                        // as the "0" that an empty value becomes, is shown as it is.
+                        MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को नये बारदाने,आपके द्वारा जारी नये बारदाने पुर्व में : " + totnewbagsissued + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(totnewbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + (newbagper.Length >= 4 ? newbagper.Substring(2, 2) : newbagper) + " प्रतिशत नये बारदाने :  " + newbagsassigned.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को नये बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
 
                         return;
                     }
                     if ((totoldbagsissued + Convert.ToInt16(totoldbags)) > oldbagsssigned)
                     {
-                        MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने,आपके द्वारा जारी पुराने बारदाने पुर्व में : " + totoldbagsissued + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(totoldbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + oldbagper.Substring(2, 2) + " प्रतिशत पुराने बारदाने :  " + oldbagsssigned.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
+                        MessageBox.Show("जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने,आपके द्वारा जारी पुराने बारदाने पुर्व में : " + totoldbagsissued + " एवं  वर्तमान में : " + Convert.ToString(Convert.ToInt16(totoldbags)) + " का कुल चयनित ट्रांसपोर्टर डिलिवरी आर्डर की मात्रा का  " + (oldbagper.Length >= 4 ? oldbagper.Substring(2, 2) : oldbagper) + " प्रतिशत पुराने बारदाने :  " + oldbagsssigned.ToString() + "  से अधिक हैं ,अत : जारी किए जा रहे संग्रहण केंद्र को पुराने बारदाने की सही संख्या प्रविष्ट करे |", "सोसायटी सॉफ्टवेयर");
 
                         return;
                     }

@@ -406,8 +406,8 @@ namespace SocietyModule
             else
             {
                 // Takes the two digits after "0.". For example, "0.25" becomes "25%". "0.100" is
-                // caught above because this slice would give "10".
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + newBagsIssueCount.Substring(2, 2) + "%";
+                // caught above because this slice would give "10". A shorter value is shown whole.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (newBagsIssueCount.Length >= 4 ? newBagsIssueCount.Substring(2, 2) : newBagsIssueCount) + "%";
             }
             if (oldBagsIssueCount.Equals("0.100"))
             {
@@ -420,7 +420,7 @@ namespace SocietyModule
             else
             {
                 // Same slicing as above. For example, "0.60" becomes "60%".
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + oldBagsIssueCount.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (oldBagsIssueCount.Length >= 4 ? oldBagsIssueCount.Substring(2, 2) : oldBagsIssueCount) + "% ";
             }
         }
 

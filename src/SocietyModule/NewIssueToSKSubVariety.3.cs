@@ -534,8 +534,8 @@ namespace SocietyModule
            else
            {
                // Characters 2 and 3 of the ratio are the percentage, e.g. "0.75" gives "75%". A
-               // value shorter than four characters would throw ArgumentOutOfRangeException.
-               groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + sK_New.Substring(2, 2) + "%";
+               // value shorter than four characters is shown whole.
+               groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (sK_New.Length >= 4 ? sK_New.Substring(2, 2) : sK_New) + "%";
            }
            //Old BAgs
            if (sk_old.Equals("0.100"))
@@ -548,7 +548,7 @@ namespace SocietyModule
            }
            else
            {
-               groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + sk_old.Substring(2, 2) + "% ";
+               groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (sk_old.Length >= 4 ? sk_old.Substring(2, 2) : sk_old) + "% ";
            }
        }
         /// <summary>
