@@ -273,8 +273,13 @@ namespace SocietyModule
 
             getIncompleteDONumbers();
             // getIncompleteDONumbers rebinds the combo and selects the placeholder, so this
-            // selection of the first DO must come after it. Rows[0] is read outside the try, so an
-            // empty table throws to the caller.
+            // selection of the first DO must come after it. An empty table (a later gate pass
+            // whose load failed) is reported as a failed server call, as the loads report it.
+            if (dtTransportDeliveryOrder.Rows.Count == 0)
+            {
+                MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
+                return;
+            }
             cmbDONumber.SelectedValue = dtTransportDeliveryOrder.Rows[0]["TO_ID"].ToString();
             cmbDONumber.Enabled = false;
             // Any failure below, such as a null TOValidityDate failing the DateTime cast, stops
