@@ -156,6 +156,34 @@ namespace SocietyModule.Tests
             Assert.Equal(new object[] { "B1" }, Field<ComboBox>(f, "cmbRecptNo").Items.Cast<object>());
         }
 
+        // In the season the token list holds the unlocked tokens dated up to today: one of the last day of the previous month too.
+        [Fact]
+        public void TokensUpToTodayAreListed()
+        {
+            DateTime start = CommonTasks.startDateOfProcurement, last = CommonTasks.lastDateOfProcurement;
+            MessageBoxes boxes = new MessageBoxes();
+            try
+            {
+                CommonTasks.startDateOfProcurement = DateTime.Today.AddDays(-60);
+                CommonTasks.lastDateOfProcurement = DateTime.Today.AddDays(30);
+                Sql("insert into FarmerToken (TokenNo, TokenDate, Locked, operation) values ('ZZT1', ?, '0', 'Insert'), ('ZZT2', ?, '0', 'Insert'), ('ZZT3', ?, '0', 'Insert')",
+                    DateTime.Today.AddDays(-DateTime.Today.Day).ToString("dd/MM/yyyy"), DateTime.Today.ToString("dd/MM/yyyy"), DateTime.Today.AddDays(1).ToString("dd/MM/yyyy"));
+                NewReceiptOfPaddy f = new NewReceiptOfPaddy();
+                f.loadTokenNumbers();
+                string[] listed = Field<ComboBox>(f, "cmbParcheeNo").Items.Cast<DataRowView>().Select(r => r["TokenNo"].ToString()).ToArray();
+                Assert.Contains("ZZT1", listed);
+                Assert.Contains("ZZT2", listed);
+                Assert.DoesNotContain("ZZT3", listed);
+            }
+            finally
+            {
+                boxes.Dispose();
+                Sql("delete from FarmerToken where TokenNo like 'ZZT%'");
+                CommonTasks.startDateOfProcurement = start;
+                CommonTasks.lastDateOfProcurement = last;
+            }
+        }
+
         // An odd count of new bags: no receipt matches "Mod 2 = True" (True is -1, as in Access), so the extra bag goes to the first half.
         [Fact]
         public void ModAndTrue()

@@ -227,5 +227,27 @@ namespace SocietyModule.Tests
             Assert.Contains("ट्रक नम्बर टाईप करें |", boxes.Texts);
             Assert.Equal(stock, Stock());
         }
+
+        // Bag rates left empty by the state (read as "0") with the quota checked: the order loads and the save
+        // refuses the new bags at 0 per cent, instead of Substring throwing.
+        [Fact]
+        public void IssueToSKWithEmptyBagRatesIsRefused()
+        {
+            Bought("PaddyMotaW", "1", "11", "40", "1", "100");
+            double stock = Stock();
+            StoreSql("UPDATE PCStatus SET ISSUETOSK = 'NO', SKRNEW = '', SKROLD = ''");
+            try
+            {
+                NewIssueToSKPrev form = Fill("CG", "01", "AB", "5678");
+                Call(form, "btnSave_Click");
+                form.Close();
+            }
+            finally
+            {
+                StoreSql("UPDATE PCStatus SET ISSUETOSK = 'YES', SKRNEW = '0.100', SKROLD = '0.100'");
+            }
+            Assert.Contains(boxes.Texts, t => t.Contains("का  0 प्रतिशत नये बारदाने"));
+            Assert.Equal(stock, Stock());
+        }
     }
 }

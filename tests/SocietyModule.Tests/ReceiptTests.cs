@@ -108,6 +108,45 @@ namespace SocietyModule.Tests
             TokenReceipt("00002", "").Close();
             Assert.Contains(boxes.Texts, t => t.Contains("धान की मात्रा भरें"));
             Assert.DoesNotContain(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
+            // 10 qtl patla is priced and bagged, then 10.10 (not whole 40 kg bags) is refused: amount, bags and total go back to 0.
+            NewReceiptOfPaddyDynamicBags f = new NewReceiptOfPaddyDynamicBags();
+            f.Show();
+            Call(f, "btnNew_Click");
+            Field<TextBox>(f, "txtTokenSearch").Text = "00002";
+            Call(f, "btnTokenSearch_Click");
+            Field<RadioButton>(f, "rdPatla").Checked = true;
+            Field<ComboBox>(f, "cmbPaddyType").SelectedIndex = 1;
+            Type(f, "txtPaddyPatla", "10");
+            Assert.NotEqual("0.00", Field<TextBox>(f, "txtTotalAmount").Text);
+            Type(f, "txtPaddyPatla", "10.10");
+            Assert.Contains("40 किलो बोरे के अनुपात", boxes.Texts[boxes.Texts.Count - 1]);
+            Assert.Equal(new[] { "0.00", "0.00", "0", "0.00", "0" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtBagsPatla", "txtTotalAmount", "txtNewBags" }, b => Field<TextBox>(f, b).Text));
+            f.Close();
+        }
+
+        // In the linking window a recovery of 2000.10 + 300.20 equals a total of 2300.30 although the doubles differ in the last bit.
+        [Fact]
+        public void LinkingRecoveryWithPaiseEqualsTheTotal()
+        {
+            DateTime last = GlobalValue._PaddyLastDate, linking = GlobalValue._LinkingEnDDate;
+            try
+            {
+                GlobalValue._PaddyLastDate = DateTime.Today.AddDays(-1);
+                GlobalValue._LinkingEnDDate = DateTime.Today.AddDays(1);
+                NewReceiptOfPaddyDynamicBags f = new NewReceiptOfPaddyDynamicBags();
+                string[] boxNames = { "txtAmountMota", "txtAmountPatla", "txtAmountSarna", "txtOutstandingLoan", "txtJilaSahakariBankLoan", "txtTotalAmount", "txtAmountAgainstCredit", "txtAmountAgainstJilaSahakariBankCredit" };
+                string[] values = { "2300.30", "0.00", "0.00", "5000.00", "0.00", "2300.30", "2000.10", "300.20" };
+                for (int i = 0; i < boxNames.Length; i++)
+                    Field<TextBox>(f, boxNames[i]).Text = values[i];
+                Assert.True(f.chkCreditLimitForLinkingPurchase());
+                Assert.DoesNotContain(boxes.Texts, t => t.Contains("वसूली गई लोन की राशि"));
+                f.Close();
+            }
+            finally
+            {
+                GlobalValue._PaddyLastDate = last;
+                GlobalValue._LinkingEnDDate = linking;
+            }
         }
 
         [Fact]
@@ -137,6 +176,9 @@ namespace SocietyModule.Tests
             string no = Receipt();
             PrintChequeForReceiptOfPaddy form = new PrintChequeForReceiptOfPaddy();
             form.Show();
+            // Online payment pressed before any receipt is fetched asks for one.
+            Call(form, "btnBankScroll_Click");
+            Assert.Contains(" प्राप्ति क्रमांक चुनिये । ", boxes.Texts);
             Call(form, "btnTokenDataPrapt_Click");
             Field<ComboBox>(form, "cmbReceiptNo").SelectedValue = no;
             Call(form, "cmbReceiptNo_SelectionChangeCommitted");

@@ -84,7 +84,10 @@ namespace SocietyModule.Tests
         [Fact]
         public void TotalSummaryCountsPurchaseIssueAndFarmers()
         {
+            // A deleted FCI issue alone sums to null: the report counts it as none.
+            Exec("INSERT INTO IssueToFCI (IssueNo, P_MotaWeight, opration) VALUES ('TSF', 5, 'Deleted')");
             ParameterFieldDefinitions before = Report(new totalSummaryViewer1());
+            Exec("DELETE FROM IssueToFCI WHERE IssueNo = 'TSF'");
             PurchaseAndMillerIssue("TS1");
             ParameterFieldDefinitions after = Report(new totalSummaryViewer1());
             Assert.Equal(40, Added(before, after, "paramPaddyMota"));
