@@ -916,13 +916,7 @@ group by GunnyBagsIssueTable.BagsType,GunnyBagsIssueTable.Years) as sub group by
 
         protected override void Dispose(bool disposing)
         {
-            ReportDocument reportDocument = disposing && this.crystalReportViewer1 != null ? this.crystalReportViewer1.ReportSource as ReportDocument : null;
-            if (reportDocument != null)
-            {
-                this.crystalReportViewer1.ReportSource = null;
-                reportDocument.Close();
-                reportDocument.Dispose();
-            }
+            if (disposing) CommonTasks.closeReport(this.crystalReportViewer1);
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();

@@ -13,13 +13,7 @@ namespace SocietyModule
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument = disposing && crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument : null;
-            if (reportDocument != null)
-            {
-                crystalReportViewer1.ReportSource = null;
-                reportDocument.Close();
-                reportDocument.Dispose();
-            }
+            if (disposing) CommonTasks.closeReport(crystalReportViewer1);
             if (disposing && (components != null))
             {
                 components.Dispose();

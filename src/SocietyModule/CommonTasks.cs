@@ -11,6 +11,20 @@ namespace SocietyModule
 
     public class CommonTasks
     {
+        /// <summary>
+        /// Closes and releases the report a viewer shows, so that a closed report form leaves no
+        /// report job open.
+        /// </summary>
+        public static void closeReport(CrystalDecisions.Windows.Forms.CrystalReportViewer viewer)
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument = viewer != null ? viewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument : null;
+            if (reportDocument != null)
+            {
+                viewer.ReportSource = null;
+                reportDocument.Close();
+                reportDocument.Dispose();
+            }
+        }
 
         public static string databaseName = "SOCIETY_2425_PROC.mdb";
         public static string expdatabase = "exp.mdb";

@@ -206,13 +206,7 @@ namespace SocietyModule
 
         protected override void Dispose(bool disposing)
         {
-            ReportDocument reportDocument = disposing && crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as ReportDocument : null;
-            if (reportDocument != null)
-            {
-                crystalReportViewer1.ReportSource = null;
-                reportDocument.Close();
-                reportDocument.Dispose();
-            }
+            if (disposing) CommonTasks.closeReport(crystalReportViewer1);
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -812,13 +812,7 @@ namespace SocietyModule
             // child control, so the base Form disposal reaches it through Controls.
             if (disposing)
             {
-                CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument : null;
-                if (reportDocument != null)
-                {
-                    crystalReportViewer1.ReportSource = null;
-                    reportDocument.Close();
-                    reportDocument.Dispose();
-                }
+                CommonTasks.closeReport(crystalReportViewer1);
                 if (components != null)
                 {
                     components.Dispose();

@@ -53,13 +53,7 @@ namespace SocietyModule
         {
             if (disposing)
             {
-                ReportDocument reportDocument = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as ReportDocument : null;
-                if (reportDocument != null)
-                {
-                    crystalReportViewer1.ReportSource = null;
-                    reportDocument.Close();
-                    reportDocument.Dispose();
-                }
+                CommonTasks.closeReport(crystalReportViewer1);
             }
             base.Dispose(disposing);
         }

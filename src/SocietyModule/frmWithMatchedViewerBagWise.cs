@@ -48,13 +48,7 @@ namespace SocietyModule
         {
             if( disposing )
             {
-                ReportDocument reportDocument = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as ReportDocument : null;
-                if (reportDocument != null)
-                {
-                    crystalReportViewer1.ReportSource = null;
-                    reportDocument.Close();
-                    reportDocument.Dispose();
-                }
+                CommonTasks.closeReport(crystalReportViewer1);
                 if(components != null)
                 {
                     components.Dispose();
