@@ -295,14 +295,15 @@ namespace SocietyModule
                 txtPaddyMota.Text = Convert.ToString(num.ToString("0.00"));
             }
 
-            // The amount is set before the bag-ratio check. If the check then fails, the quantity
-            // and the amount are reset to zero and the total is worked out again.
+            // The amount is set before the bag-ratio check. If the check then fails, the quantity,
+            // the amount and the bags are reset to zero and the total is worked out again.
             txtAmountMota.Text = Convert.ToDouble(num * findPrice(paddyMota)).ToString("0.00");
             if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(num)))
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyMota.Text = "0.00";
                 txtAmountMota.Text = "0.00";
+                txtBagsMota.Text = "0";
                 calTotalAmount();
 
             }
@@ -347,6 +348,7 @@ namespace SocietyModule
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyPatla.Text = "0.00";
                 txtAmountPatla.Text = "0.00";
+                txtBagsPatla.Text = "0";
                 calTotalAmount();
 
             }
@@ -404,6 +406,7 @@ namespace SocietyModule
                 MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddySarna.Text = "0.00";
                 txtAmountSarna.Text = "0.00";
+                txtBagsSarna.Text = "0";
                 calTotalAmount();
 
             }

@@ -368,13 +368,14 @@ namespace SocietyModule
             txtAmountMota.Text = Convert.ToDouble(tempPaddyMota * findPrice(paddyMota)).ToString("0.00");
             
             // The quantity must fit whole 40 kg bags, as decided by
-            // CommonTasks.numOfPaddyPer40Bags. If it doesn't, the quantity and the amount are reset
-            // and the total is worked out again.
+            // CommonTasks.numOfPaddyPer40Bags. If it doesn't, the quantity, the amount and the bags
+            // are reset and the total is worked out again.
             if (!CommonTasks.numOfPaddyPer40Bags(Convert.ToDouble(tempPaddyMota)))
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyMota.Text = "0.00";
                 txtAmountMota.Text = "0.00";
+                txtBagsMota.Text = "0";
                 calTotalAmount();
             }
             else
@@ -417,6 +418,7 @@ namespace SocietyModule
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddyPatla.Text = "0.00";
                 txtAmountPatla.Text = "0.00";
+                txtBagsPatla.Text = "0";
                 calTotalAmount();
             }
             else
@@ -479,6 +481,7 @@ namespace SocietyModule
                 MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा 40 किलो बोरे के अनुपात में नहीं है ,कृपया 40 किलो बोरे के अनुपात में ही मात्रा टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
                 txtPaddySarna.Text = "0.00";
                 txtAmountSarna.Text = "0.00";
+                txtBagsSarna.Text = "0";
                 calTotalAmount();
             }
             else

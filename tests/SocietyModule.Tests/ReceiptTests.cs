@@ -152,14 +152,27 @@ namespace SocietyModule.Tests
         [Fact]
         public void BeejNigamReceiptIsSaved()
         {
+            // The screen refuses Beej receipts on the days the service answers as Saturday (7) or Sunday (1).
+            Func<string> stored = () => { DataTable t = ws.getSelectedFarmerReceiptInsert("FC4102010100003", GlobalValue.getPCID); return t.Columns.Contains("ReceiveNo") ? string.Join(",", Array.ConvertAll(t.Select(), r => r["ReceiveNo"])) : ""; };
+            string day = ws.getDateTime(GlobalValue.getPCID).Rows[0]["dayofweek"].ToString(), before = stored();
             NewBeejReceiptOfPaddy f = new NewBeejReceiptOfPaddy();
             f.Show();
             Call(f, "btnNew_Click");
             Field<TextBox>(f, "txtFarmerCode").Text = "FC4102010100003";
             Call(f, "btnTokenSearch_Click");
+            if (day == "7" || day == "1")
+            {
+                f.Close();
+                Assert.Equal("किसान से फेल धान बीज की खरीदी शनिवार और रविवार के दिन प्राप्त नही किया जा सकता|", boxes.Texts[boxes.Texts.Count - 1]);
+                Assert.Equal(before, stored());
+                return;
+            }
+            // 4 qtl is bagged, then 4.10 (not whole 40 kg bags) is refused: quantity, amount, bags and totals go back to 0.
+            Type(f, "txtPaddyPatla", "4");
+            Assert.Equal("10", Field<TextBox>(f, "txtBagsPatla").Text);
             Type(f, "txtPaddyPatla", "4.10");
             Assert.Contains("40 किलो बोरे के अनुपात", boxes.Texts[boxes.Texts.Count - 1]);
-            Assert.Equal(new[] { "0.00", "0.00", "0.00" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtTotalAmount" }, b => Field<TextBox>(f, b).Text));
+            Assert.Equal(new[] { "0.00", "0.00", "0", "0.00", "0" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtBagsPatla", "txtTotalAmount", "txtNewBags" }, b => Field<TextBox>(f, b).Text));
             Type(f, "txtPaddyPatla", "4");
             Type(f, "txtMoisture_Patla", "15");
             Field<DataGridView>(f, "dataGridViewNewBags").Rows[0].Cells[1].Value = "10";
