@@ -307,7 +307,7 @@ namespace Data
                 string sourcePath = path + CommonTasks.databaseName;
 
                 // Copies to backupdb.mdb in the user's temp folder. If that copy throws, the whole backup
-                // stops before the save dialog opens. The final copy at 279 reads from sourcePath,
+                // stops before the save dialog opens. The final copy below reads from sourcePath,
                 // not from this file.
                 File.Copy(sourcePath, Path.Combine(Path.GetTempPath(), "backupdb.mdb"), true);
 

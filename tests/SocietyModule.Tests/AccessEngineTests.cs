@@ -9,7 +9,7 @@ using static SocietyModule.Tests.TestDatabase;
 
 namespace SocietyModule.Tests
 {
-    // The Access SQL of the first commit run by the stand-in engine on a database made from the schema.
+    // The Access SQL that the program writes, run by the stand-in engine on a database made from the schema.
     [Collection("db")]
     public class AccessEngineTests
     {
