@@ -516,9 +516,9 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// Returns false only when the summed receipt quantity exceeds the approved slip quantity
-        /// rounded to two places. When no slip is found the approved quantity stays 0, so any
-        /// positive receipt fails. Any exception leaves the result true.
+        /// Returns false when the summed receipt quantity exceeds the approved slip quantity
+        /// rounded to two places, or when the check throws. When no slip is found the approved
+        /// quantity stays 0, so any positive receipt fails.
         /// </summary>
         public bool chkPaddyQty(string parcheeNo)
         {
@@ -554,7 +554,7 @@ namespace SocietyModule
             }
             catch (System.Exception)
             {
-
+                flag = false;
             }
             return flag;
         }
