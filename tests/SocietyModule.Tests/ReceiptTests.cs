@@ -125,14 +125,22 @@ namespace SocietyModule.Tests
         }
 
         // In the linking window a recovery of 2000.10 + 300.20 equals a total of 2300.30 although the doubles differ in the last bit.
+        // A farmer who repaid his 5000 loan in two receipts is no longer listed as owing.
         [Fact]
         public void LinkingRecoveryWithPaiseEqualsTheTotal()
         {
-            DateTime last = GlobalValue._PaddyLastDate, linking = GlobalValue._LinkingEnDDate;
+            DateTime last = GlobalValue._PaddyLastDate, linking = GlobalValue._LinkingEnDDate, end = CommonTasks.lastDateOfProcurement, byLinking = CommonTasks.dateOfPurchaseByLinking;
             try
             {
-                GlobalValue._PaddyLastDate = DateTime.Today.AddDays(-1);
-                GlobalValue._LinkingEnDDate = DateTime.Today.AddDays(1);
+                GlobalValue._PaddyLastDate = CommonTasks.lastDateOfProcurement = DateTime.Today.AddDays(-1);
+                GlobalValue._LinkingEnDDate = CommonTasks.dateOfPurchaseByLinking = DateTime.Today.AddDays(1);
+                Sql("INSERT INTO FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, LoanSociety, LoanJilaSahakariBank, Opration) VALUES ('FCL0001', 'Mohan', 'Sohan', '9902', 5000, 0, 'Insert')");
+                foreach (string no in new[] { "LR1", "LR2" })
+                    Sql("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, AmountAgainCredit, opration) VALUES (?, 'FCL0001', 2500, 'Save')", no);
+                NewReceiptOfPaddy receipt = new NewReceiptOfPaddy();
+                receipt.fillFarmerNames("9902");
+                Assert.Empty(((DataTable)Field<ComboBox>(receipt, "cmbFarmerCode").DataSource).Select("FarmerCode = 'FCL0001'"));
+                receipt.Dispose();
                 NewReceiptOfPaddyDynamicBags f = new NewReceiptOfPaddyDynamicBags();
                 string[] boxNames = { "txtAmountMota", "txtAmountPatla", "txtAmountSarna", "txtOutstandingLoan", "txtJilaSahakariBankLoan", "txtTotalAmount", "txtAmountAgainstCredit", "txtAmountAgainstJilaSahakariBankCredit" };
                 string[] values = { "2300.30", "0.00", "0.00", "5000.00", "0.00", "2300.30", "2000.10", "300.20" };
@@ -146,6 +154,8 @@ namespace SocietyModule.Tests
             {
                 GlobalValue._PaddyLastDate = last;
                 GlobalValue._LinkingEnDDate = linking;
+                CommonTasks.lastDateOfProcurement = end;
+                CommonTasks.dateOfPurchaseByLinking = byLinking;
             }
         }
 
@@ -256,6 +266,12 @@ namespace SocietyModule.Tests
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
             Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
+            // 8 qtl is over a slip of 5 qtl that has no bag count.
+            Sql("INSERT INTO Parchee (ParcheeNo, AppPaddyQty) VALUES ('PW1', 5)");
+            EditOfReceiptOfPaddyTokenWiseBackup slip = new EditOfReceiptOfPaddyTokenWiseBackup();
+            Field<TextBox>(slip, "txtPaddyMota").Text = "8.00";
+            Assert.False(slip.chkPaddyQty("PW1"));
+            slip.Dispose();
         }
 
         [Fact]
