@@ -531,6 +531,7 @@ namespace SocietyModule
             }
             catch (Exception)
             {
+                value = false;
             }
             return value;
         }

@@ -272,6 +272,10 @@ namespace SocietyModule.Tests
             Field<TextBox>(slip, "txtPaddyMota").Text = "8.00";
             Assert.False(slip.chkPaddyQty("PW1"));
             slip.Dispose();
+            EditOfReceiptOfPaddy edit = new EditOfReceiptOfPaddy();
+            Field<TextBox>(edit, "txtPaddyMota").Text = "8.00";
+            Assert.False(edit.chkPaddyQty("PW1"));
+            edit.Dispose();
         }
 
         [Fact]
