@@ -377,8 +377,7 @@ namespace SocietyModule
             try
             {
                 // An empty lock value becomes "0" through replaceIfEmptyStringWithZero. "0" is not
-                // "OPEN" or "0.100", so Substring(2, 2) then throws and the header stays
-                // unchanged.
+                // "OPEN" or "0.100", so it is padded to "0000" below and shows as "00%".
                 string bagYarn = CommonTasks.replaceIfEmptyStringWithZero(new CommonTasks().getLockOpen(GlobalValue.getPCID, "MILLRNEW"));
                 string bagOld = CommonTasks.replaceIfEmptyStringWithZero(new CommonTasks().getLockOpen(GlobalValue.getPCID, "MILLROLD"));
 
@@ -394,8 +393,8 @@ namespace SocietyModule
                 {
                     // Takes two characters after the "0." prefix, so "0.60" shows as "60%".
                     // "0.100" has three digits and is handled above. A value shorter than four
-                    // characters throws here, and the empty catch below swallows it.
-                    groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + bagYarn.Substring(2, 2) + "%";
+                    // characters is padded with zeros, so "0.6" also shows as "60%".
+                    groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + bagYarn.PadRight(4, '0').Substring(2, 2) + "%";
                 }
 
                 if (bagOld.Equals("0.100"))
@@ -408,7 +407,7 @@ namespace SocietyModule
                 }
                 else
                 {
-                    groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + bagOld.Substring(2, 2) + "% ";
+                    groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + bagOld.PadRight(4, '0').Substring(2, 2) + "% ";
                 }
 
                 cmbHamali.SelectedItem = "--चुनिये--";
@@ -433,9 +432,9 @@ namespace SocietyModule
             }
             else
             {
-                // Same rule as in form load: "0.60" becomes "60". There is no try block here, so a
-                // value shorter than four characters throws to the caller.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + bagYarn.Substring(2, 2) + "%";
+                // Same rule as in form load: "0.60" becomes "60", and a shorter value is padded
+                // with zeros first.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + bagYarn.PadRight(4, '0').Substring(2, 2) + "%";
             }
             if (bagOld.Equals("0.100"))
             {
@@ -447,7 +446,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + bagOld.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + bagOld.PadRight(4, '0').Substring(2, 2) + "% ";
             }
         }
         /// <summary>
