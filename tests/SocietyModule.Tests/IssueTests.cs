@@ -76,6 +76,14 @@ namespace SocietyModule.Tests
             edit.Close();
             Assert.Equal(issueNo, Saved());
             Assert.Equal(0.38, Convert.ToDouble(service.getSelectedMillerIssueNo("41020101", issueNo).Rows[0]["U_MotaWeight"]));
+
+            // The state's new-bag rate left empty (read as "0") and old bags OPEN, the split checked (ISSUETOMILLER not
+            // YES): the order loads and a second issue is saved with its bags as entered.
+            boxes.Texts.Clear();
+            StoreSql("UPDATE PCStatus SET ISSUETOMILLER = 'NO', MILLRNEW = '', MILLROLD = 'OPEN'");
+            try { Dispatch(new NewIssueToMillerDynamicSubVariety(), "DO0101001", "txtMotaWt"); }
+            finally { StoreSql("UPDATE PCStatus SET ISSUETOMILLER = 'YES', MILLRNEW = '0.100', MILLROLD = '0.100'"); }
+            Assert.NotEqual(issueNo, Saved());
         }
 
         // With the PC's GatepassPage '0' the menu opens the gate-pass issue screen: an issue on each open gate pass, the
