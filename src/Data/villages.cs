@@ -288,6 +288,7 @@ namespace Data
 				str = getfieldstring;
 				j++;
 			}
+			query = "";
 			for(int i=0;i< fields.Length;i++)
 			{
 				if(fields[i].Equals("ID"))
@@ -347,38 +348,71 @@ namespace Data
 				if(fields[i].Equals("Delete"))
 					query = query + fields[i] + " = ?,";
 			}
+			if(query.Length == 0)
+				return 0;
 			query = query.Substring(0,query.Length -1);
 			string s;
 			s = "update villages set " + query + " where Village_Id = ?" ;
             db.DbParameters.Clear();
-            		db.DbParameters.Add("@ID", ID);
-            		db.DbParameters.Add("@vlocation", vlocation);
-            		db.DbParameters.Add("@District_ID", District_ID);
-            		db.DbParameters.Add("@Block_ID", Block_ID);
-            		db.DbParameters.Add("@Panchayat_ID", Panchayat_ID);
-            		db.DbParameters.Add("@Village_Name", Village_Name);
-            		db.DbParameters.Add("@halka", halka);
-            		db.DbParameters.Add("@Patwari_ID", Patwari_ID);
-            		db.DbParameters.Add("@Village_Id", Village_Id);
-            		db.DbParameters.Add("@Tahsil_ID", Tahsil_ID);
-            		db.DbParameters.Add("@RI_ID", RI_ID);
-            		db.DbParameters.Add("@ricdname", ricdname);
-            		db.DbParameters.Add("@halkanm", halkanm);
-            		db.DbParameters.Add("@tehcdname", tehcdname);
-            		db.DbParameters.Add("@cdname", cdname);
-            		db.DbParameters.Add("@vsrno", vsrno);
-            		db.DbParameters.Add("@vyear", vyear);
-            		db.DbParameters.Add("@vflag", vflag);
-            		db.DbParameters.Add("@Panchayat_Name", Panchayat_Name);
-            		db.DbParameters.Add("@pkey", pkey);
-            		db.DbParameters.Add("@DistTahasil", DistTahasil);
-            		db.DbParameters.Add("@DT_RI", DT_RI);
-            		db.DbParameters.Add("@vlocationEHNS", vlocationEHNS);
-            		db.DbParameters.Add("@PS_Locn_No", PS_Locn_No);
-            		db.DbParameters.Add("@AC_NO", AC_NO);
-            		db.DbParameters.Add("@part_no", part_no);
-            		db.DbParameters.Add("@isPSLOCNSituated", isPSLOCNSituated);
-            		db.DbParameters.Add("@Delete", Delete);
+			for(int k=0;k< fields.Length;k++)
+			{
+            		if(fields[k].Equals("ID"))
+            			db.DbParameters.Add("@ID", ID);
+            		if(fields[k].Equals("vlocation"))
+            			db.DbParameters.Add("@vlocation", vlocation);
+            		if(fields[k].Equals("District_ID"))
+            			db.DbParameters.Add("@District_ID", District_ID);
+            		if(fields[k].Equals("Block_ID"))
+            			db.DbParameters.Add("@Block_ID", Block_ID);
+            		if(fields[k].Equals("Panchayat_ID"))
+            			db.DbParameters.Add("@Panchayat_ID", Panchayat_ID);
+            		if(fields[k].Equals("Village_Name"))
+            			db.DbParameters.Add("@Village_Name", Village_Name);
+            		if(fields[k].Equals("halka"))
+            			db.DbParameters.Add("@halka", halka);
+            		if(fields[k].Equals("Patwari_ID"))
+            			db.DbParameters.Add("@Patwari_ID", Patwari_ID);
+            		if(fields[k].Equals("Village_Id"))
+            			db.DbParameters.Add("@Village_Id", Village_Id);
+            		if(fields[k].Equals("Tahsil_ID"))
+            			db.DbParameters.Add("@Tahsil_ID", Tahsil_ID);
+            		if(fields[k].Equals("RI_ID"))
+            			db.DbParameters.Add("@RI_ID", RI_ID);
+            		if(fields[k].Equals("ricdname"))
+            			db.DbParameters.Add("@ricdname", ricdname);
+            		if(fields[k].Equals("halkanm"))
+            			db.DbParameters.Add("@halkanm", halkanm);
+            		if(fields[k].Equals("tehcdname"))
+            			db.DbParameters.Add("@tehcdname", tehcdname);
+            		if(fields[k].Equals("cdname"))
+            			db.DbParameters.Add("@cdname", cdname);
+            		if(fields[k].Equals("vsrno"))
+            			db.DbParameters.Add("@vsrno", vsrno);
+            		if(fields[k].Equals("vyear"))
+            			db.DbParameters.Add("@vyear", vyear);
+            		if(fields[k].Equals("vflag"))
+            			db.DbParameters.Add("@vflag", vflag);
+            		if(fields[k].Equals("Panchayat_Name"))
+            			db.DbParameters.Add("@Panchayat_Name", Panchayat_Name);
+            		if(fields[k].Equals("pkey"))
+            			db.DbParameters.Add("@pkey", pkey);
+            		if(fields[k].Equals("DistTahasil"))
+            			db.DbParameters.Add("@DistTahasil", DistTahasil);
+            		if(fields[k].Equals("DT_RI"))
+            			db.DbParameters.Add("@DT_RI", DT_RI);
+            		if(fields[k].Equals("vlocationEHNS"))
+            			db.DbParameters.Add("@vlocationEHNS", vlocationEHNS);
+            		if(fields[k].Equals("PS_Locn_No"))
+            			db.DbParameters.Add("@PS_Locn_No", PS_Locn_No);
+            		if(fields[k].Equals("AC_NO"))
+            			db.DbParameters.Add("@AC_NO", AC_NO);
+            		if(fields[k].Equals("part_no"))
+            			db.DbParameters.Add("@part_no", part_no);
+            		if(fields[k].Equals("isPSLOCNSituated"))
+            			db.DbParameters.Add("@isPSLOCNSituated", isPSLOCNSituated);
+            		if(fields[k].Equals("Delete"))
+            			db.DbParameters.Add("@Delete", Delete);
+			}
             		db.DbParameters.Add("@Village_Id", Village_Id);
 
 			db.Query = s;

@@ -52,6 +52,19 @@ namespace SocietyModule.Tests
             Assert.Equal(1, new Data.GunnyBagsReceipt(Open()).selectAll(" where GReceiptNo = 'DW1'").Tables[0].Rows.Count);
         }
 
+        // Only the fields named are set, on the village named, however often it is called.
+        [Fact]
+        public void VillageFieldsNamedAreUpdatedAlone()
+        {
+            foreach (string id in new[] { "V81", "V82" })
+                Sql("insert into villages (Village_Id, Village_Name, vlocation) values (?, 'Old', ?)", id, id);
+            Data.villages village = new Data.villages(Open()) { Village_Id = "V81", Village_Name = "Naya Gaon", vlocation = "L81" };
+            Assert.Equal(1, village.updateOnly("Village_Name"));
+            Assert.Equal(1, village.updateOnly("vlocation"));
+            Assert.Equal(0, village.updateOnly("MaizeRakba"));
+            Assert.Equal("V81 Naya Gaon L81, V82 Old V82", string.Join(", ", village.select(" Village_Id in ('V81', 'V82') order by Village_Id").Tables[0].Select().Select(r => r["Village_Id"] + " " + r["Village_Name"] + " " + r["vlocation"])));
+        }
+
         [Fact]
         public void SharedConnectionReopensAfterClose()
         {

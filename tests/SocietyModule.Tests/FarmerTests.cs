@@ -150,6 +150,17 @@ namespace SocietyModule.Tests
             Assert.Equal("222", saved.DMR_LOAN_ACC);
         }
 
+        // Only the fields named are set, on the farmer named; a field it does not know changes nothing.
+        [Fact]
+        public void FarmerFieldsNamedAreUpdatedAlone()
+        {
+            Data.FarmerReg f = Farmer("FC4102010100091");
+            f.MobileNo = "9000000091";
+            Assert.Equal(1, f.updateOnly("MobileNo"));
+            Assert.Equal(0, f.updateOnly("MaizeRakba"));
+            Assert.Equal("9000000091", Farmer("FC4102010100091").MobileNo);
+        }
+
         [Fact]
         public void FarmersPaddyLockIsSaved()
         {
