@@ -583,8 +583,8 @@ namespace Data
                             objGunnyBagsReceipt.userid = dtWebImport.Rows[i]["PurchaseCenter"].ToString();
                             objGunnyBagsReceipt.opration = dtWebImport.Rows[i]["opration"].ToString();
                             // This throws on a PurchaseCenter shorter than six characters. The
-                            // outer catch then stops the loop, and the table holds only the rows
-                            // inserted so far.
+                            // outer catch then stops the loop and shows the error, and the table
+                            // holds only the rows inserted so far.
                             objGunnyBagsReceipt.SocietyCode = dtWebImport.Rows[i]["PurchaseCenter"].ToString().Substring(0, 6);
                             objGunnyBagsReceipt.District_ID = inisoc.distid;
                             objGunnyBagsReceipt.Locked = dtWebImport.Rows[i]["Locked"].ToString();
@@ -598,8 +598,9 @@ namespace Data
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
             }
         }
         /// <summary>

@@ -162,18 +162,16 @@ namespace Data
                             fmrObj.VerifyBankDetails = dtWebImport.Rows[i]["VerifyBankDetails"].ToString();
                             fmrObj.IFSCCode = dtWebImport.Rows[i]["IFSCCode"].ToString();
                             fmrObj.OLDFarmerName = dtWebImport.Rows[i]["OLDFarmerName"].ToString();
-                            // Convert.ToDateTime parses the text with the current culture and
-                            // reformats it as dd/MM/yyyy. A blank or null cell becomes "", which
-                            // throws FormatException; the outer catch then ends the loop, so the
-                            // remaining rows are not imported. The other insert methods pass the
-                            // date text through unchanged.
-                            fmrObj.DateofPanjiyan = Convert.ToDateTime(dtWebImport.Rows[i]["DateofPanjiyan"].ToString()).ToString("dd/MM/yyyy");
+                            // The text is parsed with the current culture and reformatted as
+                            // dd/MM/yyyy. A blank cell or one that does not parse is passed through
+                            // unchanged, as the other insert methods pass their date text.
+                            fmrObj.DateofPanjiyan = DateTime.TryParse(dtWebImport.Rows[i]["DateofPanjiyan"].ToString(), out DateTime panjiyanDate) ? panjiyanDate.ToString("dd/MM/yyyy") : dtWebImport.Rows[i]["DateofPanjiyan"].ToString();
                             fmrObj.PrevYearTotalRakba = dtWebImport.Rows[i]["PrevYearTotalRakba"].ToString();
                             fmrObj.PrevYearRakbaofPaddy = dtWebImport.Rows[i]["PrevYearRakbaofPaddy"].ToString();
                             fmrObj.PrevYearAdhiyaRakba = dtWebImport.Rows[i]["PrevYearAdhiyaRakba"].ToString();
                             // This date follows the same parse-and-reformat rule, with the same
                             // result on a blank cell.
-                            fmrObj.PaddySellingDate = Convert.ToDateTime(dtWebImport.Rows[i]["PaddySellingDate"].ToString()).ToString("dd/MM/yyyy");
+                            fmrObj.PaddySellingDate = DateTime.TryParse(dtWebImport.Rows[i]["PaddySellingDate"].ToString(), out DateTime sellingDate) ? sellingDate.ToString("dd/MM/yyyy") : dtWebImport.Rows[i]["PaddySellingDate"].ToString();
                             fmrObj.SocietyMemberShipNo = dtWebImport.Rows[i]["SocietyMemberShipNo"].ToString();
                             fmrObj.EPICNo = dtWebImport.Rows[i]["EPICNo"].ToString();
                             fmrObj.PANCardNo = dtWebImport.Rows[i]["PANCardNo"].ToString();
@@ -419,8 +417,8 @@ namespace Data
         }
         public void webUpdateFarmerRegInsertOnline(System.Data.DataTable dtWebImport)
         {
-            // The outer catch swallows errors from building the command and from the inserts. The
-            // caller is not told when the reload stops partway.
+            // The outer catch shows errors from building the command and from the rows, so the
+            // user is told when the reload stops partway.
             try
             {
                 // The whole FarmerReg table is emptied before the reload, so after this method the
@@ -496,8 +494,9 @@ namespace Data
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
             }
 
         }
@@ -545,8 +544,9 @@ namespace Data
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
             }
 
         }

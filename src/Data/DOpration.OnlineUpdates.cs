@@ -12,7 +12,7 @@ namespace Data
         /// <summary>
         /// Replaces the whole local IssueToMiller table with the rows in dtWebImport. The delete
         /// runs first and its failure is swallowed, so inserting goes ahead even when the old rows
-        /// could not be removed. Any exception inside the loop is caught by the outer handler. That
+        /// could not be removed. Any exception inside the loop is shown by the outer handler. That
         /// stops the remaining rows but keeps the ones already inserted, so after an error the
         /// table may hold only part of the import.
         /// </summary>
@@ -88,7 +88,7 @@ namespace Data
                 }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | "); }
         }
         /// <summary>
         /// Same replace-all pattern as the miller issues, for IssueToSangrahanKendra. The delete
@@ -160,7 +160,7 @@ namespace Data
                 }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | "); }
         }
         /// <summary>
         /// Replaces SourceFarmerLoan with the imported rows, following the same delete-then-insert
@@ -203,12 +203,12 @@ namespace Data
                 }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | "); }
         }
         /// <summary>
         /// Replaces ReceiptOfPaddy with the imported receipts. Rows go through insertOnline rather
         /// than insert. Delete errors are swallowed, and an exception on any row ends the loop with
-        /// the earlier rows kept.
+        /// the earlier rows kept and is shown.
         /// </summary>
         public void webUpdateReceiptOnline(DataTable dtWebImport)
         {
@@ -286,7 +286,7 @@ namespace Data
                 }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | "); }
         }
         /// <summary>
         /// Replaces FarmerToken with the imported tokens using a direct parameterised insert. Each
@@ -347,7 +347,7 @@ namespace Data
                 }
 
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | "); }
         }
         /// <summary>
         /// Adds the credit books from dtWebImport that are not already present locally. Nothing is

@@ -41,7 +41,8 @@ namespace SocietyModule.Tests
             Assert.Equal("T72 Old", names());
         }
 
-        // An empty list from the service leaves the local gunny bag receipts as they are.
+        // An empty list from the service leaves the local gunny bag receipts as they are; a row that
+        // stops a reload after the table was emptied (a short centre code, a missing column) is shown.
         [Fact]
         public void EmptyOnlineGunnyBagListKeepsTheReceipts()
         {
@@ -50,6 +51,20 @@ namespace SocietyModule.Tests
             object operation = Activator.CreateInstance(type, true);
             type.GetMethod("webUpdateGunnyBagsRecvOnline").Invoke(operation, new object[] { new DataTable() });
             Assert.Equal(1, new Data.GunnyBagsReceipt(Open()).selectAll(" where GReceiptNo = 'DW1'").Tables[0].Rows.Count);
+
+            DataTable bags = new DataTable();
+            foreach (string c in "IssueNo DMnumber BagNew BagOld NoofBag fromWhereType frmWhereToRecv BagsType Truck_no PurchaseCenter opration Locked Transferred Years".Split(' '))
+                bags.Columns.Add(c);
+            bags.Rows.Add("DW2", "DM1", "40", "0", "40", "1", "4102", "JUTEBAGS", "", "4102", "Save", "1", "1", "2025");
+            DataTable receipts = new DataTable();
+            receipts.Columns.Add("ReceiveNo");
+            receipts.Rows.Add("DR1");
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                type.GetMethod("webUpdateGunnyBagsRecvOnline").Invoke(operation, new object[] { bags });
+                type.GetMethod("webUpdateReceiptOnline").Invoke(operation, new object[] { receipts });
+                Assert.Equal(2, boxes.Texts.Count(t => t.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है")));
+            }
         }
 
         // Only the fields named are set, on the village named, however often it is called.

@@ -161,6 +161,36 @@ namespace SocietyModule.Tests
             Assert.Equal("9000000091", Farmer("FC4102010100091").MobileNo);
         }
 
+        // The state's farmer lists: a blank date does not stop the rest of the list, and a row that stops
+        // a reload after the table was emptied is shown.
+        [Fact]
+        public void FarmerListsFromTheStateAreTakenOrTheirFailureShown()
+        {
+            Type type = typeof(Data.FarmerReg).Assembly.GetType("Data.DOpration");
+            object operation = Activator.CreateInstance(type, true);
+            System.Data.DataTable feed = new System.Data.DataTable();
+            foreach (string c in ("FarmerCode FarmerName Sex Father_HusbandName Relation Caste SubCaste Address Pincode TotalRakba RakbaOfPaddy AdhiyaRakba AdhiyaRakbaLand AdhiyaRakbaOwnerName AdhiyaRakbaOwnerVillage AdhiyaRakbaOwnerCode AdhiyaRakbaCreditBookNo ApproxPurchaseQty ApproxSellingQty PaddySellingMonth AccountNo BankName BranchName LoanSociety LoanJilaSahakariBank RationCardNo Tehsil UserID DateTimeStamp Opration " +
+                "Locked Transferred VLocationCode InternetUpload VerifyBankDetails IFSCCode OLDFarmerName DateofPanjiyan PrevYearTotalRakba PrevYearRakbaofPaddy PrevYearAdhiyaRakba PaddySellingDate SocietyMemberShipNo EPICNo PANCardNo AadharNo RSBYNo DrivingLicenceNo KisanCreditCardNo LoanAccountNo MobileNo").Split(' '))
+                feed.Columns.Add(c);
+            feed.Rows.Add("FC4102010100095", "Blank Date");
+            feed.Rows.Add("FC4102010100096", "Dated");
+            feed.Rows[1]["DateofPanjiyan"] = feed.Rows[1]["PaddySellingDate"] = "01/11/2025";
+            type.GetMethod("webUpdateOldFarmerRecord", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(operation, new object[] { feed });
+            Assert.True(Farmer("FC4102010100095").found);
+            Assert.True(Farmer("FC4102010100096").found);
+
+            Sql("select * into FarmerRegKeep from FarmerReg");
+            System.Data.DataTable partial = new System.Data.DataTable();
+            partial.Columns.Add("FarmerCode");
+            partial.Rows.Add("FC4102010100097");
+            boxes.Texts.Clear();
+            type.GetMethod("webUpdateFarmerRegInsertOnline").Invoke(operation, new object[] { partial });
+            type.GetMethod("webUpdateFarmerAdhyiaDetails").Invoke(operation, new object[] { partial });
+            Sql("insert into FarmerReg select * from FarmerRegKeep");
+            new DataAccess.DbClass { Query = "drop table FarmerRegKeep" }.ExecuteNonQuery();
+            Assert.Equal(2, boxes.Texts.FindAll(t => t.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है")).Count);
+        }
+
         [Fact]
         public void FarmersPaddyLockIsSaved()
         {
