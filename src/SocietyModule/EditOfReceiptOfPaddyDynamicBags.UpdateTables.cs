@@ -694,8 +694,8 @@ namespace SocietyModule
                     groupBox5.Text = CommonTasks.replaceIfEmptyStringWithZero(dtPCStatus.Rows[0]["PRNEW"].ToString());
                     groupBox6.Text = CommonTasks.replaceIfEmptyStringWithZero(dtPCStatus.Rows[0]["PROLD"].ToString());
                     // "OPEN" means no share is shown, and "0.100" is shown as 100 %. Any other
-                    // value has two digits taken from position 2, so "0.60" shows 60 %. Those
-                    // values need at least four characters, or Substring throws.
+                    // value has two digits taken from position 2, so "0.60" shows 60 %. A shorter
+                    // value is padded with zeros first, so "0.6" also shows 60 %.
                     if (groupBox5.Text.Equals("OPEN"))
                         groupBox5.Text = "";
                     else if (groupBox5.Text.Equals("0.100"))
@@ -704,7 +704,7 @@ namespace SocietyModule
                     }
                     else
                     {
-                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + groupBox5.Text.Substring(2, 2) + "%";
+                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + groupBox5.Text.PadRight(4, '0').Substring(2, 2) + "%";
                     }
 
                     if (groupBox6.Text.Equals("OPEN"))
@@ -715,7 +715,7 @@ namespace SocietyModule
                     }
                     else
                     {
-                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.Substring(2, 2) + "%";
+                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.PadRight(4, '0').Substring(2, 2) + "%";
                     }
                 }
                 else

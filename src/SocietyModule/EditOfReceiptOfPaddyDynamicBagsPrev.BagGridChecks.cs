@@ -801,8 +801,8 @@ namespace SocietyModule
             }
             else
             {
-                // Any other value must have at least four characters, or Substring throws.
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prNew.Substring(2, 2) + "%";
+                // A value shorter than four characters is padded with zeros, so "0.5" shows 50%.
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prNew.PadRight(4, '0').Substring(2, 2) + "%";
             }
 
 
@@ -816,7 +816,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prOld.Substring(2, 2) + "% ";
+                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prOld.PadRight(4, '0').Substring(2, 2) + "% ";
             }
         }
     }

@@ -697,9 +697,9 @@ namespace SocietyModule
                     }
                     else
                     {
-                        // Substring(2, 2) needs at least four characters. A shorter value such as
-                        // "0.6" throws ArgumentOutOfRangeException.
-                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या "+groupBox5.Text.Substring(2, 2) + "%";
+                        // A value shorter than four characters is padded with zeros first, so
+                        // "0.6" shows as 60%.
+                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या "+groupBox5.Text.PadRight(4, '0').Substring(2, 2) + "%";
                     }
 
                     if (groupBox6.Text.Equals("OPEN")) groupBox6.Text = "";
@@ -709,7 +709,7 @@ namespace SocietyModule
                     }
                     else
                     {
-                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.Substring(2, 2) + "%";
+                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.PadRight(4, '0').Substring(2, 2) + "%";
                     }
                 }
                 else

@@ -516,9 +516,9 @@ namespace SocietyModule
                     {
                         // This relies on PRNEW being written as a two-digit fraction such as 0.60,
                         // so Substring(2, 2) picks out the percent digits. A string shorter than
-                        // four characters throws ArgumentOutOfRangeException here. The value 0.100
-                        // is caught earlier because it is the one form with three digits.
-                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + this.groupBox5.Text.Substring(2, 2) + "%";
+                        // four characters is shown as it is. The value 0.100 is caught earlier
+                        // because it is the one form with three digits.
+                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (groupBox5.Text.Length >= 4 ? groupBox5.Text.Substring(2, 2) : groupBox5.Text) + "%";
                     }
 
                     if (groupBox6.Text.Equals("OPEN"))
@@ -529,7 +529,7 @@ namespace SocietyModule
                     }
                     else
                     {
-                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + this.groupBox6.Text.Substring(2, 2) + "%";
+                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + (groupBox6.Text.Length >= 4 ? groupBox6.Text.Substring(2, 2) : groupBox6.Text) + "%";
                     }
                 }
                 else
@@ -559,7 +559,7 @@ namespace SocietyModule
             }
             else
             {
-                this.groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + pronew.Substring(2, 2) + "%";
+                this.groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (pronew.Length >= 4 ? pronew.Substring(2, 2) : pronew) + "%";
             }
             if (proold.Equals("0.100"))
             {
@@ -571,7 +571,7 @@ namespace SocietyModule
             }
             else
             {
-                this.groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + proold.Substring(2, 2) + "% ";
+                this.groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + (proold.Length >= 4 ? proold.Substring(2, 2) : proold) + "% ";
             }
         }
 

@@ -528,7 +528,7 @@ namespace SocietyModule
                         groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या 100 %";
                     }
                     else
-                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + groupBox5.Text.Substring(2, 2) + "%";
+                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (groupBox5.Text.Length >= 4 ? groupBox5.Text.Substring(2, 2) : groupBox5.Text) + "%";
 
                     if (groupBox6.Text.Equals("OPEN"))
                         groupBox6.Text = "";
@@ -537,7 +537,7 @@ namespace SocietyModule
                         groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या 100 % ";
                     }
                     else
-                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.Substring(2, 2) + "%";
+                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + (groupBox6.Text.Length >= 4 ? groupBox6.Text.Substring(2, 2) : groupBox6.Text) + "%";
                 }
                 else
                 {
@@ -565,7 +565,7 @@ namespace SocietyModule
                 groupBox5.Text = " ";
             }
             else
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + tempB1.Substring(2, 2) + "%";
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (tempB1.Length >= 4 ? tempB1.Substring(2, 2) : tempB1) + "%";
 
 
             if (tempBOld.Equals("0.100"))
@@ -577,7 +577,7 @@ namespace SocietyModule
                 groupBox6.Text = " ";
             }
             else
-                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + tempBOld.Substring(2, 2) + "% ";
+                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + (tempBOld.Length >= 4 ? tempBOld.Substring(2, 2) : tempBOld) + "% ";
 
         }
 

@@ -233,8 +233,8 @@ namespace SocietyModule
                     {
                         // Two characters starting at index 2 of the setting string are taken as
                         // the percentage, so a value such as "0.60" shows as 60%. A value shorter
-                        // than four characters makes Substring throw.
-                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + groupBox5.Text.Substring(2, 2) + "%";
+                        // than four characters is padded with zeros first, so "0.6" also shows 60%.
+                        groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + groupBox5.Text.PadRight(4, '0').Substring(2, 2) + "%";
                     }
 
                     if (groupBox6.Text.Equals("OPEN"))
@@ -245,7 +245,7 @@ namespace SocietyModule
                     }
                     else
                     {
-                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.Substring(2, 2) + "%";
+                        groupBox6.Text = "खरीफ वर्ष - पूर्व वर्ष बारदाने की संख्या " + groupBox6.Text.PadRight(4, '0').Substring(2, 2) + "%";
                     }
                 }
                 else
@@ -277,7 +277,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prNew.Substring(2, 2) + "%";
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + prNew.PadRight(4, '0').Substring(2, 2) + "%";
             }
 
             if (prOld.Equals("0.100"))
@@ -290,7 +290,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prOld.Substring(2, 2) + "% ";
+                groupBox6.Text = "पूर्व वर्ष बारदानों की संख्या " + prOld.PadRight(4, '0').Substring(2, 2) + "% ";
             }
         }
 
