@@ -760,8 +760,8 @@ namespace SocietyModule
         /// </summary>
         public void getBagsHeader()
         {          
-            // Each value must be "0.100", "OPEN", or at least four characters long. Otherwise
-            // Substring(2, 2) throws ArgumentOutOfRangeException.
+            // Any other value shorter than four characters, such as "0" for an empty one, is shown
+            // as it is.
             String month_ID = CommonTasks.replaceIfEmptyStringWithZero(dtPCStatus.Rows[0]["MILLRNEW"].ToString());
             String year_ID = CommonTasks.replaceIfEmptyStringWithZero(dtPCStatus.Rows[0]["MILLROLD"].ToString());
 
@@ -770,14 +770,14 @@ namespace SocietyModule
             else if (month_ID.Equals("OPEN"))
             { groupBox2.Text = " "; }
             else
-            { groupBox2.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + month_ID.Substring(2, 2) + "%"; }
+            { groupBox2.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (month_ID.Length >= 4 ? month_ID.Substring(2, 2) : month_ID) + "%"; }
             
             if (year_ID.Equals("0.100"))
             { groupBox4.Text = "पूर्व वर्ष बारदानों की संख्या 100 % "; }
             else if (year_ID.Equals("OPEN"))
             { groupBox4.Text = " "; }
             else
-            { groupBox4.Text = "पूर्व वर्ष बारदानों की संख्या " + year_ID.Substring(2, 2) + "% "; }
+            { groupBox4.Text = "पूर्व वर्ष बारदानों की संख्या " + (year_ID.Length >= 4 ? year_ID.Substring(2, 2) : year_ID) + "% "; }
         }
 
 

@@ -253,7 +253,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + bagYarn.Substring(2, 2) + "%";
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (bagYarn.Length >= 4 ? bagYarn.Substring(2, 2) : bagYarn) + "%";
             }
             if (bagOld.Equals("0.100"))
             {
@@ -265,7 +265,7 @@ namespace SocietyModule
             }
             else
             {
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + bagOld.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (bagOld.Length >= 4 ? bagOld.Substring(2, 2) : bagOld) + "% ";
             }
         }
 

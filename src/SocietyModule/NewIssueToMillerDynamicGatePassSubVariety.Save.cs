@@ -175,7 +175,7 @@ namespace SocietyModule
                                     }
                                     else
                                     {
-                                        this.groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + x.Substring(2, 2) + "%";
+                                        this.groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (x.Length >= 4 ? x.Substring(2, 2) : x) + "%";
                                     }
                                     if (y.Equals("0.100"))
                                     {
@@ -187,7 +187,7 @@ namespace SocietyModule
                                     }
                                     else
                                     {
-                                        this.groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + y.Substring(2, 2) + "% ";
+                                        this.groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (y.Length >= 4 ? y.Substring(2, 2) : y) + "% ";
                                     }
 
                                     sixtyperbags = 0;

@@ -432,8 +432,8 @@ namespace SocietyModule
 
         /// <summary>
         /// Same captions as in the load handler, but taken from row 0 of dtPCStatus. There is no
-        /// try/catch here, so a missing row, or a lock value shorter than four characters, throws
-        /// to the caller.
+        /// try/catch here, so a missing row throws to the caller; a lock value shorter than four
+        /// characters is shown as it is.
         /// </summary>
         public void getBagsHeader()
         {
@@ -449,7 +449,7 @@ namespace SocietyModule
             }
             else 
             {
-                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + millrnew.Substring(2, 2) + "%";
+                groupBox5.Text = "खरीफ वर्ष - नये जूट बारदाने की संख्या " + (millrnew.Length >= 4 ? millrnew.Substring(2, 2) : millrnew) + "%";
             }
             if (millrold.Equals("0.100"))
             {
@@ -461,7 +461,7 @@ namespace SocietyModule
             }
             else 
             {
-                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + millrold.Substring(2, 2) + "% ";
+                groupBox1.Text = "पूर्व वर्ष बारदानों की संख्या " + (millrold.Length >= 4 ? millrold.Substring(2, 2) : millrold) + "% ";
             }
         }
 
