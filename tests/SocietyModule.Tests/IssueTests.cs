@@ -69,7 +69,10 @@ namespace SocietyModule.Tests
             EditIssueToMiller edit = new EditIssueToMiller();
             edit.Show();
             Field<TextBox>(edit, "txtDOSearch").Text = issueNo.Substring(issueNo.Length - 5);
-            Call(edit, "btnTokenSearch_Click");
+            // The state's new-bag rate short ("0.6"): the issue still loads.
+            StoreSql("UPDATE PCStatus SET MILLRNEW = '0.6'");
+            try { Call(edit, "btnTokenSearch_Click"); }
+            finally { StoreSql("UPDATE PCStatus SET MILLRNEW = '0.100'"); }
             Assert.Equal("0.40", Field<TextBox>(edit, "txtIssuedPaddyMota").Text);
             Field<TextBox>(edit, "txtIssuedPaddyMota").Text = "0.38";
             Call(edit, "btnSave_Click");
@@ -95,6 +98,8 @@ namespace SocietyModule.Tests
             string page = GlobalValue._GatepassPage;
             GlobalValue._GatepassPage = "0";
             SocietyModuleMDI mdi = new SocietyModuleMDI();
+            // The state's new-bag rate left empty (read as "0"): the gate passes load and all their bags go old.
+            StoreSql("UPDATE PCStatus SET MILLRNEW = ''");
             try
             {
                 mdi.Show();
@@ -128,6 +133,7 @@ namespace SocietyModule.Tests
             }
             finally
             {
+                StoreSql("UPDATE PCStatus SET MILLRNEW = '0.100'");
                 GlobalValue._GatepassPage = page;
                 mdi.Dispose();
             }
@@ -139,7 +145,9 @@ namespace SocietyModule.Tests
             Bought("PaddyPatlaW", "3", "31", "10", "3", "25");
             Func<double> given = () => Convert.ToDouble(service.getSelecteBuyerdDeliveryOrderInsert("BDO0101001", "41020101").Rows[0]["HasGvnPadyPatlaW"]);
             double before = given();
-            Dispatch(new NewIssueToBuyer(), "BDO0101001", "txtPatlaWt");
+            StoreSql("UPDATE PCStatus SET MILLRNEW = ''"); // left empty by the state: the order still loads
+            try { Dispatch(new NewIssueToBuyer(), "BDO0101001", "txtPatlaWt"); }
+            finally { StoreSql("UPDATE PCStatus SET MILLRNEW = '0.100'"); }
             Saved();
             Assert.Equal(before + 0.4, given(), 2);
         }

@@ -122,6 +122,24 @@ namespace SocietyModule.Tests
             Assert.Contains("40 किलो बोरे के अनुपात", boxes.Texts[boxes.Texts.Count - 1]);
             Assert.Equal(new[] { "0.00", "0.00", "0", "0.00", "0" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtBagsPatla", "txtTotalAmount", "txtNewBags" }, b => Field<TextBox>(f, b).Text));
             f.Close();
+            // The state's old-bag rate left empty (read as "0"): on this screen and the menu's one the token loads and is priced.
+            StoreSql("UPDATE PCStatus SET PRNEW = 'OPEN', PROLD = ''");
+            try
+            {
+                foreach (Form p in new Form[] { new NewReceiptOfPaddyDynamicBags(), new NewReceiptOfPaddyDynamicBagsPrev() })
+                {
+                    p.Show();
+                    Call(p, "btnNew_Click");
+                    Field<TextBox>(p, "txtTokenSearch").Text = "00002";
+                    Call(p, "btnTokenSearch_Click");
+                    Field<RadioButton>(p, "rdPatla").Checked = true;
+                    Field<ComboBox>(p, "cmbPaddyType").SelectedIndex = 1;
+                    Type(p, "txtPaddyPatla", "10");
+                    Assert.NotEqual("0.00", Field<TextBox>(p, "txtTotalAmount").Text);
+                    p.Close();
+                }
+            }
+            finally { StoreSql("UPDATE PCStatus SET PRNEW = '0.100', PROLD = '0.100'"); }
         }
 
         // In the linking window a recovery of 2000.10 + 300.20 equals a total of 2300.30 although the doubles differ in the last bit.
@@ -242,6 +260,8 @@ namespace SocietyModule.Tests
             string no = Receipt();
             SocietyModuleMDI mdi = new SocietyModuleMDI();
             mdi.Show();
+            // The state's old-bag rate left empty (read as "0"): the receipt loads, is reweighed and saved.
+            StoreSql("UPDATE PCStatus SET PRNEW = 'OPEN', PROLD = ''");
             try
             {
                 Form form = EditFromMenu(mdi, "0", no);
@@ -262,7 +282,7 @@ namespace SocietyModule.Tests
                 Clear(form, 1); // a cell of no bags, cleared
                 Call(form, "btnSaveEdit_Click");
             }
-            finally { GlobalValue._TokenPage = "YES"; mdi.Dispose(); }
+            finally { StoreSql("UPDATE PCStatus SET PRNEW = '0.100', PROLD = '0.100'"); GlobalValue._TokenPage = "YES"; mdi.Dispose(); }
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
             Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
@@ -284,7 +304,10 @@ namespace SocietyModule.Tests
             string no = Receipt();
             SocietyModuleMDI mdi = new SocietyModuleMDI();
             mdi.Show();
-            Form form = EditFromMenu(mdi, "YES", no);
+            StoreSql("UPDATE PCStatus SET PROLD = ''"); // left empty by the state: the receipt still loads
+            Form form;
+            try { form = EditFromMenu(mdi, "YES", no); }
+            finally { StoreSql("UPDATE PCStatus SET PROLD = '0.100'"); }
             // With its bag count cleared the grids fall short of the bag total; the receipt is then cancelled as it stands.
             Clear(form, 0);
             Call(form, "btnSaveEdit_Click");
