@@ -194,12 +194,18 @@ namespace SocietyModule
                                     fourtyperbags = 0;
 
 
-                                    // At 100 percent the whole total goes to that bag type.
-                                    // Otherwise the total times the fraction is rounded. For
+                                    // At 100 percent the whole total goes to that bag type, and
+                                    // "OPEN" fixes no share, so the bags entered in that grid
+                                    // are taken as its share. Otherwise the total times the
+                                    // fraction is rounded. For
                                     // example, 25 bags at 0.60 and 0.40 gives 15 new and 10 old.
                                     if (x.Equals("0.100"))
                                     {
                                         sixtyperbags = totalUsedBags;
+                                    }
+                                    else if (x.Equals("OPEN"))
+                                    {
+                                        sixtyperbags = bagSumNew;
                                     }
                                     else
                                     {
@@ -208,6 +214,10 @@ namespace SocietyModule
                                     if (y.Equals("0.100"))
                                     {
                                         fourtyperbags = totalUsedBags;
+                                    }
+                                    else if (y.Equals("OPEN"))
+                                    {
+                                        fourtyperbags = bagSumOld;
                                     }
                                     else
                                     {
@@ -308,9 +318,14 @@ namespace SocietyModule
                                 fourtyperbags = 0;
 
 
+                                // "OPEN" fixes no share, so the bags entered in that grid are taken as its share.
                                 if (x.Equals("0.100"))
                                 {
                                     sixtyperbags = totalUsedBags;
+                                }
+                                else if (x.Equals("OPEN"))
+                                {
+                                    sixtyperbags = bagSumNew;
                                 }
                                 else
                                 {
@@ -319,6 +334,10 @@ namespace SocietyModule
                                 if (y.Equals("0.100"))
                                 {
                                     fourtyperbags = totalUsedBags;
+                                }
+                                else if (y.Equals("OPEN"))
+                                {
+                                    fourtyperbags = bagSumOld;
                                 }
                                 else
                                 {

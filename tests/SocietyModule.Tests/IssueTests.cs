@@ -98,7 +98,8 @@ namespace SocietyModule.Tests
             string page = GlobalValue._GatepassPage;
             GlobalValue._GatepassPage = "0";
             SocietyModuleMDI mdi = new SocietyModuleMDI();
-            // The state's new-bag rate left empty (read as "0"): the gate passes load and all their bags go old.
+            // The state's new-bag rate left empty (read as "0"): the gate passes load and all their bags go old, the
+            // second with the split enforced and the old-bag rate OPEN.
             StoreSql("UPDATE PCStatus SET MILLRNEW = ''");
             try
             {
@@ -123,6 +124,7 @@ namespace SocietyModule.Tests
                     Call(f, "btnSave_Click");
                     Assert.StartsWith("IM", Saved());
                     boxes.Texts.Clear();
+                    StoreSql("UPDATE PCStatus SET ISSUETOMILLER = 'NO', MILLROLD = 'OPEN'");
                 }
                 Call(mdi, "btnRefresh_Click");
                 Assert.Equal(stock - 0.8, Convert.ToDouble(Field<TextBox>(mdi, "txtMotaPaddy").Text), 2);
@@ -133,7 +135,7 @@ namespace SocietyModule.Tests
             }
             finally
             {
-                StoreSql("UPDATE PCStatus SET MILLRNEW = '0.100'");
+                StoreSql("UPDATE PCStatus SET MILLRNEW = '0.100', MILLROLD = '0.100', ISSUETOMILLER = 'YES'");
                 GlobalValue._GatepassPage = page;
                 mdi.Dispose();
             }
