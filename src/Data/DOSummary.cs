@@ -218,6 +218,7 @@ namespace Data
 				count++;
 			}
 			
+			query="";
 			for (int i=0; i<fieldArray.Length;i++)
 			{	
 	
@@ -237,24 +238,28 @@ namespace Data
 
 			}
 
+			if (query.Length==0) return 0;
 			query=query.Substring(0,query.Length-1);
 		
 			str1 = "update DOSummary set "+query+" where DO_Id = ?";
 
 			db.DbParameters.Clear();
-			db.DbParameters.Add("@DT",DT);
-			db.DbParameters.Add("@DO_Id",DO_Id);
-			db.DbParameters.Add("@Mill_Id",Mill_Id);
-			db.DbParameters.Add("@HasGvnPadyMotaW",HasGvnPadyMotaW);
-			db.DbParameters.Add("@HasGvnPadyPatlaW",HasGvnPadyPatlaW);
-			db.DbParameters.Add("@HasGvnPadySarnaW",HasGvnPadySarnaW);
-			db.DbParameters.Add("@Mota",Mota);
-			db.DbParameters.Add("@Patla",Patla);
-			db.DbParameters.Add("@Sarna",Sarna);
-			db.DbParameters.Add("@Society_Id",Society_Id);
-			db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
-			db.DbParameters.Add("@LastRDate",LastRDate);
-			db.DbParameters.Add("@Completed",Completed);
+			for (int i=0; i<fieldArray.Length;i++)
+			{
+				if (fieldArray[i].Equals("DT")) db.DbParameters.Add("@DT",DT);
+				if (fieldArray[i].Equals("DO_Id")) db.DbParameters.Add("@DO_Id",DO_Id);
+				if (fieldArray[i].Equals("Mill_Id")) db.DbParameters.Add("@Mill_Id",Mill_Id);
+				if (fieldArray[i].Equals("HasGvnPadyMotaW")) db.DbParameters.Add("@HasGvnPadyMotaW",HasGvnPadyMotaW);
+				if (fieldArray[i].Equals("HasGvnPadyPatlaW")) db.DbParameters.Add("@HasGvnPadyPatlaW",HasGvnPadyPatlaW);
+				if (fieldArray[i].Equals("HasGvnPadySarnaW")) db.DbParameters.Add("@HasGvnPadySarnaW",HasGvnPadySarnaW);
+				if (fieldArray[i].Equals("Mota")) db.DbParameters.Add("@Mota",Mota);
+				if (fieldArray[i].Equals("Patla")) db.DbParameters.Add("@Patla",Patla);
+				if (fieldArray[i].Equals("Sarna")) db.DbParameters.Add("@Sarna",Sarna);
+				if (fieldArray[i].Equals("Society_Id")) db.DbParameters.Add("@Society_Id",Society_Id);
+				if (fieldArray[i].Equals("PurchaseCenter_Id")) db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
+				if (fieldArray[i].Equals("LastRDate")) db.DbParameters.Add("@LastRDate",LastRDate);
+				if (fieldArray[i].Equals("Completed")) db.DbParameters.Add("@Completed",Completed);
+			}
 			db.DbParameters.Add("@DO_Id",DO_Id);
 
 			db.Query = str1;

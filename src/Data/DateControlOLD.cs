@@ -280,26 +280,44 @@ namespace Data
                     query = query + result[e] + " = @FarmerEndDownloadDate" + ",";
             }
 
+              if (query.Length == 0) return 0;
               query = query.Substring(0,query.Length - 1);
 
             String query2 = "update DateControl set " + query + " where StartDate =@StartDate";
 
             db.DbParameters.Clear();
-
+            for (int e = 0; e < result.Length; e++)
+            {
+                if (result[e].Equals("StartDate"))
+                    db.DbParameters.Add("@StartDate", this.StartDate);
+                if (result[e].Equals("EndDate"))
+                    db.DbParameters.Add("@EndDate", this.EndDate);
+                if (result[e].Equals("DownloadDate"))
+                    db.DbParameters.Add("@DownloadDate", this.DownloadDate);
+                if (result[e].Equals("DateLastConfirmed"))
+                    db.DbParameters.Add("@DateLastConfirmed", this.DateLastConfirmed);
+                if (result[e].Equals("ParcheeDate"))
+                    db.DbParameters.Add("@ParcheeDate", this.ParcheeDate);
+                if (result[e].Equals("ParcheeValidDate"))
+                    db.DbParameters.Add("@ParcheeValidDate", this.ParcheeValidDate);
+                if (result[e].Equals("LinkingEndDate"))
+                    db.DbParameters.Add("@LinkingEndDate", this.LinkingEndDate);
+                if (result[e].Equals("BardanaDateLastConfirmed"))
+                    db.DbParameters.Add("@BardanaDateLastConfirmed", this.BardanaDateLastConfirmed);
+                if (result[e].Equals("FarmerPanjiyanStartDate"))
+                    db.DbParameters.Add("@FarmerPanjiyanStartDate", this.FarmerPanjiyanStartDate);
+                if (result[e].Equals("FarmerPanjiyanValidDate"))
+                    db.DbParameters.Add("@FarmerPanjiyanValidDate", this.FarmerPanjiyanValidDate);
+                if (result[e].Equals("PatwariStartDate"))
+                    db.DbParameters.Add("@PatwariStartDate", this.PatwariStartDate);
+                if (result[e].Equals("PatwariEndDate"))
+                    db.DbParameters.Add("@PatwariEndDate", this.PatwariEndDate);
+                if (result[e].Equals("NewPanjiyanValidDate"))
+                    db.DbParameters.Add("@NewPanjiyanValidDate", this.NewPanjiyanValidDate);
+                if (result[e].Equals("FarmerEndDownloadDate"))
+                    db.DbParameters.Add("@FarmerEndDownloadDate", this.FarmerEndDownloadDate);
+            }
             db.DbParameters.Add("@StartDate", this.StartDate);
-            db.DbParameters.Add("@EndDate", this.EndDate);
-            db.DbParameters.Add("@DownloadDate", this.DownloadDate);
-            db.DbParameters.Add("@DateLastConfirmed", this.DateLastConfirmed);
-            db.DbParameters.Add("@ParcheeDate", this.ParcheeDate);
-            db.DbParameters.Add("@ParcheeValidDate", this.ParcheeValidDate);
-            db.DbParameters.Add("@LinkingEndDate", this.LinkingEndDate);
-            db.DbParameters.Add("@BardanaDateLastConfirmed", this.BardanaDateLastConfirmed);
-            db.DbParameters.Add("@FarmerPanjiyanStartDate", this.FarmerPanjiyanStartDate);
-            db.DbParameters.Add("@FarmerPanjiyanValidDate", this.FarmerPanjiyanValidDate);
-            db.DbParameters.Add("@PatwariStartDate", this.PatwariStartDate);
-            db.DbParameters.Add("@PatwariEndDate", this.PatwariEndDate);
-            db.DbParameters.Add("@NewPanjiyanValidDate", this.NewPanjiyanValidDate);
-            db.DbParameters.Add("@FarmerEndDownloadDate", this.FarmerEndDownloadDate);
 
 
 

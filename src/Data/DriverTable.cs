@@ -232,6 +232,7 @@ namespace Data
 
 			}
 
+			if (query.Length==0) return 0;
 			query=query.Substring(0,query.Length-1);
 		
 			str1 = "update DriverTable set "+query+" where Driver_ID = ?";

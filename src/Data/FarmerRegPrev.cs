@@ -400,48 +400,92 @@ namespace Data
                     query = query + fields[g] + " = @VerifyBankDetails,";
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string cmdStr = "update FarmerReg set " + query + " where FarmerCode =@FarmerCode";
             db.DbParameters.Clear();            
-            db.DbParameters.Add("@District", District);
-            db.DbParameters.Add("@Society", Society);
+            for(int g=0;g<fields.Length;g++)
+            {
+                if (fields[g].Equals("District"))
+                    db.DbParameters.Add("@District", District);
+                if (fields[g].Equals("Society"))
+                    db.DbParameters.Add("@Society", Society);
+                if (fields[g].Equals("FarmerCode"))
+                    db.DbParameters.Add("@FarmerCode", FarmerCode);
+                if (fields[g].Equals("FarmerName"))
+                    db.DbParameters.Add("@FarmerName", FarmerName);
+                if (fields[g].Equals("Sex"))
+                    db.DbParameters.Add("@Sex", Sex);
+                if (fields[g].Equals("Father_HusbandName"))
+                    db.DbParameters.Add("@Father_HusbandName", Father_HusbandName);
+                if (fields[g].Equals("Relation"))
+                    db.DbParameters.Add("@Relation", Relation);
+                if (fields[g].Equals("Caste"))
+                    db.DbParameters.Add("@Caste", Caste);
+                if (fields[g].Equals("SubCaste"))
+                    db.DbParameters.Add("@SubCaste", SubCaste);
+                if (fields[g].Equals("Address"))
+                    db.DbParameters.Add("@Address", Address);
+                if (fields[g].Equals("Pincode"))
+                    db.DbParameters.Add("@Pincode", Pincode);
+                if (fields[g].Equals("TotalRakba"))
+                    db.DbParameters.Add("@TotalRakba", TotalRakba);
+                if (fields[g].Equals("RakbaOfPaddy"))
+                    db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy);
+                if (fields[g].Equals("AdhiyaRakba"))
+                    db.DbParameters.Add("@AdhiyaRakba", AdhiyaRakba);
+                if (fields[g].Equals("AdhiyaRakbaLand"))
+                    db.DbParameters.Add("@AdhiyaRakbaLand", AdhiyaRakbaLand);
+                if (fields[g].Equals("AdhiyaRakbaOwnerName"))
+                    db.DbParameters.Add("@AdhiyaRakbaOwnerName", AdhiyaRakbaOwnerName);
+                if (fields[g].Equals("AdhiyaRakbaOwnerAddress"))
+                    db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", AdhiyaRakbaOwnerAddress);
+                if (fields[g].Equals("AdhiyaRakbaOwnerVillage"))
+                    db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", AdhiyaRakbaOwnerVillage);
+                if (fields[g].Equals("AdhiyaRakbaOwnerCode"))
+                    db.DbParameters.Add("@AdhiyaRakbaOwnerCode", AdhiyaRakbaOwnerCode);
+                if (fields[g].Equals("AdhiyaRakbaCreditBookNo"))
+                    db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", AdhiyaRakbaCreditBookNo);
+                if (fields[g].Equals("ApproxPurchaseQty"))
+                    db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
+                if (fields[g].Equals("ApproxSellingQty"))
+                    db.DbParameters.Add("@ApproxSellingQty", ApproxSellingQty);
+                if (fields[g].Equals("PaddySellingMonth"))
+                    db.DbParameters.Add("@PaddySellingMonth", PaddySellingMonth);
+                if (fields[g].Equals("AccountNo"))
+                    db.DbParameters.Add("@AccountNo", AccountNo);
+                if (fields[g].Equals("BankName"))
+                    db.DbParameters.Add("@BankName", BankName);
+                if (fields[g].Equals("BranchName"))
+                    db.DbParameters.Add("@BranchName", BranchName);
+                if (fields[g].Equals("LoanSociety"))
+                    db.DbParameters.Add("@LoanSociety", LoanSociety);
+                if (fields[g].Equals("LoanJilaSahakariBank"))
+                    db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank);
+                if (fields[g].Equals("RationCardNo"))
+                    db.DbParameters.Add("@RationCardNo", RationCardNo);
+                if (fields[g].Equals("FarmerDistrict"))
+                    db.DbParameters.Add("@FarmerDistrict", FarmerDistrict);
+                if (fields[g].Equals("Tehsil"))
+                    db.DbParameters.Add("@Tehsil", Tehsil);
+                if (fields[g].Equals("UserID"))
+                    db.DbParameters.Add("@UserID", UserID);
+                if (fields[g].Equals("DateTimeStamp"))
+                    db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+                if (fields[g].Equals("Opration"))
+                    db.DbParameters.Add("@Opration", Opration);
+                if (fields[g].Equals("Locked"))
+                    db.DbParameters.Add("@Locked", Locked);
+                if (fields[g].Equals("Transferred"))
+                    db.DbParameters.Add("@Transferred", Transferred);
+                if (fields[g].Equals("VLocationCode"))
+                    db.DbParameters.Add("@VLocationCode", VLocationCode);
+                if (fields[g].Equals("InternetUpload"))
+                    db.DbParameters.Add("@InternetUpload", InternetUpload);
+                if (fields[g].Equals("VerifyBankDetails"))
+                    db.DbParameters.Add("@VerifyBankDetails", VerifyBankDetails);
+            }
             db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@FarmerName", FarmerName);
-            db.DbParameters.Add("@Sex", Sex);
-            db.DbParameters.Add("@Father_HusbandName", Father_HusbandName);
-            db.DbParameters.Add("@Relation", Relation);
-            db.DbParameters.Add("@Caste", Caste);
-            db.DbParameters.Add("@SubCaste", SubCaste);
-            db.DbParameters.Add("@Address", Address);
-            db.DbParameters.Add("@Pincode", Pincode);
-            db.DbParameters.Add("@TotalRakba", TotalRakba);
-            db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy);
-            db.DbParameters.Add("@AdhiyaRakba", AdhiyaRakba);
-            db.DbParameters.Add("@AdhiyaRakbaLand", AdhiyaRakbaLand);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerName", AdhiyaRakbaOwnerName);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", AdhiyaRakbaOwnerAddress);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", AdhiyaRakbaOwnerVillage);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerCode", AdhiyaRakbaOwnerCode);
-            db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", AdhiyaRakbaCreditBookNo);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-            db.DbParameters.Add("@ApproxSellingQty", ApproxSellingQty);
-            db.DbParameters.Add("@PaddySellingMonth", PaddySellingMonth);
-            db.DbParameters.Add("@AccountNo", AccountNo);
-            db.DbParameters.Add("@BankName", BankName);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@LoanSociety", LoanSociety);
-            db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank);
-            db.DbParameters.Add("@RationCardNo", RationCardNo);
-            db.DbParameters.Add("@FarmerDistrict", FarmerDistrict);
-            db.DbParameters.Add("@Tehsil", Tehsil);
-            db.DbParameters.Add("@UserID", UserID);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@Opration", Opration);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@VLocationCode", VLocationCode);
-            db.DbParameters.Add("@InternetUpload", InternetUpload);
-            db.DbParameters.Add("@VerifyBankDetails", VerifyBankDetails);
             db.Query = cmdStr;
             return db.ExecuteNonQuery();
         }

@@ -464,59 +464,42 @@ namespace Data
 			}
 			
 			// This drops the comma left after the last "col = @col,". If query is still empty here
-			// because no name matched, Substring is given a length of -1 and throws.
+			// because no name matched, nothing is updated and 0 is returned.
+			if (query.Length == 0) return 0;
 			query = query.Substring(0, query.Length-1);
 
 			string queryString = "update Initial set " + query + " where PC_Id =@PC_Id";
 
-			// Every known parameter is added whether or not the SET list uses it. @PC_Id is always
+			// Only the parameters the SET list uses are added, in its order. @PC_Id is always
 			// needed for the WHERE clause.
 			db.DbParameters.Clear();
-			db.DbParameters.Add("@District_ID",District_ID);
-
-			db.DbParameters.Add("@District_Name",District_Name);
-
-			db.DbParameters.Add("@SocietyCode",SocietyCode);
-
-			db.DbParameters.Add("@SocietyName",SocietyName);
-
-			db.DbParameters.Add("@Password1",Password1);
-
+			for(int i = 0; i < data.Length; i++)
+			{
+				if(data[i].Equals("District_ID")) db.DbParameters.Add("@District_ID",District_ID);
+				if(data[i].Equals("District_Name")) db.DbParameters.Add("@District_Name",District_Name);
+				if(data[i].Equals("SocietyCode")) db.DbParameters.Add("@SocietyCode",SocietyCode);
+				if(data[i].Equals("SocietyName")) db.DbParameters.Add("@SocietyName",SocietyName);
+				if(data[i].Equals("Password1")) db.DbParameters.Add("@Password1",Password1);
+				if(data[i].Equals("PC_Id")) db.DbParameters.Add("@PC_Id",PC_Id);
+				if(data[i].Equals("PC_NAME")) db.DbParameters.Add("@PC_NAME",PC_NAME);
+				if(data[i].Equals("SocietyFullName")) db.DbParameters.Add("@SocietyFullName",SocietyFullName);
+				if(data[i].Equals("AccNO")) db.DbParameters.Add("@AccNO",AccNO);
+				if(data[i].Equals("BranchName")) db.DbParameters.Add("@BranchName",BranchName);
+				if(data[i].Equals("ManagerName")) db.DbParameters.Add("@ManagerName",ManagerName);
+				if(data[i].Equals("AveragePaddy")) db.DbParameters.Add("@AveragePaddy",AveragePaddy);
+				if(data[i].Equals("VersionNo")) db.DbParameters.Add("@VersionNo",VersionNo);
+				if(data[i].Equals("MarketPurchase")) db.DbParameters.Add("@MarketPurchase",MarketPurchase);
+				if(data[i].Equals("ApproxPurchaseQty")) db.DbParameters.Add("@ApproxPurchaseQty",ApproxPurchaseQty);
+				if(data[i].Equals("LinkingAccount")) db.DbParameters.Add("@LinkingAccount",LinkingAccount);
+				if(data[i].Equals("LinkingBranch")) db.DbParameters.Add("@LinkingBranch",LinkingBranch);
+				if(data[i].Equals("IFSCCode")) db.DbParameters.Add("@IFSCCode",IFSCCode);
+				if(data[i].Equals("IFSCLinkingCode")) db.DbParameters.Add("@IFSCLinkingCode",IFSCLinkingCode);
+				if(data[i].Equals("DateofStaphna")) db.DbParameters.Add("@DateofStaphna",DateofStaphna);
+				if(data[i].Equals("AadharPurchase")) db.DbParameters.Add("@AadharPurchase",AadharPurchase);
+				if(data[i].Equals("SupervisorName")) db.DbParameters.Add("@SupervisorName",SupervisorName);
+				if(data[i].Equals("SupervisorMobileNo")) db.DbParameters.Add("@SupervisorMobileNo",SupervisorMobileNo);
+			}
 			db.DbParameters.Add("@PC_Id",PC_Id);
-
-			db.DbParameters.Add("@PC_NAME",PC_NAME);
-
-			db.DbParameters.Add("@SocietyFullName",SocietyFullName);
-
-			db.DbParameters.Add("@AccNO",AccNO);
-
-			db.DbParameters.Add("@BranchName",BranchName);
-
-			db.DbParameters.Add("@ManagerName",ManagerName);
-
-			db.DbParameters.Add("@AveragePaddy",AveragePaddy);
-
-			db.DbParameters.Add("@VersionNo",VersionNo);
-
-			db.DbParameters.Add("@MarketPurchase",MarketPurchase);
-
-			db.DbParameters.Add("@ApproxPurchaseQty",ApproxPurchaseQty);
-
-			db.DbParameters.Add("@LinkingAccount",LinkingAccount);
-
-			db.DbParameters.Add("@LinkingBranch",LinkingBranch);
-
-			db.DbParameters.Add("@IFSCCode",IFSCCode);
-
-			db.DbParameters.Add("@IFSCLinkingCode",IFSCLinkingCode);
-
-			db.DbParameters.Add("@DateofStaphna",DateofStaphna);
-
-			db.DbParameters.Add("@AadharPurchase",AadharPurchase);
-
-			db.DbParameters.Add("@SupervisorName",SupervisorName);
-
-			db.DbParameters.Add("@SupervisorMobileNo",SupervisorMobileNo);
 
 			
 			db.Query = queryString;

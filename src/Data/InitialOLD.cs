@@ -285,25 +285,48 @@ namespace Data
             String SQLCommand = "update Initial set " + query + " where PC_Id =@PC_Id";
             query = "";
             db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@District_Name", District_Name);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@SocietyName", SocietyName);
-            db.DbParameters.Add("@Password1", Password1);
+            for (indexi = 0; indexi < refvalue.Length; indexi++)
+            {
+                if (refvalue[indexi].Equals("District_ID"))
+                    db.DbParameters.Add("@District_ID", District_ID);
+                if (refvalue[indexi].Equals("District_Name"))
+                    db.DbParameters.Add("@District_Name", District_Name);
+                if (refvalue[indexi].Equals("SocietyCode"))
+                    db.DbParameters.Add("@SocietyCode", SocietyCode);
+                if (refvalue[indexi].Equals("SocietyName"))
+                    db.DbParameters.Add("@SocietyName", SocietyName);
+                if (refvalue[indexi].Equals("Password1"))
+                    db.DbParameters.Add("@Password1", Password1);
+                if (refvalue[indexi].Equals("PC_Id"))
+                    db.DbParameters.Add("@PC_Id", PC_Id);
+                if (refvalue[indexi].Equals("PC_NAME"))
+                    db.DbParameters.Add("@PC_NAME", PC_NAME);
+                if (refvalue[indexi].Equals("SocietyFullName"))
+                    db.DbParameters.Add("@SocietyFullName", SocietyFullName);
+                if (refvalue[indexi].Equals("AccNO"))
+                    db.DbParameters.Add("@AccNO", AccNO);
+                if (refvalue[indexi].Equals("BranchName"))
+                    db.DbParameters.Add("@BranchName", BranchName);
+                if (refvalue[indexi].Equals("ManagerName"))
+                    db.DbParameters.Add("@ManagerName", ManagerName);
+                if (refvalue[indexi].Equals("AveragePaddy"))
+                    db.DbParameters.Add("@AveragePaddy", AveragePaddy);
+                if (refvalue[indexi].Equals("VersionNo"))
+                    db.DbParameters.Add("@VersionNo", VersionNo);
+                if (refvalue[indexi].Equals("MarketPurchase"))
+                    db.DbParameters.Add("@MarketPurchase", MarketPurchase);
+                if (refvalue[indexi].Equals("ApproxPurchaseQty"))
+                    db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
+                if (refvalue[indexi].Equals("LinkingAccount"))
+                    db.DbParameters.Add("@LinkingAccount", LinkingAccount);
+                if (refvalue[indexi].Equals("LinkingBranch"))
+                    db.DbParameters.Add("@LinkingBranch", LinkingBranch);
+                if (refvalue[indexi].Equals("IFSCCode"))
+                    db.DbParameters.Add("@IFSCCode", IFSCCode);
+                if (refvalue[indexi].Equals("IFSCLinkingCode"))
+                    db.DbParameters.Add("@IFSCLinkingCode", IFSCLinkingCode);
+            }
             db.DbParameters.Add("@PC_Id", PC_Id);
-            db.DbParameters.Add("@PC_NAME", PC_NAME);
-            db.DbParameters.Add("@SocietyFullName", SocietyFullName);
-            db.DbParameters.Add("@AccNO", AccNO);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@ManagerName", ManagerName);
-            db.DbParameters.Add("@AveragePaddy", AveragePaddy);
-            db.DbParameters.Add("@VersionNo", VersionNo);
-            db.DbParameters.Add("@MarketPurchase", MarketPurchase);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-            db.DbParameters.Add("@LinkingAccount", LinkingAccount);
-            db.DbParameters.Add("@LinkingBranch", LinkingBranch);
-            db.DbParameters.Add("@IFSCCode", IFSCCode);
-            db.DbParameters.Add("@IFSCLinkingCode", IFSCLinkingCode);
 
 
             db.Query = SQLCommand;
@@ -648,23 +671,44 @@ namespace Data
             String SQLCommand = "update Initial set " + query + " where PC_Id =@PC_Id";
             query = "";
             db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@District_Name", District_Name);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@SocietyName", SocietyName);
-            db.DbParameters.Add("@Password1", Password1);
+            for (indexi = 0; indexi < refvalue.Length; indexi++)
+            {
+                if (refvalue[indexi].Equals("District_ID"))
+                    db.DbParameters.Add("@District_ID", District_ID);
+                if (refvalue[indexi].Equals("District_Name"))
+                    db.DbParameters.Add("@District_Name", District_Name);
+                if (refvalue[indexi].Equals("SocietyCode"))
+                    db.DbParameters.Add("@SocietyCode", SocietyCode);
+                if (refvalue[indexi].Equals("SocietyName"))
+                    db.DbParameters.Add("@SocietyName", SocietyName);
+                if (refvalue[indexi].Equals("Password1"))
+                    db.DbParameters.Add("@Password1", Password1);
+                if (refvalue[indexi].Equals("PC_Id"))
+                    db.DbParameters.Add("@PC_Id", PC_Id);
+                if (refvalue[indexi].Equals("PC_NAME"))
+                    db.DbParameters.Add("@PC_NAME", PC_NAME);
+                if (refvalue[indexi].Equals("SocietyFullName"))
+                    db.DbParameters.Add("@SocietyFullName", SocietyFullName);
+                if (refvalue[indexi].Equals("AccNO"))
+                    db.DbParameters.Add("@AccNO", AccNO);
+                if (refvalue[indexi].Equals("BranchName"))
+                    db.DbParameters.Add("@BranchName", BranchName);
+                if (refvalue[indexi].Equals("ManagerName"))
+                    db.DbParameters.Add("@ManagerName", ManagerName);
+                if (refvalue[indexi].Equals("AveragePaddy"))
+                    db.DbParameters.Add("@AveragePaddy", AveragePaddy);
+                if (refvalue[indexi].Equals("VersionNo"))
+                    db.DbParameters.Add("@VersionNo", VersionNo);
+                if (refvalue[indexi].Equals("MarketPurchase"))
+                    db.DbParameters.Add("@MarketPurchase", MarketPurchase);
+                if (refvalue[indexi].Equals("ApproxPurchaseQty"))
+                    db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
+                if (refvalue[indexi].Equals("LinkingAccount"))
+                    db.DbParameters.Add("@LinkingAccount", LinkingAccount);
+                if (refvalue[indexi].Equals("LinkingBranch"))
+                    db.DbParameters.Add("@LinkingBranch", LinkingBranch);
+            }
             db.DbParameters.Add("@PC_Id", PC_Id);
-            db.DbParameters.Add("@PC_NAME", PC_NAME);
-            db.DbParameters.Add("@SocietyFullName", SocietyFullName);
-            db.DbParameters.Add("@AccNO", AccNO);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@ManagerName", ManagerName);
-            db.DbParameters.Add("@AveragePaddy", AveragePaddy);
-            db.DbParameters.Add("@VersionNo", VersionNo);
-            db.DbParameters.Add("@MarketPurchase", MarketPurchase);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-            db.DbParameters.Add("@LinkingAccount", LinkingAccount);
-            db.DbParameters.Add("@LinkingBranch", LinkingBranch);
            
 
             db.Query = SQLCommand;

@@ -381,47 +381,52 @@ namespace Data
                 if (query1[i].Equals("MillerOnceUsed"))
                     query = query + query1[i] + " = @MillerOnceUsed,";
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0, query.Length - 1);
 
 			string query2 = "update IssueToMiller set " + query + " where IssueNo =@IssueNo";
 			db.DbParameters.Clear();
+			for (i = 0; i < query1.Length; i++)
+			{
+				if (query1[i].Equals("IssueNo")) db.DbParameters.Add("@IssueNo",IssueNo);
+				if (query1[i].Equals("DateOfIssue")) db.DbParameters.Add("@DateOfIssue",DateOfIssue);
+				if (query1[i].Equals("DONumber")) db.DbParameters.Add("@DONumber",DONumber);
+				if (query1[i].Equals("P_MotaBags")) db.DbParameters.Add("@P_MotaBags",P_MotaBags);
+				if (query1[i].Equals("P_MotaWeight")) db.DbParameters.Add("@P_MotaWeight",P_MotaWeight);
+				if (query1[i].Equals("U_MotaWeight")) db.DbParameters.Add("@U_MotaWeight",U_MotaWeight);
+				if (query1[i].Equals("P_PatlaBags")) db.DbParameters.Add("@P_PatlaBags",P_PatlaBags);
+				if (query1[i].Equals("U_PatlaWeight")) db.DbParameters.Add("@U_PatlaWeight",U_PatlaWeight);
+				if (query1[i].Equals("P_PatlaWeight")) db.DbParameters.Add("@P_PatlaWeight",P_PatlaWeight);
+				if (query1[i].Equals("P_SarnaBags")) db.DbParameters.Add("@P_SarnaBags",P_SarnaBags);
+				if (query1[i].Equals("P_SarnaWeight")) db.DbParameters.Add("@P_SarnaWeight",P_SarnaWeight);
+				if (query1[i].Equals("U_SarnaWeight")) db.DbParameters.Add("@U_SarnaWeight",U_SarnaWeight);
+				if (query1[i].Equals("NewBags")) db.DbParameters.Add("@NewBags",NewBags);
+				if (query1[i].Equals("OldBags")) db.DbParameters.Add("@OldBags",OldBags);
+				if (query1[i].Equals("HDPEBags")) db.DbParameters.Add("@HDPEBags",HDPEBags);
+				if (query1[i].Equals("JuteBags")) db.DbParameters.Add("@JuteBags",JuteBags);
+				if (query1[i].Equals("TransporterName")) db.DbParameters.Add("@TransporterName",TransporterName);
+				if (query1[i].Equals("TruckNumber")) db.DbParameters.Add("@TruckNumber",TruckNumber);
+				if (query1[i].Equals("DriverName")) db.DbParameters.Add("@DriverName",DriverName);
+				if (query1[i].Equals("TruckOwner")) db.DbParameters.Add("@TruckOwner",TruckOwner);
+				if (query1[i].Equals("userid")) db.DbParameters.Add("@userid",userid);
+				if (query1[i].Equals("datetimestamp")) db.DbParameters.Add("@datetimestamp",datetimestamp);
+				if (query1[i].Equals("opration")) db.DbParameters.Add("@opration",opration);
+				if (query1[i].Equals("locked")) db.DbParameters.Add("@locked",locked);
+				if (query1[i].Equals("SocietyCode")) db.DbParameters.Add("@SocietyCode",SocietyCode);
+				if (query1[i].Equals("District_ID")) db.DbParameters.Add("@District_ID",District_ID);
+				if (query1[i].Equals("Transferred")) db.DbParameters.Add("@Transferred",Transferred);
+				if (query1[i].Equals("MillerRepresentative_Id")) db.DbParameters.Add("@MillerRepresentative_Id",MillerRepresentative_Id);
+				if (query1[i].Equals("InternetUpload")) db.DbParameters.Add("@InternetUpload",InternetUpload);
+				if (query1[i].Equals("JuteBagsOld")) db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
+				if (query1[i].Equals("PDSBags")) db.DbParameters.Add("@PDSBags",PDSBags);
+				if (query1[i].Equals("Year_1213")) db.DbParameters.Add("@Year_1213",Year_1213);
+				if (query1[i].Equals("Year_1314")) db.DbParameters.Add("@Year_1314",Year_1314);
+				if (query1[i].Equals("Year_1415")) db.DbParameters.Add("@Year_1415",Year_1415);
+				if (query1[i].Equals("Year_1516")) db.DbParameters.Add("@Year_1516",Year_1516);
+				if (query1[i].Equals("Year_1617")) db.DbParameters.Add("@Year_1617",Year_1617);
+				if (query1[i].Equals("MillerOnceUsed")) db.DbParameters.Add("@MillerOnceUsed", MillerOnceUsed);
+			}
 			db.DbParameters.Add("@IssueNo",IssueNo);
-	db.DbParameters.Add("@DateOfIssue",DateOfIssue);
-	db.DbParameters.Add("@DONumber",DONumber);
-	db.DbParameters.Add("@P_MotaBags",P_MotaBags);
-	db.DbParameters.Add("@P_MotaWeight",P_MotaWeight);
-	db.DbParameters.Add("@U_MotaWeight",U_MotaWeight);
-	db.DbParameters.Add("@P_PatlaBags",P_PatlaBags);
-	db.DbParameters.Add("@U_PatlaWeight",U_PatlaWeight);
-	db.DbParameters.Add("@P_PatlaWeight",P_PatlaWeight);
-	db.DbParameters.Add("@P_SarnaBags",P_SarnaBags);
-	db.DbParameters.Add("@P_SarnaWeight",P_SarnaWeight);
-	db.DbParameters.Add("@U_SarnaWeight",U_SarnaWeight);
-	db.DbParameters.Add("@NewBags",NewBags);
-	db.DbParameters.Add("@OldBags",OldBags);
-	db.DbParameters.Add("@HDPEBags",HDPEBags);
-	db.DbParameters.Add("@JuteBags",JuteBags);
-	db.DbParameters.Add("@TransporterName",TransporterName);
-	db.DbParameters.Add("@TruckNumber",TruckNumber);
-	db.DbParameters.Add("@DriverName",DriverName);
-	db.DbParameters.Add("@TruckOwner",TruckOwner);
-	db.DbParameters.Add("@userid",userid);
-	db.DbParameters.Add("@datetimestamp",datetimestamp);
-	db.DbParameters.Add("@opration",opration);
-	db.DbParameters.Add("@locked",locked);
-	db.DbParameters.Add("@SocietyCode",SocietyCode);
-	db.DbParameters.Add("@District_ID",District_ID);
-	db.DbParameters.Add("@Transferred",Transferred);
-	db.DbParameters.Add("@MillerRepresentative_Id",MillerRepresentative_Id);
-	db.DbParameters.Add("@InternetUpload",InternetUpload);
-	db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-	db.DbParameters.Add("@PDSBags",PDSBags);
-	db.DbParameters.Add("@Year_1213",Year_1213);
-	db.DbParameters.Add("@Year_1314",Year_1314);
-	db.DbParameters.Add("@Year_1415",Year_1415);
-	db.DbParameters.Add("@Year_1516",Year_1516);
-	db.DbParameters.Add("@Year_1617",Year_1617);
-    db.DbParameters.Add("@MillerOnceUsed", MillerOnceUsed);
 	db.Query=query2;
 			return db.ExecuteNonQuery();
 		}

@@ -181,18 +181,23 @@ namespace Data
                 if (fldcnt[i].Equals("Locked")) query = query + fldcnt[i] + " = @Locked,";
                 if (fldcnt[i].Equals("Transferred")) query = query + fldcnt[i] + " = @Transferred,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updatestring = "update NetStock set " + query + " where Commodity_ID =@Commodity_ID";
 
             db.DbParameters.Clear();
+            for (int i = 0; i < fldcnt.Length; i++)
+            {
+                if (fldcnt[i].Equals("Commodity_ID")) db.DbParameters.Add("@Commodity_ID", Commodity_ID);
+                if (fldcnt[i].Equals("Commodity_Name")) db.DbParameters.Add("@Commodity_Name", Commodity_Name);
+                if (fldcnt[i].Equals("PaddyMotaW")) db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
+                if (fldcnt[i].Equals("PaddyPatlaW")) db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
+                if (fldcnt[i].Equals("PaddySarnaW")) db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
+                if (fldcnt[i].Equals("Operation")) db.DbParameters.Add("@Operation", Operation);
+                if (fldcnt[i].Equals("Locked")) db.DbParameters.Add("@Locked", Locked);
+                if (fldcnt[i].Equals("Transferred")) db.DbParameters.Add("@Transferred", Transferred);
+            }
             db.DbParameters.Add("@Commodity_ID", Commodity_ID);
-            db.DbParameters.Add("@Commodity_Name", Commodity_Name);
-            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
             db.Query = updatestring;
             return db.ExecuteNonQuery();
         }

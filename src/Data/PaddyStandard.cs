@@ -186,19 +186,24 @@ namespace Data
                 if (fldcnt[i].Equals("Operation")) query = query + fldcnt[i] + " = @Operation,";
                 if (fldcnt[i].Equals("Locked")) query = query + fldcnt[i] + " = @Locked,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updatestring = "update PaddyStandard set " + query + " where InspectDate =@InspectDate";
 
             db.DbParameters.Clear();
+            for (int i = 0; i < fldcnt.Length; i++)
+            {
+                if (fldcnt[i].Equals("InspectDate")) db.DbParameters.Add("@InspectDate", InspectDate);
+                if (fldcnt[i].Equals("MotaW")) db.DbParameters.Add("@MotaW", MotaW);
+                if (fldcnt[i].Equals("PatlaW")) db.DbParameters.Add("@PatlaW", PatlaW);
+                if (fldcnt[i].Equals("SarnaW")) db.DbParameters.Add("@SarnaW", SarnaW);
+                if (fldcnt[i].Equals("R_MotaW")) db.DbParameters.Add("@R_MotaW", R_MotaW);
+                if (fldcnt[i].Equals("R_PatlaW")) db.DbParameters.Add("@R_PatlaW", R_PatlaW);
+                if (fldcnt[i].Equals("R_SarnaW")) db.DbParameters.Add("@R_SarnaW", R_SarnaW);
+                if (fldcnt[i].Equals("Operation")) db.DbParameters.Add("@Operation", Operation);
+                if (fldcnt[i].Equals("Locked")) db.DbParameters.Add("@Locked", Locked);
+            }
             db.DbParameters.Add("@InspectDate", InspectDate);
-            db.DbParameters.Add("@MotaW", MotaW);
-            db.DbParameters.Add("@PatlaW", PatlaW);
-            db.DbParameters.Add("@SarnaW", SarnaW);
-            db.DbParameters.Add("@R_MotaW", R_MotaW);
-            db.DbParameters.Add("@R_PatlaW", R_PatlaW);
-            db.DbParameters.Add("@R_SarnaW", R_SarnaW);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Locked", Locked);
             db.Query = updatestring;
             return db.ExecuteNonQuery();
         }

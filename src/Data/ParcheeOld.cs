@@ -201,22 +201,27 @@ namespace Data
                 if (fldcnt[i].Equals("District_ID")) query = query + fldcnt[i] + " = @District_ID,";
                 if (fldcnt[i].Equals("Transferred")) query = query + fldcnt[i] + " = @Transferred,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updatestring = "update Parchee set " + query + " where ParcheeNo =@ParcheeNo";
 
             db.DbParameters.Clear();
+            for (int i = 0; i < fldcnt.Length; i++)
+            {
+                if (fldcnt[i].Equals("ParcheeNo")) db.DbParameters.Add("@ParcheeNo", ParcheeNo);
+                if (fldcnt[i].Equals("FarmerCode")) db.DbParameters.Add("@FarmerCode", FarmerCode);
+                if (fldcnt[i].Equals("DateOfParchee")) db.DbParameters.Add("@DateOfParchee", DateOfParchee);
+                if (fldcnt[i].Equals("AppPaddyQty")) db.DbParameters.Add("@AppPaddyQty", AppPaddyQty);
+                if (fldcnt[i].Equals("AppPaddyBags")) db.DbParameters.Add("@AppPaddyBags", AppPaddyBags);
+                if (fldcnt[i].Equals("userid")) db.DbParameters.Add("@userid", userid);
+                if (fldcnt[i].Equals("DateTimeStamp")) db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+                if (fldcnt[i].Equals("opration")) db.DbParameters.Add("@opration", opration);
+                if (fldcnt[i].Equals("SocietyCode")) db.DbParameters.Add("@SocietyCode", SocietyCode);
+                if (fldcnt[i].Equals("Locked")) db.DbParameters.Add("@Locked", Locked);
+                if (fldcnt[i].Equals("District_ID")) db.DbParameters.Add("@District_ID", District_ID);
+                if (fldcnt[i].Equals("Transferred")) db.DbParameters.Add("@Transferred", Transferred);
+            }
             db.DbParameters.Add("@ParcheeNo", ParcheeNo);
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@DateOfParchee", DateOfParchee);
-            db.DbParameters.Add("@AppPaddyQty", AppPaddyQty);
-            db.DbParameters.Add("@AppPaddyBags", AppPaddyBags);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Transferred", Transferred);
             db.Query = updatestring;
             return db.ExecuteNonQuery();
         }

@@ -197,6 +197,7 @@ namespace Data
                     query = query + a[p] + " = ?,";
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, (query.Length) - 1);
             str = " update STOCK set " + query;
             str = str + " where Commodity_ID = ?";

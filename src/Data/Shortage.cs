@@ -179,10 +179,18 @@ namespace Data
        query = query.Substring(0, query.Length - 1);
        string strQuery = "update Shortage set " + query + " where Commodity_ID =@Commodity_ID";
        db.DbParameters.Clear();
+       for(int i =0;i<arr.Length;i++)
+       {
+           if (arr[i].Equals("Commodity_ID"))
+               db.DbParameters.Add("@Commodity_ID", Commodity_ID);
+           if (arr[i].Equals("Commodity_Name"))
+               db.DbParameters.Add("@Commodity_Name", Commodity_Name);
+           if (arr[i].Equals("ShortageQty"))
+               db.DbParameters.Add("@ShortageQty", ShortageQty);
+           if (arr[i].Equals("DateTimeStamp"))
+               db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+       }
        db.DbParameters.Add("@Commodity_ID", Commodity_ID);
-       db.DbParameters.Add("@Commodity_Name", Commodity_Name);
-       db.DbParameters.Add("@ShortageQty", ShortageQty);
-       db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
        db.Query = strQuery;
        return db.ExecuteNonQuery();
    }

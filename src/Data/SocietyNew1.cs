@@ -184,6 +184,7 @@ namespace Data
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1); ;
 
             string sqlStr = "update SocietyNew1 set " + query + " where SocietyCode = ?";

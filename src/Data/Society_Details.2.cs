@@ -266,6 +266,7 @@ namespace Data
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1); ;
 
             string sqlStr = "update Society_Details set " + query + " where vulocation = ?";

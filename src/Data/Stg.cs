@@ -168,12 +168,20 @@ namespace Data
            if (arr[i].Equals("DateTimeStamp"))
                query = query + arr[i] + " = @DateTimeStamp,";
        }
+       if (query.Length == 0) return 0;
        query = query.Substring(0, query.Length - 1);
        string strQuery = "update Stg set " + query + " where Commodity_ID =@Commodity_ID";
        db.DbParameters.Clear();
+       for (int i = 0; i < arr.Length; i++)
+       {
+           if (arr[i].Equals("Commodity_ID"))
+               db.DbParameters.Add("@Commodity_ID", Commodity_ID);
+           if (arr[i].Equals("SQty"))
+               db.DbParameters.Add("@SQty", SQty);
+           if (arr[i].Equals("DateTimeStamp"))
+               db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+       }
        db.DbParameters.Add("@Commodity_ID", Commodity_ID);
-       db.DbParameters.Add("@SQty", SQty);
-       db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
        db.Query = strQuery;
        return db.ExecuteNonQuery();
    }

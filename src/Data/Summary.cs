@@ -178,6 +178,7 @@ namespace Data
                 str = s2;
                 j = j + 1;
             }
+            query = "";
             for (int p = 0; p < a.Length; p++)
             {
                 if (a[p].Equals("DT"))
@@ -196,18 +197,29 @@ namespace Data
                     query = query + a[p] + " = ?,";
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, (query.Length) - 1);
             str = " update Summary set " + query;
             str = str + " where PurchaseCenter_Id = ?";
 
             db.DbParameters.Clear();
-            db.DbParameters.Add("@DT",DT);
-            db.DbParameters.Add("@Farmer",Farmer);
-            db.DbParameters.Add("@MoneyPaid",MoneyPaid);
-            db.DbParameters.Add("@LoanRecovered",LoanRecovered);
-            db.DbParameters.Add("@LastRDate",LastRDate);
-            db.DbParameters.Add("@Society_Id",Society_Id);
-            db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
+            for (int p = 0; p < a.Length; p++)
+            {
+                if (a[p].Equals("DT"))
+                    db.DbParameters.Add("@DT",DT);
+                if (a[p].Equals("Farmer"))
+                    db.DbParameters.Add("@Farmer",Farmer);
+                if (a[p].Equals("MoneyPaid"))
+                    db.DbParameters.Add("@MoneyPaid",MoneyPaid);
+                if (a[p].Equals("LoanRecovered"))
+                    db.DbParameters.Add("@LoanRecovered",LoanRecovered);
+                if (a[p].Equals("LastRDate"))
+                    db.DbParameters.Add("@LastRDate",LastRDate);
+                if (a[p].Equals("Society_Id"))
+                    db.DbParameters.Add("@Society_Id",Society_Id);
+                if (a[p].Equals("PurchaseCenter_Id"))
+                    db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
+            }
             db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
 
             db.Query = str;

@@ -166,17 +166,28 @@ namespace Data
                     query = query + a[p] + " = @Disttahsil,";
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, (query.Length) - 1);
             str = " update Tahsils set " + query;
             str = str + " where ID =@ID";
 
             db.DbParameters.Clear();
+            for (int p = 0; p < a.Length; p++)
+            {
+                if (a[p].Equals("ID"))
+                    db.DbParameters.Add("@ID",ID);
+                if (a[p].Equals("District_ID"))
+                    db.DbParameters.Add("@District_ID",District_ID);
+                if (a[p].Equals("SubDivision_ID"))
+                    db.DbParameters.Add("@SubDivision_ID",SubDivision_ID);
+                if (a[p].Equals("Tahsil_ID"))
+                    db.DbParameters.Add("@Tahsil_ID",Tahsil_ID);
+                if (a[p].Equals("Tahsil_Name"))
+                    db.DbParameters.Add("@Tahsil_Name",Tahsil_Name);
+                if (a[p].Equals("Disttahsil"))
+                    db.DbParameters.Add("@Disttahsil",Disttahsil);
+            }
             db.DbParameters.Add("@ID",ID);
-            db.DbParameters.Add("@District_ID",District_ID);
-            db.DbParameters.Add("@SubDivision_ID",SubDivision_ID);
-            db.DbParameters.Add("@Tahsil_ID",Tahsil_ID);
-            db.DbParameters.Add("@Tahsil_Name",Tahsil_Name);
-            db.DbParameters.Add("@Disttahsil",Disttahsil);
 
             db.Query = str;
 

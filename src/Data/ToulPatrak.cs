@@ -252,26 +252,48 @@ namespace Data
            if (arr[i].Equals("Transferred"))
                query = query + arr[i] + " = @Transferred,";
        }
+       if (query.Length == 0) return 0;
        query = query.Substring(0, query.Length - 1);
        string strQuery = "update ToulPatrak set " + query + " where ToulPatrakNo =@ToulPatrakNo";
        db.DbParameters.Clear();
+       for (int i = 0; i < arr.Length; i++)
+       {
+           if (arr[i].Equals("ToulPatrakNo"))
+               db.DbParameters.Add("@ToulPatrakNo", ToulPatrakNo);
+           if (arr[i].Equals("ToulPatrakDate"))
+               db.DbParameters.Add("@ToulPatrakDate", ToulPatrakDate);
+           if (arr[i].Equals("IssueNo"))
+               db.DbParameters.Add("@IssueNo", IssueNo);
+           if (arr[i].Equals("P_MotaW"))
+               db.DbParameters.Add("@P_MotaW", P_MotaW);
+           if (arr[i].Equals("P_MotaB"))
+               db.DbParameters.Add("@P_MotaB", P_MotaB);
+           if (arr[i].Equals("P_PatlaW"))
+               db.DbParameters.Add("@P_PatlaW", P_PatlaW);
+           if (arr[i].Equals("P_PatlaB"))
+               db.DbParameters.Add("@P_PatlaB", P_PatlaB);
+           if (arr[i].Equals("P_SarnaW"))
+               db.DbParameters.Add("@P_SarnaW", P_SarnaW);
+           if (arr[i].Equals("P_SarnaB"))
+               db.DbParameters.Add("@P_SarnaB", P_SarnaB);
+           if (arr[i].Equals("WhereToIssue"))
+               db.DbParameters.Add("@WhereToIssue", WhereToIssue);
+           if (arr[i].Equals("KendraCode"))
+               db.DbParameters.Add("@KendraCode", KendraCode);
+           if (arr[i].Equals("District_ID"))
+               db.DbParameters.Add("@District_ID", District_ID);
+           if (arr[i].Equals("Society_Code"))
+               db.DbParameters.Add("@Society_Code", Society_Code);
+           if (arr[i].Equals("UserID"))
+               db.DbParameters.Add("@UserID", UserID);
+           if (arr[i].Equals("DateTimeStamp"))
+               db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+           if (arr[i].Equals("Operation"))
+               db.DbParameters.Add("@Operation", Operation);
+           if (arr[i].Equals("Transferred"))
+               db.DbParameters.Add("@Transferred", Transferred);
+       }
        db.DbParameters.Add("@ToulPatrakNo", ToulPatrakNo);
-       db.DbParameters.Add("@ToulPatrakDate", ToulPatrakDate);
-       db.DbParameters.Add("@IssueNo", IssueNo);
-       db.DbParameters.Add("@P_MotaW", P_MotaW);
-       db.DbParameters.Add("@P_MotaB", P_MotaB);
-       db.DbParameters.Add("@P_PatlaW", P_PatlaW);
-       db.DbParameters.Add("@P_PatlaB", P_PatlaB);
-       db.DbParameters.Add("@P_SarnaW", P_SarnaW);
-       db.DbParameters.Add("@P_SarnaB", P_SarnaB);
-       db.DbParameters.Add("@WhereToIssue", WhereToIssue);
-       db.DbParameters.Add("@KendraCode", KendraCode);
-       db.DbParameters.Add("@District_ID", District_ID);
-       db.DbParameters.Add("@Society_Code", Society_Code);
-       db.DbParameters.Add("@UserID", UserID);
-       db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-       db.DbParameters.Add("@Operation", Operation);
-       db.DbParameters.Add("@Transferred", Transferred);
        db.Query = strQuery;
        return db.ExecuteNonQuery();
    }

@@ -203,6 +203,7 @@ namespace Data
                     query = query + a[p] + " = ?,";
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, (query.Length) - 1);
             str = " update TransporterTable set " + query;
             str = str + " where Transporter_ID = ?";

@@ -202,6 +202,8 @@ namespace Data
 				if(fields[i].Equals("GraminShahari"))
 					query = query + fields[i] + " = ?,";
 			}
+			if(query.Length == 0)
+				return 0;
 			query = query.Substring(0,query.Length -1);
 			string s;
 			s = "update VLocation set " + query + " where VLocationCode = ?" ;

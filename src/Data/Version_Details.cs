@@ -210,19 +210,34 @@ namespace Data
            if (arr[i].Equals("Transfered"))
                query = query + arr[i] + " = @Transfered,";
        }
+       if (query.Length == 0) return 0;
        query = query.Substring(0, query.Length - 1);
        string strQuery = "update Version_Details set " + query + " where Id =@Id";
        db.DbParameters.Clear();
+       for (int i = 0; i < arr.Length; i++)
+       {
+           if (arr[i].Equals("Id"))
+               db.DbParameters.Add("@Id", Id);
+           if (arr[i].Equals("Society_Code"))
+               db.DbParameters.Add("@Society_Code", Society_Code);
+           if (arr[i].Equals("PurchaseCenter_Id"))
+               db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id);
+           if (arr[i].Equals("Version"))
+               db.DbParameters.Add("@Version", Version);
+           if (arr[i].Equals("CPU_No"))
+               db.DbParameters.Add("@CPU_No", CPU_No);
+           if (arr[i].Equals("DateTimeStamp"))
+               db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+           if (arr[i].Equals("User_Id"))
+               db.DbParameters.Add("@User_Id", User_Id);
+           if (arr[i].Equals("Locked"))
+               db.DbParameters.Add("@Locked", Locked);
+           if (arr[i].Equals("Operation"))
+               db.DbParameters.Add("@Operation", Operation);
+           if (arr[i].Equals("Transfered"))
+               db.DbParameters.Add("@Transfered", Transfered);
+       }
        db.DbParameters.Add("@Id", Id);
-       db.DbParameters.Add("@Society_Code", Society_Code);
-       db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id);
-       db.DbParameters.Add("@Version", Version);
-       db.DbParameters.Add("@CPU_No", CPU_No);
-       db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-       db.DbParameters.Add("@User_Id", User_Id);
-       db.DbParameters.Add("@Locked", Locked);
-       db.DbParameters.Add("@Operation", Operation);
-       db.DbParameters.Add("@Transfered", Transfered);
        db.Query = strQuery;
        return db.ExecuteNonQuery();
    }

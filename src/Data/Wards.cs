@@ -250,6 +250,8 @@ namespace Data
 					db.DbParameters.Add("@Ward_Name", Ward_Name);
 				}
 			}
+			if(query.Length == 0)
+				return 0;
 			query = query.Substring(0,query.Length -1);
 			string s;
 			s = "update Wards set " + query + " where CCode = ?" ;

@@ -178,6 +178,7 @@ namespace Data
                 str = s2;
                 j = j + 1;
             }
+            query = "";
             for (int p = 0; p < a.Length; p++)
             {
                 if (a[p].Equals("Commodity_ID"))
@@ -196,18 +197,29 @@ namespace Data
                     query = query + a[p] + " = ?,";
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, (query.Length) - 1);
             str = " update stk set " + query;
             str = str + " where Commodity_ID = ?";
 
             db.DbParameters.Clear();
-            db.DbParameters.Add("@Commodity_ID",Commodity_ID);
-            db.DbParameters.Add("@Commodity_Name",Commodity_Name);
-            db.DbParameters.Add("@CurrentStock",CurrentStock);
-            db.DbParameters.Add("@society_id",society_id);
-            db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
-            db.DbParameters.Add("@DT",DT);
-            db.DbParameters.Add("@LastRDT",LastRDT);
+            for (int p = 0; p < a.Length; p++)
+            {
+                if (a[p].Equals("Commodity_ID"))
+                    db.DbParameters.Add("@Commodity_ID",Commodity_ID);
+                if (a[p].Equals("Commodity_Name"))
+                    db.DbParameters.Add("@Commodity_Name",Commodity_Name);
+                if (a[p].Equals("CurrentStock"))
+                    db.DbParameters.Add("@CurrentStock",CurrentStock);
+                if (a[p].Equals("society_id"))
+                    db.DbParameters.Add("@society_id",society_id);
+                if (a[p].Equals("PurchaseCenter_Id"))
+                    db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
+                if (a[p].Equals("DT"))
+                    db.DbParameters.Add("@DT",DT);
+                if (a[p].Equals("LastRDT"))
+                    db.DbParameters.Add("@LastRDT",LastRDT);
+            }
             db.DbParameters.Add("@Commodity_ID",Commodity_ID);
 
             db.Query = str;
