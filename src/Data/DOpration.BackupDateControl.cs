@@ -14,8 +14,8 @@ namespace Data
     {
         /// <summary>
         /// Rebuilds DistinctReceiveBySK from receivedBySK for the current society: clears the
-        /// table, then inserts every matching receipt row. Both steps swallow their errors, so a
-        /// failed delete still lets the refill run on top of the old rows.
+        /// table, then inserts every matching receipt row. A failed delete is swallowed, so the
+        /// refill still runs on top of the old rows; an error in the refill is shown.
         /// </summary>
         public void fillDistinctReceiveBySK()
         {
@@ -80,9 +80,9 @@ namespace Data
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
             }
         }
 

@@ -697,8 +697,8 @@ namespace Data
             {
 
             }
-            // Any failure in the query or during an insert ends the copy quietly, and the rows
-            // inserted before it are kept.
+            // Any failure in the query or during an insert ends the copy and is shown, and the
+            // rows inserted before it are kept.
             try
             {
                 string safeId = (sId ?? "").Replace("'", "''");
@@ -742,7 +742,7 @@ namespace Data
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
             }
         }
     }

@@ -586,7 +586,7 @@ namespace Data
              /// Copies the standards from the other database through cn into the local table, which
              /// is cleared first through comnObj's connection. Everything sits in one try block. A
              /// failure after the delete leaves the table empty or partly filled, and the error is
-             /// swallowed.
+             /// shown.
              /// </summary>
              private void ImportPaddyStandard(OleDbConnection cn)
          {
@@ -624,7 +624,7 @@ namespace Data
              }
              catch (Exception ex)
              {
-                
+                 MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
              }
          }
          /// <summary>
