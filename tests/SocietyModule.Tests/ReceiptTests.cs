@@ -108,36 +108,29 @@ namespace SocietyModule.Tests
             TokenReceipt("00002", "").Close();
             Assert.Contains(boxes.Texts, t => t.Contains("धान की मात्रा भरें"));
             Assert.DoesNotContain(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
-            // 10 qtl patla is priced and bagged, then 10.10 (not whole 40 kg bags) is refused: amount, bags and total go back to 0.
-            NewReceiptOfPaddyDynamicBags f = new NewReceiptOfPaddyDynamicBags();
-            f.Show();
-            Call(f, "btnNew_Click");
-            Field<TextBox>(f, "txtTokenSearch").Text = "00002";
-            Call(f, "btnTokenSearch_Click");
-            Field<RadioButton>(f, "rdPatla").Checked = true;
-            Field<ComboBox>(f, "cmbPaddyType").SelectedIndex = 1;
-            Type(f, "txtPaddyPatla", "10");
-            Assert.NotEqual("0.00", Field<TextBox>(f, "txtTotalAmount").Text);
-            Type(f, "txtPaddyPatla", "10.10");
-            Assert.Contains("40 किलो बोरे के अनुपात", boxes.Texts[boxes.Texts.Count - 1]);
-            Assert.Equal(new[] { "0.00", "0.00", "0", "0.00", "0" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtBagsPatla", "txtTotalAmount", "txtNewBags" }, b => Field<TextBox>(f, b).Text));
-            f.Close();
-            // The state's old-bag rate left empty (read as "0"): on this screen and the menu's one the token loads and is priced.
+            // The token is searched and 10 qtl patla priced and bagged, with the state's old-bag rate left empty (read as "0"),
+            // on this screen and on the menu's one. Then 10.10 (not whole 40 kg bags) is refused: amount, bags and total go back to 0.
+            Func<Form, Form> priced = p =>
+            {
+                p.Show();
+                Call(p, "btnNew_Click");
+                Field<TextBox>(p, "txtTokenSearch").Text = "00002";
+                Call(p, "btnTokenSearch_Click");
+                Field<RadioButton>(p, "rdPatla").Checked = true;
+                Field<ComboBox>(p, "cmbPaddyType").SelectedIndex = 1;
+                Type(p, "txtPaddyPatla", "10");
+                Assert.NotEqual("0.00", Field<TextBox>(p, "txtTotalAmount").Text);
+                return p;
+            };
             StoreSql("UPDATE PCStatus SET PRNEW = 'OPEN', PROLD = ''");
             try
             {
-                foreach (Form p in new Form[] { new NewReceiptOfPaddyDynamicBags(), new NewReceiptOfPaddyDynamicBagsPrev() })
-                {
-                    p.Show();
-                    Call(p, "btnNew_Click");
-                    Field<TextBox>(p, "txtTokenSearch").Text = "00002";
-                    Call(p, "btnTokenSearch_Click");
-                    Field<RadioButton>(p, "rdPatla").Checked = true;
-                    Field<ComboBox>(p, "cmbPaddyType").SelectedIndex = 1;
-                    Type(p, "txtPaddyPatla", "10");
-                    Assert.NotEqual("0.00", Field<TextBox>(p, "txtTotalAmount").Text);
-                    p.Close();
-                }
+                priced(new NewReceiptOfPaddyDynamicBagsPrev()).Close();
+                Form f = priced(new NewReceiptOfPaddyDynamicBags());
+                Type(f, "txtPaddyPatla", "10.10");
+                Assert.Contains("40 किलो बोरे के अनुपात", boxes.Texts[boxes.Texts.Count - 1]);
+                Assert.Equal(new[] { "0.00", "0.00", "0", "0.00", "0" }, Array.ConvertAll(new[] { "txtPaddyPatla", "txtAmountPatla", "txtBagsPatla", "txtTotalAmount", "txtNewBags" }, b => Field<TextBox>(f, b).Text));
+                f.Close();
             }
             finally { StoreSql("UPDATE PCStatus SET PRNEW = '0.100', PROLD = '0.100'"); }
         }
