@@ -134,7 +134,7 @@ namespace Data
 
 		public int update(){
 
-				string A="update Blocks set ID= ?,District_ID= ?,SubDivision_ID= ?,Block_ID= ?,Block_Name= ?,Block_Name_En= ?,Tahsil_ID= ? where District_ID = ?";
+				string A="update Blocks set ID= ?,District_ID= ?,SubDivision_ID= ?,Block_ID= ?,Block_Name= ?,Block_Name_En= ?,Tahsil_ID= ? where ID = ?";
 
 				               db.DbParameters.Clear();
 				db.DbParameters.Add("@ID",ID);
@@ -144,7 +144,7 @@ namespace Data
 				db.DbParameters.Add("@Block_Name",Block_Name);
 				db.DbParameters.Add("@Block_Name_En",Block_Name_En);
 				db.DbParameters.Add("@Tahsil_ID",Tahsil_ID);
-				db.DbParameters.Add("@District_ID",District_ID);
+				db.DbParameters.Add("@ID",ID);
 				
 				 db.Query=A;
 				 return db.ExecuteNonQuery();
@@ -207,7 +207,7 @@ namespace Data
 				if (query.Length == 0)
 								return 0;
 				query = query.Substring(0, query.Length - 1);
-				string A = "update Blocks set " + query + " where District_ID = ?";
+				string A = "update Blocks set " + query + " where ID = ?";
 
 				               db.DbParameters.Clear();
 				for (int j = 0; j < arr.Length; j++) {
@@ -226,7 +226,7 @@ namespace Data
 				if (arr[j].Equals("Tahsil_ID"))
 				db.DbParameters.Add("@Tahsil_ID",Tahsil_ID);
 				}
-				db.DbParameters.Add("@District_ID",District_ID);
+				db.DbParameters.Add("@ID",ID);
 				
 				 db.Query=A;
 				 return db.ExecuteNonQuery();
@@ -244,10 +244,10 @@ namespace Data
 		public int delete()
 		{
 
-				string A=" delete from Blocks where District_ID = ?";
+				string A=" delete from Blocks where ID = ?";
 
 				               db.DbParameters.Clear();
-				db.DbParameters.Add("@District_ID",District_ID);
+				db.DbParameters.Add("@ID",ID);
 				
 				 db.Query=A;
 				 return db.ExecuteNonQuery();

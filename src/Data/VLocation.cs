@@ -144,13 +144,14 @@ namespace Data
 		/// </returns>
 		public int update()
 		{
-			string query = "update VLocation set SocietyCode= ?,VLocationCode= ?,VLocationName= ?,GraminShahari= ? where VLocationCode = ?";
+			string query = "update VLocation set SocietyCode= ?,VLocationCode= ?,VLocationName= ?,GraminShahari= ? where VLocationCode = ? and SocietyCode = ?";
             db.DbParameters.Clear();
                 		db.DbParameters.Add("@SocietyCode", SocietyCode);
                 		db.DbParameters.Add("@VLocationCode", VLocationCode);
                 		db.DbParameters.Add("@VLocationName", VLocationName);
                 		db.DbParameters.Add("@GraminShahari", GraminShahari);
                 		db.DbParameters.Add("@VLocationCode", VLocationCode);
+                		db.DbParameters.Add("@SocietyCode", SocietyCode);
 
 			db.Query = query;
 		    return db.ExecuteNonQuery();
@@ -206,7 +207,7 @@ namespace Data
 				return 0;
 			query = query.Substring(0,query.Length -1);
 			string s;
-			s = "update VLocation set " + query + " where VLocationCode = ?" ;
+			s = "update VLocation set " + query + " where VLocationCode = ? and SocietyCode = ?" ;
             db.DbParameters.Clear();
 			for(int k=0;k< fields.Length;k++)
 			{
@@ -220,6 +221,7 @@ namespace Data
             			db.DbParameters.Add("@GraminShahari", GraminShahari);
 			}
             		db.DbParameters.Add("@VLocationCode", VLocationCode);
+            		db.DbParameters.Add("@SocietyCode", SocietyCode);
 
 			db.Query = s;
 		    return db.ExecuteNonQuery();
@@ -233,9 +235,10 @@ namespace Data
 		/// </returns>
 		public int delete()
 		{
-			string query = " delete from VLocation where VLocationCode = ?";
+			string query = " delete from VLocation where VLocationCode = ? and SocietyCode = ?";
             db.DbParameters.Clear();
             		db.DbParameters.Add("@VLocationCode", VLocationCode);
+            		db.DbParameters.Add("@SocietyCode", SocietyCode);
 
 			db.Query = query;
 			return db.ExecuteNonQuery();

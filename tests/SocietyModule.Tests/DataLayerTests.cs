@@ -27,9 +27,10 @@ namespace SocietyModule.Tests
             Assert.Equal("Dhamtari's", found.Block_Name_En);
         }
 
-        // Of two tahsils in one district, only the one updated or deleted changes.
+        // Of two tahsils or blocks in one district, or two societies' rows of one location, only the one
+        // updated or deleted changes.
         [Fact]
-        public void TahsilIsUpdatedAndDeletedAloneInItsDistrict()
+        public void RowIsUpdatedAndDeletedAloneInItsDistrictOrSociety()
         {
             foreach (string id in new[] { "T71", "T72" })
                 Assert.Equal(1, new Data.Tahsils { ID = id, District_ID = "D7", Tahsil_ID = id, Tahsil_Name = "Old" }.insert());
@@ -39,6 +40,26 @@ namespace SocietyModule.Tests
             Assert.Equal("T71 Kurud, T72 Old", names());
             Assert.Equal(1, tahsil.delete());
             Assert.Equal("T72 Old", names());
+
+            foreach (string id in new[] { "71", "72" })
+                Assert.Equal(1, new Data.Blocks(Open()) { ID = id, District_ID = "D7", Block_ID = "B" + id, Block_Name = "Old" }.insert());
+            Data.Blocks block = new Data.Blocks(Open()) { ID = "71", District_ID = "D7", Block_ID = "B71", Block_Name = "Kurud" };
+            names = () => string.Join(", ", block.select(" District_ID = 'D7' order by ID").Tables[0].Select().Select(r => r["Block_ID"] + " " + r["Block_Name"]));
+            Assert.Equal(1, block.update());
+            Assert.Equal(1, block.updateOnly("Block_Name"));
+            Assert.Equal("B71 Kurud, B72 Old", names());
+            Assert.Equal(1, block.delete());
+            Assert.Equal("B72 Old", names());
+
+            foreach (string society in new[] { "S1", "S2" })
+                Sql("insert into VLocation (SocietyCode, VLocationCode, VLocationName) values (?, 'L7', 'Old')", society);
+            Data.VLocation location = new Data.VLocation(Open()) { SocietyCode = "S1", VLocationCode = "L7", VLocationName = "Kurud" };
+            names = () => string.Join(", ", location.select(" VLocationCode = 'L7' order by SocietyCode").Tables[0].Select().Select(r => r["SocietyCode"] + " " + r["VLocationName"]));
+            Assert.Equal(1, location.update());
+            Assert.Equal(1, location.updateOnly("VLocationName"));
+            Assert.Equal("S1 Kurud, S2 Old", names());
+            Assert.Equal(1, location.delete());
+            Assert.Equal("S2 Old", names());
         }
 
         // An empty list from the service leaves the local gunny bag receipts as they are; a row that
