@@ -207,7 +207,7 @@ namespace Data
 		/// </returns>
 		public int update()
 		{
-			string query = "update villages set ID= ?,vlocation= ?,District_ID= ?,Block_ID= ?,Panchayat_ID= ?,Village_Name= ?,halka= ?,Patwari_ID= ?,Village_Id= ?,Tahsil_ID= ?,RI_ID= ?,ricdname= ?,halkanm= ?,tehcdname= ?,cdname= ?,vsrno= ?,vyear= ?,vflag= ?,Panchayat_Name= ?,pkey= ?,DistTahasil= ?,DT_RI= ?,vlocationEHNS= ?,PS_Locn_No= ?,AC_NO= ?,part_no= ?,isPSLOCNSituated= ?,Delete= ? where Village_Id = ?";
+			string query = "update villages set ID= ?,vlocation= ?,District_ID= ?,Block_ID= ?,Panchayat_ID= ?,Village_Name= ?,halka= ?,Patwari_ID= ?,Village_Id= ?,Tahsil_ID= ?,RI_ID= ?,ricdname= ?,halkanm= ?,tehcdname= ?,cdname= ?,vsrno= ?,vyear= ?,vflag= ?,Panchayat_Name= ?,pkey= ?,DistTahasil= ?,DT_RI= ?,vlocationEHNS= ?,PS_Locn_No= ?,AC_NO= ?,part_no= ?,isPSLOCNSituated= ?,[Delete]= ? where Village_Id = ?";
             db.DbParameters.Clear();
                 		db.DbParameters.Add("@ID", ID);
                 		db.DbParameters.Add("@vlocation", vlocation);
@@ -346,7 +346,7 @@ namespace Data
 				if(fields[i].Equals("isPSLOCNSituated"))
 					query = query + fields[i] + " = ?,";
 				if(fields[i].Equals("Delete"))
-					query = query + fields[i] + " = ?,";
+					query = query + "[" + fields[i] + "] = ?,";
 			}
 			if(query.Length == 0)
 				return 0;
