@@ -1339,8 +1339,7 @@ namespace SocietyModule
 
 
                 // With a null or empty import table the stock is only zeroed. Any exception after
-                // zeroing is swallowed, so a mid-way failure leaves some rows imported and the
-                // rest at 0.
+                // zeroing is shown; a mid-way failure leaves some rows imported and the rest at 0.
                 if (dtWebImport != null && dtWebImport.Rows.Count > 0)
                 {
                     #region paddy-stock
@@ -1407,8 +1406,9 @@ namespace SocietyModule
                     result = setImportedStock(cmdinnerjoin, dtWebImport.Rows[0]["MillerBags_USED"].ToString(), "26");
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ");
             }
         }
 

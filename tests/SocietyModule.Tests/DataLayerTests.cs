@@ -88,6 +88,24 @@ namespace SocietyModule.Tests
             }
         }
 
+        // A stock list from the service that stops after the stock was zeroed (a missing column) is shown.
+        [Fact]
+        public void StockImportThatStopsIsShown()
+        {
+            Sql("select * into stockKeep from stock");
+            DataTable stock = new DataTable();
+            stock.Columns.Add("PaddyMota");
+            stock.Rows.Add("5");
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                new CommonTasks().updateStockOnline(stock);
+                Sql("delete from stock");
+                Sql("insert into stock select * from stockKeep");
+                new DataAccess.DbClass { Query = "drop table stockKeep" }.ExecuteNonQuery();
+                Assert.Contains(boxes.Texts, t => t.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है"));
+            }
+        }
+
         // Only the fields named are set, on the village named, however often it is called.
         [Fact]
         public void VillageFieldsNamedAreUpdatedAlone()
