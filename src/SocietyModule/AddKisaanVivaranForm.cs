@@ -553,9 +553,9 @@ namespace SocietyModule
                         farmerObj.LoanSociety = "0";
                         farmerObj.LoanJilaSahakariBank = "0";
                         farmerObj.UserID = drow["UserID"].ToString();
-                        // A DBNull stamp throws InvalidCastException, which stops the copy at that
-                        // row. The text form follows the current culture.
-                        farmerObj.DateTimeStamp = Convert.ToDateTime(drow["DateTimeStamp"]).ToString();
+                        // The text form follows the current culture. A blank stamp is passed
+                        // through unchanged, as the other farmer imports pass their date text.
+                        farmerObj.DateTimeStamp = DateTime.TryParse(drow["DateTimeStamp"].ToString(), out DateTime stamp) ? stamp.ToString() : drow["DateTimeStamp"].ToString();
                         farmerObj.Opration = drow["Opration"].ToString();
                         farmerObj.Locked = drow["Locked"].ToString();
                         farmerObj.Transferred = drow["Transferred"].ToString();

@@ -191,6 +191,21 @@ namespace SocietyModule.Tests
             Assert.Equal(2, boxes.Texts.FindAll(t => t.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है")).Count);
         }
 
+        // Last year's farmers of a village are all copied, one without a stamp among them.
+        [Fact]
+        public void VillageFarmersAreCopiedFromLastYear()
+        {
+            Sql("insert into FarmerReg (FarmerCode, FarmerName, VLocationCode, DateTimeStamp) values ('FC4102010900001', 'Stamped', '1009', ?)", DateTime.Now.ToString());
+            Sql("insert into FarmerReg (FarmerCode, FarmerName, VLocationCode) values ('FC4102010900002', 'No Stamp', '1009')");
+            AddKisaanVivaranForm f = new AddKisaanVivaranForm();
+            object copied = f.GetType().GetMethod("addFarmersOfVillage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { "1009" });
+            f.Dispose();
+            int rows = new Data.FarmerReg(common).select(" VLocationCode='1009'").Tables[0].Rows.Count;
+            Sql("delete from FarmerReg where VLocationCode='1009'");
+            Assert.Equal(true, copied);
+            Assert.Equal(4, rows); // last year's file is this year's here, so each farmer is there twice
+        }
+
         [Fact]
         public void FarmersPaddyLockIsSaved()
         {
