@@ -727,7 +727,7 @@ namespace SocietyModule
                                             catch (Exception e1)
                                             {
                                             }
-                                            if (dtStockAvbl.Rows.Count == 0)
+                                            if (dtStockAvbl.Rows.Count == 0 || dtMill.Rows.Count == 0 || dtMillerBardanaRecv.Rows.Count == 0 || dtMillerRepresentative.Rows.Count == 0)
                                             {
                                                 MessageBox.Show("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", "सोसायटी सॉफ्टवेयर ");
                                                 txtDOSearch.Focus();

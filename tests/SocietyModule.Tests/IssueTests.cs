@@ -89,6 +89,20 @@ namespace SocietyModule.Tests
             Assert.NotEqual(issueNo, Saved());
         }
 
+        // A mill lookup that throws (a mill name the reply cannot carry) leaves its table empty: the order search says
+        // the server failed instead of throwing.
+        [Fact]
+        public void IssueToMillerSearchWithAFailedMillLookupShowsTheServerFailure()
+        {
+            NewIssueToMillerDynamicSubVariety f = new NewIssueToMillerDynamicSubVariety();
+            f.Show();
+            Field<TextBox>(f, "txtDOSearch").Text = "DO0101001";
+            StoreSql("UPDATE Mill SET Mill_Name = 'Demo Rice Mill' || char(1)");
+            try { Call(f, "btnDOSearch_Click"); }
+            finally { StoreSql("UPDATE Mill SET Mill_Name = 'Demo Rice Mill'"); f.Close(); }
+            Assert.Contains("सर्वर से संपर्क असफल ,कृपया थोड़ी देर बाद पुनः: प्रयास करे। ", boxes.Texts);
+        }
+
         // With the PC's GatepassPage '0' the menu opens the gate-pass issue screen: an issue on each open gate pass, the
         // stock panel down by both; a weight over the stock is refused; with none left open, New says so.
         [Fact]
