@@ -340,8 +340,8 @@ namespace SocietyModule
 		public bool comparePaddySellingWithActualRakba()
 		{
 			bool flag = true;
-			// No fallback here: with a zero configured average, any positive quantity fails.
-			double totalRakbaOfPaddy = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * Common.getNumber(iniSocObj.avgPaddyPerHectare), 2);
+			// As above, a zero configured average falls back to the minimum average.
+			double totalRakbaOfPaddy = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (Common.getNumber(iniSocObj.avgPaddyPerHectare) == 0 ? CommonTasks.minAvgPaddyPerHectare : Common.getNumber(iniSocObj.avgPaddyPerHectare)), 2);
 			
 			double allowedPaddyQty = Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
 			if (allowedPaddyQty > totalRakbaOfPaddy)

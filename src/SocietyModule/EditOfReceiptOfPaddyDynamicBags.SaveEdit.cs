@@ -941,9 +941,8 @@ namespace SocietyModule
         {
             bool bool_result = true;
 
-            // Unlike the method above, there is no fallback yield here. A zero average makes the
-            // limit 0, so any positive quantity fails.
-            double rakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(GlobalValue.getAVGPaddy), 2);
+            // As in the method above, a zero average falls back to minAvgPaddyPerHectare.
+            double rakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) == 0 ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(GlobalValue.getAVGPaddy)), 2);
 
             double paddyQty = Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
            

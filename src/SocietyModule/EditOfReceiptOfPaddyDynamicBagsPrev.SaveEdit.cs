@@ -710,9 +710,9 @@ namespace SocietyModule
         public bool comparePaddySellingWithActualRakba()
         {
             bool result = true;
-            // Unlike comparePaddySellingWithRakba, this has no fallback, so a zero average makes
-            // the limit 0 and any positive quantity fails.
-            double totalActualRakba = System.Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(GlobalValue.getAVGPaddy), 2);
+            // As in comparePaddySellingWithRakba, a zero or empty average falls back to
+            // minAvgPaddyPerHectare.
+            double totalActualRakba = System.Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) == 0 ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(GlobalValue.getAVGPaddy)), 2);
             double totalPaddy = System.Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
 
             if (totalPaddy > totalActualRakba)

@@ -450,14 +450,14 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// Checks only this receipt's three quantities against the rakba. The centre average is
-        /// used with no fallback, so a zero average makes any positive quantity fail.
+        /// Checks only this receipt's three quantities against the rakba. If the centre's average
+        /// is zero, minAvgPaddyPerHectare is used instead, as above.
         /// </summary>
         public bool comparePaddySellingWithActualRakba()
         {
             bool returnCheck = true;
 
-            double ratioinrakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * Common.getNumber(iniSocObj.avgPaddyPerHectare), 2);
+            double ratioinrakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (Common.getNumber(iniSocObj.avgPaddyPerHectare) == 0 ? CommonTasks.minAvgPaddyPerHectare : Common.getNumber(iniSocObj.avgPaddyPerHectare)), 2);
 
             double totpaddyqtytobepurchase = Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
 

@@ -677,9 +677,6 @@ namespace SocietyModule
             double num2 = (Common.getNumber(GlobalValue.getAVGPaddy) == 0.0) ? CommonTasks.minAvgPaddyPerHectare : Common.getNumber(GlobalValue.getAVGPaddy);
             double num3 = Math.Round(num * num2, 2);
             allowedPaddyQty = num3;
-            // This stricter limit has no fallback average. If the configured average is zero, the
-            // limit is 0.00 and any positive quantity is rejected. On rejection the quantity is
-            // reset to 0.00.
             if (paddyQty > num3)
             {
                 result = false;
@@ -690,7 +687,7 @@ namespace SocietyModule
         public bool comparePaddySellingWithActualRakba()
         {
             bool result = true;
-            double num = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * Common.getNumber(GlobalValue.getAVGPaddy), 2);
+            double num = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * ((Common.getNumber(GlobalValue.getAVGPaddy) == 0.0) ? CommonTasks.minAvgPaddyPerHectare : Common.getNumber(GlobalValue.getAVGPaddy)), 2);
             double num2 = Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
             if (num2 > num)
             {

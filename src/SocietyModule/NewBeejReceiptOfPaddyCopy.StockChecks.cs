@@ -118,7 +118,7 @@ namespace SocietyModule
         {
             bool retVal = true;
 
-            double totalAllowedQty = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(GlobalValue.getAVGPaddy), 2);
+            double totalAllowedQty = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) == 0 ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(GlobalValue.getAVGPaddy)), 2);
             double paddySellQty = Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
 
             if (paddySellQty > totalAllowedQty)

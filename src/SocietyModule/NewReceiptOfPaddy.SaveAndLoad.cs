@@ -500,13 +500,13 @@ namespace SocietyModule
 		}
 		
 		/// <summary>
-		/// Uses the society's yield figure with no fallback. When that figure is zero, any positive
-		/// quantity fails this check.
+		/// Uses the society's yield figure, or the minimum average when that figure is zero, as
+		/// above.
 		/// </summary>
 		public bool comparePaddySellingWithActualRakba()
 		{
 			bool retval = true;
-			double avlrkb = System.Math.Round(System.Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(iniSocObj.avgPaddyPerHectare), 2);
+			double avlrkb = System.Math.Round(System.Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (DataAccess.Common.getNumber(iniSocObj.avgPaddyPerHectare) == 0 ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(iniSocObj.avgPaddyPerHectare)), 2);
 			double selrkb = System.Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
 			if (selrkb > avlrkb)
 				retval = false;

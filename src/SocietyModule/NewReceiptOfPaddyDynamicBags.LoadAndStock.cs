@@ -287,9 +287,9 @@ namespace SocietyModule
         {
             bool result = true;
             // This check adds up the three varieties and compares them with rakba times the raw
-            // district average, both rounded to two places. There is no fallback to the minimum
-            // average here.
-            double totalRakba = Math.Round((Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(GlobalValue.getAVGPaddy)),2);
+            // district average (the minimum average when it is zero or empty), both rounded to two
+            // places.
+            double totalRakba = Math.Round((Convert.ToDouble(txtTotalRakbaofPaddy.Text) * ((DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) == 0) ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(GlobalValue.getAVGPaddy))),2);
             double totalPurchased = Math.Round((Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text)),2);
             if(totalPurchased > totalRakba) result =false;
             return result;

@@ -332,9 +332,9 @@ namespace SocietyModule
         public bool comparePaddySellingWithActualRakba()
         {
             bool flag = true;
-            // Unlike comparePaddySellingWithRakba, there is no minimum fallback here, so a zero
-            // average gives a limit of 0. Any sale above zero then fails.
-            double paddyrakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(GlobalValue.getAVGPaddy), 2);
+            // As in comparePaddySellingWithRakba, a stored average of zero falls back to the
+            // common minimum yield per hectare.
+            double paddyrakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * (DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) == 0 ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(GlobalValue.getAVGPaddy)), 2);
             // The three variety quantities are added and rounded to 2 decimals before the
             // comparison, so 40.004 + 60 + 0 counts as 100.00.
             double paddySold = Math.Round((Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text)), 2);

@@ -266,7 +266,7 @@ namespace SocietyModule
 		{
 			bool valid = true;
 
-			double totRakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * DataAccess.Common.getNumber(GlobalValue.getAVGPaddy), 2);
+			double totRakba = Math.Round(Convert.ToDouble(txtTotalRakbaofPaddy.Text) * ((DataAccess.Common.getNumber(GlobalValue.getAVGPaddy) == 0) ? CommonTasks.minAvgPaddyPerHectare : DataAccess.Common.getNumber(GlobalValue.getAVGPaddy)), 2);
 			double paddyEntered = Math.Round(Convert.ToDouble(txtPaddyMota.Text) + Convert.ToDouble(txtPaddyPatla.Text) + Convert.ToDouble(txtPaddySarna.Text), 2);
 			if (paddyEntered > totRakba) valid = false;
 			return valid;
