@@ -551,11 +551,12 @@ namespace SocietyModule
             {
                 calculateTotalPaddyQuantity(cmbReceiptNo.SelectedValue.ToString());
                 // paddyQty is the total across all receipts, worked out just above. If it is over
-                // the limit for the land area, only the message is shown: the amount, bags and
-                // totals stay as they were, and the entry in the box is kept.
+                // the limit for the land area, the message is shown and the box is set to 0.00: the
+                // amount, bags and totals stay as they were.
                 if (comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) == false)
                     {
                         MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");//Paddy Mota is more than the area of land the farmer possesses. Please enter correct amount.
+                        txtPaddyMota.Text = "0.00";
                     }
                     else
                     {
@@ -612,6 +613,7 @@ namespace SocietyModule
                 if (comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) == false)
                 {
                     MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");//Paddy Patla is more than the area of land the farmer possesses. Please enter correct amount.
+                    txtPaddyPatla.Text = "0.00";
                 }
                 else
                {
@@ -639,6 +641,7 @@ namespace SocietyModule
                 if (comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) == false)
                 {
                     MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");//Paddy Sarna is more than the area of land the farmer possesses. Please enter correct amount.
+                    txtPaddySarna.Text = "0.00";
                 }
                 else
                 {                                

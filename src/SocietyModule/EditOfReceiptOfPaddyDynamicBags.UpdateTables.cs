@@ -382,12 +382,13 @@ namespace SocietyModule
                 }
                 else
                 {
-                    // When the land-area check fails, only a message is shown. The entered
-                    // quantity stays in the box and the totals are not recalculated.
+                    // When the land-area check fails, the quantity is reset to zero as above, and
+                    // the totals are not recalculated.
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ",
                             "सोसायटी सॉफ्टवेयर ");
+                        txtPaddyMota.Text = "0.00";
                     }
                     else
                     {
@@ -461,6 +462,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ",
                             "सोसायटी सॉफ्टवेयर ");
+                        txtPaddyPatla.Text = "0.00";
                     }
                     else
                     {
@@ -509,6 +511,7 @@ namespace SocietyModule
                     {
                         MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ",
                             "सोसायटी सॉफ्टवेयर ");
+                        txtPaddySarna.Text = "0.00";
                     }
                     else
                     {

@@ -371,6 +371,7 @@ namespace SocietyModule
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर " );
+                        txtPaddyMota.Text = "0.00";
                     }
                     else
                     {
@@ -448,6 +449,7 @@ namespace SocietyModule
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर " );
+                        txtPaddyPatla.Text = "0.00";
                     }
                     else
                     {
@@ -495,6 +497,7 @@ namespace SocietyModule
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर " );
+                        txtPaddySarna.Text = "0.00";
                     }
                     else
                     {

@@ -559,12 +559,12 @@ namespace SocietyModule
                 }
                 else
                 {
-                    // If the weight is too high for the land area, only a message is shown. The
-                    // typed weight stays in the box, and amounts, bags and totals are not
-                    // recalculated.
+                    // If the weight is too high for the land area, it is reset to 0.00 as above,
+                    // and amounts, bags and totals are not recalculated.
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");
+                        txtPaddyMota.Text = "0.00";
                     }
                     else
                     {
@@ -635,6 +635,7 @@ namespace SocietyModule
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");
+                        txtPaddyPatla.Text = "0.00";
                     }
                     else
                     {
@@ -676,6 +677,7 @@ namespace SocietyModule
                     if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
                     {
                         MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के धान के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा प्रविष्ट करें । ", "सोसायटी सॉफ्टवेयर ");
+                        txtPaddySarna.Text = "0.00";
                     }
                     else
                     {
