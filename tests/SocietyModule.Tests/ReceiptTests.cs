@@ -223,6 +223,27 @@ namespace SocietyModule.Tests
             Assert.Equal("CHEQUEISSUED", ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0]["FStatus"]);
         }
 
+        // With no average per hectare set (the state's or the society's Initial one), each receipt and edit screen limits 2.50 ha to the minimum average's 25 qtl, not to 0.
+        [Fact]
+        public void NoAveragePerHectareLimitsToTheMinimumAverage()
+        {
+            GlobalValue._AveragePaddy = "";
+            Sql("UPDATE Initial SET AveragePaddy = ''");
+            try
+            {
+                foreach (Form f in new Form[] { new EditOfReceiptOfPaddy(), new EditOfReceiptOfPaddyTokenWiseBackup(), new EditOfReceiptOfPaddyDynamicBags(), new EditOfReceiptOfPaddyDynamicBagsPrev(),
+                    new NewReceiptOfPaddy(), new NewReceiptOfPaddyDynamicBags(), new NewReceiptOfPaddyDynamicBagsPrev(), new NewReceiptOfPaddyTokenWise(), new NewBeejReceiptOfPaddy(), new NewBeejReceiptOfPaddyCopy() })
+                {
+                    string[] values = { "2.50", "8.00", "0", "0" }, boxNames = { "txtTotalRakbaofPaddy", "txtPaddyMota", "txtPaddyPatla", "txtPaddySarna" };
+                    for (int i = 0; i < boxNames.Length; i++)
+                        Field<TextBox>(f, boxNames[i]).Text = values[i];
+                    Assert.True((bool)f.GetType().GetMethod("comparePaddySellingWithActualRakba").Invoke(f, null), f.GetType().Name);
+                    f.Dispose();
+                }
+            }
+            finally { GlobalValue._AveragePaddy = "21"; Sql("UPDATE Initial SET AveragePaddy = '21'"); }
+        }
+
         // धान प्राप्ति में संशोधन as the main menu opens it for the login's TokenPage ("0": the village-wise screen), the
         // receipt fetched by its last five digits as a user types them and clicks जानकारी प्राप्त करें.
         private static Form EditFromMenu(SocietyModuleMDI mdi, string tokenPage, string no)
@@ -262,6 +283,10 @@ namespace SocietyModule.Tests
                 Type(form, "txtPaddyMota", "");
                 Assert.Equal("0.00", Field<TextBox>(form, "txtPaddyMota").Text);
                 Assert.Equal("0.00", Field<TextBox>(form, "txtAmountMota").Text);
+                // With no average per hectare set, the minimum (10 qtl) limits the farmer's 2.50 ha to 25 qtl: 40 is refused and cleared.
+                GlobalValue._AveragePaddy = "";
+                Type(form, "txtPaddyMota", "40");
+                Assert.Equal("0.00", Field<TextBox>(form, "txtPaddyMota").Text);
                 // The village quantity may rise within the token: the receipt's own 10 qtl is not counted as sold.
                 DataGridView village = Field<DataGridView>(form, "dataGridView1");
                 village.Rows[0].Cells["colEnterQty"].Value = 50m;
@@ -275,7 +300,7 @@ namespace SocietyModule.Tests
                 Clear(form, 1); // a cell of no bags, cleared
                 Call(form, "btnSaveEdit_Click");
             }
-            finally { StoreSql("UPDATE PCStatus SET PRNEW = '0.100', PROLD = '0.100'"); GlobalValue._TokenPage = "YES"; mdi.Dispose(); }
+            finally { StoreSql("UPDATE PCStatus SET PRNEW = '0.100', PROLD = '0.100'"); GlobalValue._TokenPage = "YES"; GlobalValue._AveragePaddy = "21"; mdi.Dispose(); }
             Assert.Contains(boxes.Texts, t => t.Contains("सफलतापूर्वक सुरक्षित हो चुका है"));
             DataRow saved = ws.getSelectedFarmerReceiptForUpdation(no, GlobalValue.getPCID).Rows[0];
             Assert.Equal(8.0, Convert.ToDouble(saved["PaddyMotaW"]));
@@ -299,8 +324,16 @@ namespace SocietyModule.Tests
             mdi.Show();
             StoreSql("UPDATE PCStatus SET PROLD = ''"); // left empty by the state: the receipt still loads
             Form form;
-            try { form = EditFromMenu(mdi, "YES", no); }
-            finally { StoreSql("UPDATE PCStatus SET PROLD = '0.100'"); }
+            try
+            {
+                form = EditFromMenu(mdi, "YES", no);
+                // With no average per hectare set, the minimum (10 qtl) limits the farmer's 2.50 ha to 25 qtl: 40 is refused and cleared.
+                GlobalValue._AveragePaddy = "";
+                Type(form, "txtPaddyMota", "40");
+                Assert.Equal("0.00", Field<TextBox>(form, "txtPaddyMota").Text);
+            }
+            finally { StoreSql("UPDATE PCStatus SET PROLD = '0.100'"); GlobalValue._AveragePaddy = "21"; }
+            Type(form, "txtPaddyMota", "10");
             // With its bag count cleared the grids fall short of the bag total; the receipt is then cancelled as it stands.
             Clear(form, 0);
             Call(form, "btnSaveEdit_Click");
