@@ -60,6 +60,10 @@ namespace SocietyModule
                 if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) && (!bagsMesgDisplayed))
                 {
                     MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे तथा अधिया के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
+                    txtPaddyMota.Text = "0.00";
+                    txtAmountMota.Text = "0.00";
+                    txtBagsMota.Text = "0";
+                    calTotalAmount();
                     bagsMesgDisplayed = true;
                     txtPaddyMota.Focus();
                 }
@@ -133,6 +137,10 @@ namespace SocietyModule
                 if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) && (!bagsMesgDisplayed))
                 {
                     MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के धान के रकबे तथा अधिया के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
+                    txtPaddyPatla.Text = "0.00";
+                    txtAmountPatla.Text = "0.00";
+                    txtBagsPatla.Text = "0";
+                    calTotalAmount();
                     bagsMesgDisplayed = true;
                     txtPaddyPatla.Focus();
                 }
@@ -224,6 +232,10 @@ namespace SocietyModule
                 if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) && (!bagsMesgDisplayed))
                 {
                     MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के धान के रकबे तथा अधिया के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
+                    txtPaddySarna.Text = "0.00";
+                    txtAmountSarna.Text = "0.00";
+                    txtBagsSarna.Text = "0";
+                    calTotalAmount();
                     bagsMesgDisplayed = true;
                     txtPaddySarna.Focus();
                 }

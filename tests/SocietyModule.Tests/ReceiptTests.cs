@@ -135,6 +135,22 @@ namespace SocietyModule.Tests
             finally { StoreSql("UPDATE PCStatus SET PRNEW = '0.100', PROLD = '0.100'"); }
         }
 
+        // The token-wise backup screen refuses 5 qtl mota over 0.10 ha and clears it; left again unchanged, the box stays cleared.
+        [Fact]
+        public void BackupReceiptClearsQuantityOverTheArea()
+        {
+            NewReceiptOfPaddyTokenWiseBackup f = new NewReceiptOfPaddyTokenWiseBackup();
+            f.Show();
+            Call(f, "btnNew_Click");
+            Field<TextBox>(f, "txtTotalRakbaofPaddy").Text = "0.100";
+            Field<TextBox>(f, "txtTokenPaddyM").Text = "10.00";
+            Type(f, "txtPaddyMota", "5");
+            Assert.Contains("रकबे के अनुपात से अधिक", boxes.Texts[boxes.Texts.Count - 1]);
+            Call(f, "txtPaddyMota_Leave");
+            Assert.Equal(new[] { "0.00", "0.00", "0" }, Array.ConvertAll(new[] { "txtPaddyMota", "txtAmountMota", "txtBagsMota" }, b => Field<TextBox>(f, b).Text));
+            f.Close();
+        }
+
         // In the linking window a recovery of 2000.10 + 300.20 equals a total of 2300.30 although the doubles differ in the last bit.
         // A farmer who repaid his 5000 loan in two receipts is no longer listed as owing.
         [Fact]
